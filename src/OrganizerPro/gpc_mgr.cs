@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using bbdLib;
 using int_calsaza;
 
 namespace OrganizerPro

@@ -7,9 +7,6 @@ using System.Data;
 using System.Text;
 
 using int_calsaza;
-using int_inifile;
-using int_log;
-using usr_environment;
 
 namespace OrganizerPro
 {

@@ -6,7 +6,6 @@ using System.Resources;
 using System.Data;
 using System.Text;
 
-using usr_globfileio;
 using int_calsaza;
 
 namespace OrganizerPro

@@ -23,7 +23,7 @@ namespace OrganizerPro
 			if (tsel == "")
 			{
 				toolStripStatusLabel1.ForeColor = Color.Red;
-				toolStripStatusLabel1.Text = Properties.Resources.m_selectfile;
+				toolStripStatusLabel1.Text = Properties.Resources.m_fileselect;
 				statusStrip1.Refresh();
 			}
 			else

@@ -8,8 +8,6 @@ using System.IO.Compression;
 using int_calsaza;
 using System.Management.Instrumentation;
 using OrganizerPro.Properties;
-using lanman54;
-using orgp_interface;
 using OrganizerPro;
 namespace OrganizerPro
 {
@@ -171,8 +169,8 @@ namespace OrganizerPro
 
         private void infoToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            help_info m_help_info = new help_info(b_vers);
-            m_help_info.ShowDialog();
+            help_info info_box = new help_info(b_vers);
+            info_box.ShowDialog();
         }
 
         private void m_help_doc_Click(object sender, EventArgs e)

@@ -9,40 +9,6 @@ namespace OrganizerPro
 {
     public partial class orgpro : Form
     {
-        private StatusStrip statusStrip1;
-        private ToolStripStatusLabel toolStripStatusLabel1;
-        private ToolStripProgressBar toolStripProgressBar1;
-        private TextBox tb_tr_target;
-        private DataGridView dg_tr_target;
-        private TextBox tb_eff_target;
-        private DataGridView dg_eff_target;
-        private TextBox tb_mix_target;
-        private DataGridView dg_mix_target;
-        private DataGridView dg_sty_source;
-        private TextBox tb_sty_target;
-        private DataGridView dg_sty_target;
-        private TextBox tb_sty_from;
-        private RadioButton rb_sty_from;
-        private RadioButton rb_sty_nr;
-        private Button bn_sty_store;
-        private TextBox tb_map_target;
-        private DataGridView dg_map_target;
-        private RadioButton rb_sty_bank;
-        private ComboBox cb_sty_nr;
-        private ComboBox cb_sty_grp;
-        private ComboBox cb_sty_bank;
-
-        public bool sw_lic_ok;
-        public bool target_is_all;
-        int new_bank;
-        int new_nr;
-        bool autosave;
-
-        public int_calsaza.Calsaza_BinaryFile source_bf;
-        public int_calsaza.Calsaza_BinaryFile target_bf;
-
-        public bool[] tgt_filled;
-
         /// <summary>
         /// Copies every selected source style into the target file under a new number. Each
         /// selected style is copied from all sixteen style record lists (styc, sty0 to sty9, stya,

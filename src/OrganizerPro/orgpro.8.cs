@@ -5,7 +5,6 @@ using System.IO.Ports;
 using Microsoft.Win32;
 using System.Timers;
 using int_calsaza;
-using Program_Values;
 using System.Management;
 
 namespace OrganizerPro
