@@ -170,7 +170,7 @@ namespace int_calsaza
 
                 if ((t & 0x40) == 0x40)
                 {
-                    t = -1 * ((t ^ 0x3F) + 1);
+                    t = -1 * ((t ^ 0x7F) + 1);
                 }
                 return t;
             }
@@ -210,7 +210,7 @@ namespace int_calsaza
 
                 if ((t & 0x40) == 0x40)
                 {
-                    t = -1 * ((t ^ 0x3F) + 1);
+                    t = -1 * ((t ^ 0x7F) + 1);
                 }
                 return t;
             }
@@ -234,7 +234,7 @@ namespace int_calsaza
 
                 if ((t & 0x40) == 0x40)
                 {
-                    t = -1 * ((t ^ 0x3F) + 1);
+                    t = -1 * ((t ^ 0x7F) + 1);
                 }
                 return t;
             }
@@ -763,9 +763,7 @@ namespace int_calsaza
             set
             {
                 value -= 1;
-                // The preserved top bit is taken from byte 10, not byte 12, so bit 7 of byte 12
-                // comes from another byte.
-                bytefield[12] = (Byte)((value & 0x7F) | (bytefield[10] & 0x80));
+                bytefield[12] = (Byte)((value & 0x7F) | (bytefield[12] & 0x80));
             }
         }
         public int mix_a
@@ -849,8 +847,7 @@ namespace int_calsaza
             set
             {
                 value -= 1;
-                // The preserved top bit is taken from byte 10, not byte 13.
-                bytefield[13] = (Byte)((value & 0x7F) | (bytefield[10] & 0x80));
+                bytefield[13] = (Byte)((value & 0x7F) | (bytefield[13] & 0x80));
             }
         }
 

@@ -140,27 +140,27 @@ namespace int_calsaza
         }
 
         /// <summary>
-        /// Hall and sinus values offer the full 0..127 range, 128 items, independent of the
+        /// Hall values offer 1..128 and sinus values 0..127, 128 items each, independent of the
         /// options.
         /// </summary>
         public static void hall_curr(ref int_calsaza.Calsaza_GlobalPreset gp, ref System.Windows.Forms.ComboBox cb)  
         {
             cb.Items.Clear ();
-            for (int idx = 0; idx <= 127; idx++)
+            for (int idx = 1; idx <= 128; idx++)
                 cb.Items.Add (idx);
             cb.Text = gp.hall_curr.ToString ();
         }
         public static void hall_a(ref int_calsaza.Calsaza_GlobalPreset gp, ref System.Windows.Forms.ComboBox cb)  
         {
             cb.Items.Clear ();
-            for (int idx = 0; idx <= 127; idx++)
+            for (int idx = 1; idx <= 128; idx++)
                 cb.Items.Add (idx);
             cb.Text = gp.hall_a.ToString ();
         }
         public static void hall_b(ref int_calsaza.Calsaza_GlobalPreset gp, ref System.Windows.Forms.ComboBox cb)  
         {
             cb.Items.Clear ();
-            for (int idx = 0; idx <= 127; idx++)
+            for (int idx = 1; idx <= 128; idx++)
                 cb.Items.Add (idx);
             cb.Text = gp.hall_b.ToString ();
         }
