@@ -86,10 +86,8 @@ namespace OrganizerPro.Tests
             return l;
         }
 
-        static readonly System.Resources.ResourceManager res = new System.Resources.ResourceManager("OrganizerPro.Properties.Resources", typeof(org_context).Assembly);
-
         /// <summary>What ui.modal records for the program's message box with the given text.</summary>
-        static string msg(string key) { return res.GetString("m_hint") + "|" + res.GetString(key); }
+        static string msg(string key) { return Properties.Resources.m_hint + "|" + Properties.Resources.ResourceManager.GetString(key); }
 
         [Fact]
         public void loading_source_and_target_lists_number_bank_name_style_and_tempo()
