@@ -246,6 +246,7 @@ namespace OrganizerPro
         private void refresh_sourcedir()
         {
             bool nodir = true;      // if source somehow empty the scan would crash without that flag
+            string curr_fn;         // node text only: the field curr_fn names the open file
             
             toolStripStatusLabel1.ForeColor = Color.Black;
             toolStripStatusLabel1.Text = global::OrganizerPro.Properties.Resources.m_dir + tb_dir.Text + global::OrganizerPro.Properties.Resources.m_dirscan;

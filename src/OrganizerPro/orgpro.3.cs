@@ -128,7 +128,7 @@ namespace OrganizerPro
 				// ".all" is loaded.
 				source_is_all = false;
 				                
-				if ((FnExt == ".all") && (FnExt == ".all"))
+				if (FnExt.ToLower() == ".all")
 					source_is_all = true;
 
 				if (source_bf.gsp.Count > 0)

@@ -440,9 +440,7 @@ namespace OrganizerPro
         {
          int tmp=0;
          
-         // The count is checked before this file is read, so it reflects whatever source_bf held
-         // from the previous read. On the first use, or after a file without mixer presets, this
-         // block is skipped.
+         source_bf.read(tb_mix_source.Text);
          if (source_bf.mp.Count>0)
          {
 
@@ -456,7 +454,6 @@ namespace OrganizerPro
 
                     tmp=0;
 
-                    source_bf.read(tb_mix_source.Text);
                     dg_mix_source.Rows.Clear();
 
                     dg_mix_source.ColumnCount=2;
@@ -483,8 +480,7 @@ namespace OrganizerPro
         {
             int tmp=0;
 
-            // As with the mixer handler, the count here comes from the previous contents of
-            // source_bf, because the read happens inside the block.
+            source_bf.read(tb_map_source.Text);
             if (source_bf.map.Count>0)
             {
                 tab_map.Visible=true;
@@ -497,7 +493,6 @@ namespace OrganizerPro
 
                 tmp=0;
 
-                source_bf.read(tb_map_source.Text);
                 dg_map_source.Rows.Clear();
 
                 dg_map_source.ColumnCount=4;
@@ -596,9 +591,7 @@ namespace OrganizerPro
             string s_ext = s.Substring(s.Length-4,4);
             if(s_ext == ".eff" || s_ext == ".all")
             {
-                // target_is_all is set to true here and is never set back to false in these
-                // handlers, so it stays true after a later plain file is loaded.
-                if(s_ext==".all"){target_is_all=true;}
+                target_is_all = s_ext == ".all";
                 int tmp=0;
 
                 dg_eff_target.Rows.Clear();
@@ -711,7 +704,7 @@ namespace OrganizerPro
             string s_ext = s.Substring(s.Length-4,4);
             if(s_ext == ".pre" || s_ext == ".all")
             {
-                if(s_ext==".all"){target_is_all=true;}
+                target_is_all = s_ext == ".all";
                 int tmp=0;
 
                 dg_tr_target.Rows.Clear();
@@ -773,7 +766,7 @@ namespace OrganizerPro
             string s_ext = s.Substring(s.Length-4,4);
             if(s_ext == ".mix" || s_ext == ".all")
             {                
-                if(s_ext==".all"){target_is_all=true;}
+                target_is_all = s_ext == ".all";
                 int tmp=0;
 
                 dg_mix_target.Rows.Clear();

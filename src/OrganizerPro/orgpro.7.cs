@@ -56,6 +56,7 @@ namespace OrganizerPro
 
                 // Columns are renamed in place. The parsing above looks cells up by the names
                 // "Bank" and "Nr.", so these names must stay in step with those lookups.
+                dg_map_target.Rows.Clear();
                 dg_map_target.ColumnCount = 4;
                 dg_map_target.Columns[0].Name = "Bank";
                 dg_map_target.Columns[1].Name = "Nr.";
@@ -123,6 +124,7 @@ namespace OrganizerPro
                     tgt_filled[i] = false;
                 }
 
+                dg_map_target.Rows.Clear();
                 dg_map_target.ColumnCount = 4;
                 dg_map_target.Columns[0].Name = "Bank";
                 dg_map_target.Columns[1].Name = "Nr.";

@@ -48,9 +48,9 @@ namespace OrganizerPro {
                     toolStripProgressBar1.Value = (100 * num) / dg_dki_source.SelectedRows.Count;
                     this.statusStrip1.Refresh();
 
-                    // With rb_gsp_nr checked, or when neither option applies, a kit keeps its
+                    // With rb_dki_nr checked, or when neither option applies, a kit keeps its
                     // source number.
-                    switch (rb_gsp_nr.Checked) {
+                    switch (rb_dki_nr.Checked) {
                         case (true):
                             index = x;
                             break;

@@ -263,12 +263,7 @@ namespace OrganizerPro
                 string extension = curr_fn.Substring(curr_fn.Length - 4, 4);
                 if (extension == ".set" || extension == ".all")
                 {
-                    // target_is_all is only ever set to true here, never reset. Once an .all file
-                    // has been loaded, later .set targets are also written with write_all.
-                    if (extension == ".all")
-                    {
-                        target_is_all = true;
-                    }
+                    target_is_all = extension == ".all";
                     k = 0;
                     dg_gsp_target.Rows.Clear();
                     // The occupancy table is cleared before reading, so slot numbers from a
@@ -426,9 +421,7 @@ namespace OrganizerPro
                         warning_group = ("Der Presetplatz ist bereits vergeben!");
                         ok = false;
                     }
-                    // The upper bound for a global settings slot is taken from
-                    // options.inst_max_tr().
-                    if (j_now > options.inst_max_tr())
+                    if (j_now > options.inst_max_gsp())
                     {
                         warning_group = ("Der Presetplatz liegt außerhalb des gültigen Bereichs!");
                         ok = false;
@@ -745,12 +738,7 @@ namespace OrganizerPro
                 string extension = curr_fn.Substring(curr_fn.Length - 4, 4);
                 if (extension == ".map" || extension == ".all")
                 {
-                    // The .all flag is shared with the global settings page, so loading either
-                    // target affects how the other is saved.
-                    if (extension == ".all")
-                    {
-                        target_is_all = true;
-                    }
+                    target_is_all = extension == ".all";
                     k = 0;
                     dg_dki_target.Rows.Clear();
                     // The drum kit target uses the same tgt_filled table as global presets.
