@@ -18,8 +18,8 @@ namespace OrganizerPro
 		{
 			InitializeComponent();
 
-			lb_name.Text = OrganizerPro.Properties.Resources.ga_name;
-			lb_vers.Text = OrganizerPro.Properties.Resources.ga_vers + " " + version;
+			lb_name.Text = OrganizerPro.Properties.Resources.ga_name + " " + OrganizerPro.Properties.Resources.ga_vers;
+			lb_vers.Text = "Version: " + version;
 		}
 
 		private void InitializeComponent()

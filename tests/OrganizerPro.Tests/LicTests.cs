@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GlobFileIO;
+using OrganizerPro.Properties;
 using sw_lic_module;
 using Xunit;
 
@@ -9,12 +10,6 @@ namespace OrganizerPro.Tests
 {
     public class LicTests
     {
-        // Resources is internal and the build writes no InternalsVisibleTo, so its strings are read by name.
-        static string res(string name)
-        {
-            return new System.Resources.ResourceManager("OrganizerPro.Properties.Resources", typeof(lic).Assembly).GetString(name);
-        }
-
         static lic open_lic()
         {
             sw_lic swl = new sw_lic("OP_LIC");
@@ -29,8 +24,8 @@ namespace OrganizerPro.Tests
                 Assert.Equal("Trial", ui.field<TextBox>(f, "tb_curr_lictyp").Text);
                 Assert.Equal(new sw_lic("OP_LIC").get_rfl(), ui.field<TextBox>(f, "tb_token").Text);
                 Assert.NotEqual("", ui.field<TextBox>(f, "tb_token").Text);
-                Assert.Equal(res("tb_licinfo"), ui.field<TextBox>(f, "tb_licinfo").Text);
-                Assert.Equal(res("tb_tkn_text"), ui.field<TextBox>(f, "tb_tkn_text").Text);
+                Assert.Equal(Resources.tb_licinfo, ui.field<TextBox>(f, "tb_licinfo").Text);
+                Assert.Equal(Resources.tb_tkn_text, ui.field<TextBox>(f, "tb_tkn_text").Text);
                 Assert.False(string.IsNullOrEmpty(ui.field<TextBox>(f, "tb_tkn_text").Text));
                 Assert.True(ui.field<GroupBox>(f, "gb_licfile").Enabled);
             }
@@ -49,14 +44,14 @@ namespace OrganizerPro.Tests
                 {
                     ui.field<TextBox>(f, "tb_lic_token").Text = "KEY-1234";
                     seen = ui.modal(() => ui.call(f, "bn_licfile_inst_Click", null, EventArgs.Empty));
-                    Assert.Equal(new[] { res("lic_hint") + "|" + res("lic_written") }, seen);
+                    Assert.Equal(new[] { Resources.lic_hint + "|" + Resources.lic_written }, seen);
                     sw_environment.sw_env_load();
                     Assert.Equal("KEY-1234", sw_environment.get_param(1, "OP_LIC"));
 
                     // A second key gets the overwrite notice.
                     ui.field<TextBox>(f, "tb_lic_token").Text = "KEY-5678";
                     seen = ui.modal(() => ui.call(f, "bn_licfile_inst_Click", null, EventArgs.Empty));
-                    Assert.Equal(new[] { res("lic_hint") + "|" + res("lic_overwritten") }, seen);
+                    Assert.Equal(new[] { Resources.lic_hint + "|" + Resources.lic_overwritten }, seen);
                     sw_environment.sw_env_load();
                     Assert.Equal("KEY-5678", sw_environment.get_param(1, "OP_LIC"));
                 }
@@ -89,8 +84,8 @@ namespace OrganizerPro.Tests
         {
             using (help_info f = new help_info("b9.8.7"))
             {
-                Assert.Equal(res("ga_name"), ui.field<Label>(f, "lb_name").Text);
-                Assert.Contains("b9.8.7", ui.field<Label>(f, "lb_vers").Text);
+                Assert.Equal(Resources.ga_name + " " + Resources.ga_vers, ui.field<Label>(f, "lb_name").Text);
+                Assert.Equal("Version: b9.8.7", ui.field<Label>(f, "lb_vers").Text);
             }
         }
     }
