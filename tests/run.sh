@@ -5,10 +5,11 @@ root=$(cd "$(dirname "$0")/.." && pwd)
 dotnet build "$root/tests/OrganizerPro.Tests/OrganizerPro.Tests.csproj" -nologo -v q
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 cd "$root/tests/OrganizerPro.Tests/bin/Debug/net48"
+out=$(mktemp)
 set +e
-MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" OrganizerPro.Tests.dll | tee /tmp/xunit.out
+MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" OrganizerPro.Tests.dll | tee "$out"
 rc=${PIPESTATUS[0]}
 set -e
 awk '/Total:/ { for (i = 1; i <= NF; i++) { if ($i == "Total:") t = $(i+1); if ($i == "Errors:") e = $(i+1); if ($i == "Failed:") f = $(i+1) } }
-     END { gsub(",", "", t); gsub(",", "", e); gsub(",", "", f); print (t - f - e) " passed, " (f + e) " failed" }' /tmp/xunit.out
+     END { gsub(",", "", t); gsub(",", "", e); gsub(",", "", f); print (t - f - e) " passed, " (f + e) " failed" }' "$out"
 exit $rc
