@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using GlobFileIO;
 using int_calsaza;
+using OrganizerPro.Properties;
 using Xunit;
 
 namespace OrganizerPro.Tests
@@ -24,12 +25,6 @@ namespace OrganizerPro.Tests
         public PrintTests() { Directory.CreateDirectory(dir); }
 
         public void Dispose() { Directory.Delete(dir, true); }
-
-        // Resources is internal and the build writes no InternalsVisibleTo, so its strings are read by name.
-        static string res(string name)
-        {
-            return new System.Resources.ResourceManager("OrganizerPro.Properties.Resources", typeof(orgpro_print).Assembly).GetString(name);
-        }
 
         static List<byte> rec(int type, int len)
         {
@@ -84,18 +79,31 @@ namespace OrganizerPro.Tests
             return p;
         }
 
-        static string gs_text(string file)
+        static string run(string exe, string args)
         {
-            ProcessStartInfo si = new ProcessStartInfo("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=txtwrite -o - \"" + file + "\"");
+            ProcessStartInfo si = new ProcessStartInfo(exe, args);
             si.UseShellExecute = false;
             si.RedirectStandardOutput = true;
             using (Process pr = Process.Start(si))
             {
                 string s = pr.StandardOutput.ReadToEnd();
                 pr.WaitForExit();
-                // The font draws "ff", "fi" and "fl" as one ligature sign each.
-                return s.Replace("\uFB00", "ff").Replace("\uFB01", "fi").Replace("\uFB02", "fl");
+                return s;
             }
+        }
+
+        static string gs_text(string file)
+        {
+            string s = run("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=txtwrite -o - \"" + file + "\"");
+            // The font draws "ff", "fi" and "fl" as one ligature sign each.
+            return s.Replace("\uFB00", "ff").Replace("\uFB01", "fi").Replace("\uFB02", "fl");
+        }
+
+        /// <summary>Waits until the PDF printer has no job left (Mono sends files printed to a file there too).</summary>
+        static void printer_idle()
+        {
+            for (int i = 0; i < 150 && run("lpstat", "-o PDF").Trim() != ""; i++)
+                Thread.Sleep(200);
         }
 
         /// <summary>
@@ -146,7 +154,7 @@ namespace OrganizerPro.Tests
             for (int i = 0; i < counts.Length; i += 2)
                 Assert.Equal(counts[i + 1], ui.field<Label>(pm, counts[i]).Text);
             ComboBox cb = ui.field<ComboBox>(pm, "cb_presets");
-            Assert.Equal(new[] { res("prn_gp"), res("prn_gpo"), res("prn_tr"), res("prn_mp"), res("prn_ep"), res("prn_sp"), res("prn_gep"), res("prn_sty"), res("prn_dk") },
+            Assert.Equal(new[] { Resources.prn_gp, Resources.prn_gpo, Resources.prn_tr, Resources.prn_mp, Resources.prn_ep, Resources.prn_sp, Resources.prn_gep, Resources.prn_sty, Resources.prn_dk },
                 cb.Items.Cast<string>().ToArray());
             Assert.True(ui.field<Button>(pm, "bn_print").Enabled);
 
@@ -154,15 +162,15 @@ namespace OrganizerPro.Tests
             DataGridView dg = ui.field<DataGridView>(pm, "dg_pm_source");
             object[][] kinds =
             {
-                new object[] { res("prn_gp"), 1, "Nr.|Bank/Platz|GlobPreset|Style|Beat", "0001|01/001|Gamma" },
-                new object[] { res("prn_gpo"), 9, "Nr.|Bank/Platz|GlobPreset|Style|Beat", "0001|01/001|Gamma" },
-                new object[] { res("prn_tr"), 2, "Nr.|Name", "01|Taster 1" },
-                new object[] { res("prn_mp"), 4, "Nr.|Name", "01|Mixer 1" },
-                new object[] { res("prn_ep"), 3, "Nr.|Name", "01|Effekt 1" },
-                new object[] { res("prn_sp"), 5, "Bank|Nr.|Bank / Nr.|Name", "002|001|002 / 001|Sound 1" },
-                new object[] { res("prn_gep"), 7, "Nr.|Name", "01|Global 1" },
-                new object[] { res("prn_sty"), 6, "Nr.|Name|Bank|Gr.|Pos.|GrName", "0129|Style 1|2|1|2" },
-                new object[] { res("prn_dk"), 8, "Nr.|Name", "01|Kit 1" },
+                new object[] { Resources.prn_gp, 1, "Nr.|Bank/Platz|GlobPreset|Style|Beat", "0001|01/001|Gamma" },
+                new object[] { Resources.prn_gpo, 9, "Nr.|Bank/Platz|GlobPreset|Style|Beat", "0001|01/001|Gamma" },
+                new object[] { Resources.prn_tr, 2, "Nr.|Name", "01|Taster 1" },
+                new object[] { Resources.prn_mp, 4, "Nr.|Name", "01|Mixer 1" },
+                new object[] { Resources.prn_ep, 3, "Nr.|Name", "01|Effekt 1" },
+                new object[] { Resources.prn_sp, 5, "Bank|Nr.|Bank / Nr.|Name", "002|001|002 / 001|Sound 1" },
+                new object[] { Resources.prn_gep, 7, "Nr.|Name", "01|Global 1" },
+                new object[] { Resources.prn_sty, 6, "Nr.|Name|Bank|Gr.|Pos.|GrName", "0129|Style 1|2|1|2" },
+                new object[] { Resources.prn_dk, 8, "Nr.|Name", "01|Kit 1" },
             };
             int[] rows = { 3, 3, 1, 2, 4, 5, 7, 6, 8 };
             for (int k = 0; k < kinds.Length; k++)
@@ -186,14 +194,14 @@ namespace OrganizerPro.Tests
             // kind → headers and rows in print order
             object[][] kinds =
             {
-                new object[] { res("prn_gp"), new[] { "Nr.", "Bank/Pos.", "Name", "Style", "Beat" }, new[] { "1", "01/001", "Gamma", "101", "2", "Alpha", "3", "Beta" } },
-                new object[] { res("prn_tr"), new[] { "Nr.", "Name" }, new[] { "1", "Taster 1" } },
-                new object[] { res("prn_mp"), new[] { "Nr.", "Name" }, new[] { "1", "Mixer 1", "2", "Mixer 2" } },
-                new object[] { res("prn_ep"), new[] { "Nr.", "Name" }, new[] { "Effekt 1", "Effekt 4" } },
-                new object[] { res("prn_sp"), new[] { "Bank", "Nr.", "Bank/Nr.", "Name" }, new[] { "002", "1", "002 / 001", "Sound 1", "Sound 5" } },
-                new object[] { res("prn_sty"), new[] { "Nr.", "Name", "Bank", "Gr.", "Pos.", "GrName" }, new[] { "129", "Style 1", "2", "1", "2", "Style 6" } },
-                new object[] { res("prn_gep"), new[] { "Nr.", "Name" }, new[] { "Global 1", "Global 7" } },
-                new object[] { res("prn_dk"), new[] { "Nr.", "Name" }, new[] { "Kit 1", "Kit 8" } },
+                new object[] { Resources.prn_gp, new[] { "Nr.", "Bank/Pos.", "Name", "Style", "Beat" }, new[] { "1", "01/001", "Gamma", "101", "2", "Alpha", "3", "Beta" } },
+                new object[] { Resources.prn_tr, new[] { "Nr.", "Name" }, new[] { "1", "Taster 1" } },
+                new object[] { Resources.prn_mp, new[] { "Nr.", "Name" }, new[] { "1", "Mixer 1", "2", "Mixer 2" } },
+                new object[] { Resources.prn_ep, new[] { "Nr.", "Name" }, new[] { "Effekt 1", "Effekt 4" } },
+                new object[] { Resources.prn_sp, new[] { "Bank", "Nr.", "Bank/Nr.", "Name" }, new[] { "002", "1", "002 / 001", "Sound 1", "Sound 5" } },
+                new object[] { Resources.prn_sty, new[] { "Nr.", "Name", "Bank", "Gr.", "Pos.", "GrName" }, new[] { "129", "Style 1", "2", "1", "2", "Style 6" } },
+                new object[] { Resources.prn_gep, new[] { "Nr.", "Name" }, new[] { "Global 1", "Global 7" } },
+                new object[] { Resources.prn_dk, new[] { "Nr.", "Name" }, new[] { "Kit 1", "Kit 8" } },
             };
             foreach (object[] k in kinds)
             {
@@ -209,13 +217,96 @@ namespace OrganizerPro.Tests
             }
 
             // the overview: numbers 1..1024 in two columns on 8 pages, "---" where no preset is
-            orgpro_print o = open(pm, res("prn_gpo"));
+            orgpro_print o = open(pm, Resources.prn_gpo);
             ui.set(o, "sw_lic_ok", true);
             int opages;
             string otext = preview(o, out opages);
             Assert.Equal(8, opages);
-            in_order(otext, res("prn_gpo"), "Nr.", "Bank/Pos.", "Name", "Nr.", "Bank/Pos.", "Name", "1", "01/001", "Gamma", "65", "---", "2", "Alpha");
+            in_order(otext, Resources.prn_gpo, "Nr.", "Bank/Pos.", "Name", "Nr.", "Bank/Pos.", "Name", "1", "01/001", "Gamma", "65", "---", "2", "Alpha");
             Assert.Contains("1024", otext);
+        }
+
+        [Fact]
+        public void sort_field_and_order_and_selected_rows_choose_what_is_printed()
+        {
+            printmanager pm = load(make_file());
+            orgpro_print p = open(pm, Resources.prn_gp);
+            ui.set(p, "sw_lic_ok", true);
+            int pages;
+
+            ui.field<ComboBox>(p, "cb_sortfield").Text = "Name";
+            in_order(preview(p, out pages), "Alpha", "Beta", "Gamma");
+            ui.field<RadioButton>(p, "rb_desc").Checked = true;
+            in_order(preview(p, out pages), "Gamma", "Beta", "Alpha");
+
+            DataGridView dg = ui.field<DataGridView>(pm, "dg_pm_source");
+            dg.ClearSelection();
+            dg.Rows[0].Selected = true;
+            dg.Rows[2].Selected = true;
+            ui.field<RadioButton>(p, "rb_select").Checked = true;
+            string text = preview(p, out pages);
+            in_order(text, "Gamma", "Beta");
+            Assert.DoesNotContain("Alpha", text);
+        }
+
+        [Fact]
+        public void print_sends_the_pages_to_the_printer()
+        {
+            printmanager pm = load(make_file());
+            orgpro_print p = open(pm, Resources.prn_dk);
+            ui.set(p, "sw_lic_ok", true);
+            string out_dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            printer_idle();
+            string[] before = Directory.Exists(out_dir) ? Directory.GetFiles(out_dir, "*.pdf") : new string[0];
+
+            // the print dialog answered with its OK button
+            ui.modal(() => ui.call(p, "bn_print_Click", null, EventArgs.Empty), DialogResult.OK, f => f.AcceptButton.PerformClick());
+
+            // the CUPS PDF printer writes the job into ~/PDF
+            printer_idle();
+            string pdf = Assert.Single(Directory.GetFiles(out_dir, "*.pdf").Except(before));
+            string text = gs_text(pdf);
+            File.Delete(pdf);
+            in_order(text, Resources.prn_dk, "Nr.", "Name", "1", "Kit 1", "8", "Kit 8");
+        }
+
+        [Fact]
+        public void without_licence_preview_and_print_refuse()
+        {
+            DataGridView dg = new DataGridView();
+            Calsaza_BinaryFile bf = new Calsaza_BinaryFile();
+            orgpro_print p = new orgpro_print(2, ref dg, ref bf, "x.pre");
+            string refused = Resources.m_hint + "|" + Resources.prn_no_license;
+            Assert.Equal(new List<string> { refused }, ui.modal(() => ui.call(p, "bn_preview_Click", null, EventArgs.Empty)));
+            Assert.Equal(new List<string> { refused }, ui.modal(() => ui.call(p, "bn_print_Click", null, EventArgs.Empty)));
+        }
+
+        [Fact]
+        public void print_settings_are_stored_and_used_by_the_next_preview()
+        {
+            string old = sw_environment.get_param(1, "OP_FONTSIZE2", "10");
+            try
+            {
+                printmanager pm = load(make_file());
+                orgpro_print p = open(pm, Resources.prn_dk);
+                ui.set(p, "sw_lic_ok", true);
+                int pages;
+                preview(p, out pages);
+                Assert.Equal(1, pages);
+
+                ui.modal(() => ui.call(p, "bn_settings_Click", null, EventArgs.Empty), DialogResult.OK,
+                    f => ui.field<NumericUpDown>(f, "nud_fontsize2").Value = 72);
+                Assert.Equal("72", sw_environment.get_param(1, "OP_FONTSIZE2"));
+
+                // rows in 72 pt no longer fit on one page
+                string text = preview(p, out pages);
+                Assert.True(pages > 1);
+                in_order(text, "Kit 1", "Kit 8");
+            }
+            finally
+            {
+                sw_environment.set_param(1, "OP_FONTSIZE2", old);
+            }
         }
     }
 }
