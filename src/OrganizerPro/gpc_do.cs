@@ -210,12 +210,14 @@ namespace OrganizerPro
                                     // changes nothing shows the same number before and after.
                                     new_val = curr_val;
                                     op2_set = false; 
-                                    // Maps on/off to 1/0 so that the compare in case 2 matches the
+                                    // Maps on/off of both values to 1/0 so that the compare in case 2 matches the
                                     // 0/1 text built for the mute flags above, and arithmetic can
                                     // parse it. The mapping is written back to gpc_obj, so it
                                     // holds for every later entry.
                                     if (gpc_obj._gpc_val1 == "off") { gpc_obj._gpc_val1 = "0"; }
                                     if (gpc_obj._gpc_val1 == "on") { gpc_obj._gpc_val1 = "1"; }
+                                    if (gpc_obj._gpc_val2 == "off") { gpc_obj._gpc_val2 = "0"; }
+                                    if (gpc_obj._gpc_val2 == "on") { gpc_obj._gpc_val2 = "1"; }
                                     switch(gpc_obj._gpc_op1)
                                     {
                                         //replace..

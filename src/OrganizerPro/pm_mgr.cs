@@ -859,7 +859,7 @@ namespace OrganizerPro
                                                 {
                                                     lb_warning.Text = "GlobalPreset: " + gp_s.ToString() + " - Part: " + i.ToString() + " -> " + pm_tab[i].ToString();
                                                     tp.volume = sp.volume;
-                                                    tp.transpose = sp.transpose;
+                                                    tp.transpose = sp.transpose + (pm_transtab[i] - 4) * 12;
                                                     tp.sound_bank = sp.sound_bank;
                                                     tp.sound_nr = sp.sound_nr;
                                                     tp.pitchrange = sp.pitchrange;
