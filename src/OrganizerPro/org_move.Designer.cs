@@ -57,7 +57,6 @@ namespace OrganizerPro {
             // label10
             // 
             resources.ApplyResources(this.label10, "label10");
-            this.label10.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.label10.Name = "label10";
             // 
             // dg_move_target
