@@ -1,0 +1,166 @@
+namespace OrganizerPro
+{
+    partial class org_move_map
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(org_move_map));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.bn_ok = new System.Windows.Forms.Button();
+            this.bn_tgt_allstore = new System.Windows.Forms.Button();
+            this.bn_tgt_store = new System.Windows.Forms.Button();
+            this.label10 = new System.Windows.Forms.Label();
+            this.dg_move_target = new System.Windows.Forms.DataGridView();
+            this.cb_map_bank = new System.Windows.Forms.ComboBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.cb_map_nr = new System.Windows.Forms.ComboBox();
+            ((System.ComponentModel.ISupportInitialize)(this.dg_move_target)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // bn_ok
+            // 
+            resources.ApplyResources(this.bn_ok, "bn_ok");
+            this.bn_ok.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.bn_ok.Name = "bn_ok";
+            this.bn_ok.UseVisualStyleBackColor = true;
+            this.bn_ok.Click += new System.EventHandler(this.bn_ok_Click);
+            // 
+            // bn_tgt_allstore
+            // 
+            resources.ApplyResources(this.bn_tgt_allstore, "bn_tgt_allstore");
+            this.bn_tgt_allstore.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.bn_tgt_allstore.Name = "bn_tgt_allstore";
+            this.bn_tgt_allstore.UseVisualStyleBackColor = true;
+            this.bn_tgt_allstore.Click += new System.EventHandler(this.bn_tgt_allstore_Click);
+            // 
+            // bn_tgt_store
+            // 
+            resources.ApplyResources(this.bn_tgt_store, "bn_tgt_store");
+            this.bn_tgt_store.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.bn_tgt_store.Name = "bn_tgt_store";
+            this.bn_tgt_store.UseVisualStyleBackColor = true;
+            this.bn_tgt_store.Click += new System.EventHandler(this.bn_tgt_store_Click);
+            // 
+            // label10
+            // 
+            resources.ApplyResources(this.label10, "label10");
+            this.label10.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.label10.Name = "label10";
+            // 
+            // dg_move_target
+            // 
+            this.dg_move_target.AllowUserToAddRows = false;
+            this.dg_move_target.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.LightCyan;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            this.dg_move_target.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dg_move_target.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dg_move_target.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dg_move_target.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dg_move_target.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dg_move_target.DefaultCellStyle = dataGridViewCellStyle3;
+            resources.ApplyResources(this.dg_move_target, "dg_move_target");
+            this.dg_move_target.MultiSelect = false;
+            this.dg_move_target.Name = "dg_move_target";
+            this.dg_move_target.ReadOnly = true;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle4.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dg_move_target.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.dg_move_target.RowHeadersVisible = false;
+            dataGridViewCellStyle5.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dg_move_target.RowsDefaultCellStyle = dataGridViewCellStyle5;
+            this.dg_move_target.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            // 
+            // cb_map_bank
+            // 
+            this.cb_map_bank.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            resources.ApplyResources(this.cb_map_bank, "cb_map_bank");
+            this.cb_map_bank.FormattingEnabled = true;
+            this.cb_map_bank.Name = "cb_map_bank";
+            // 
+            // label1
+            // 
+            resources.ApplyResources(this.label1, "label1");
+            this.label1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.label1.Name = "label1";
+            // 
+            // label2
+            // 
+            resources.ApplyResources(this.label2, "label2");
+            this.label2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.label2.Name = "label2";
+            // 
+            // cb_map_nr
+            // 
+            this.cb_map_nr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            resources.ApplyResources(this.cb_map_nr, "cb_map_nr");
+            this.cb_map_nr.FormattingEnabled = true;
+            this.cb_map_nr.Name = "cb_map_nr";
+            // 
+            // org_move_map
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.cb_map_nr);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.cb_map_bank);
+            this.Controls.Add(this.bn_ok);
+            this.Controls.Add(this.bn_tgt_allstore);
+            this.Controls.Add(this.bn_tgt_store);
+            this.Controls.Add(this.label10);
+            this.Controls.Add(this.dg_move_target);
+            this.Name = "org_move_map";
+            ((System.ComponentModel.ISupportInitialize)(this.dg_move_target)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.Button bn_ok;
+        private System.Windows.Forms.Button bn_tgt_allstore;
+        private System.Windows.Forms.Button bn_tgt_store;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.DataGridView dg_move_target;
+        private System.Windows.Forms.ComboBox cb_map_bank;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.ComboBox cb_map_nr;
+    }
+}
