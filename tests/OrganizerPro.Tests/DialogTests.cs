@@ -67,7 +67,8 @@ namespace OrganizerPro.Tests
         /// </summary>
         static orgpro open_target(string tb, string go, string file)
         {
-            orgpro f = new orgpro();
+            orgpro f = null;
+            ui.modal(() => f = new orgpro());   // hints about missing system tables are answered
             f.Show();
             ui.set(f, "sw_lic_ok", true);
             ui.set(f, "autosave", true);

@@ -39,10 +39,16 @@ namespace OrganizerPro.Tests
                     else
                     {
                         seen.Add(f.GetType().Name);
-                        if (on_dialog != null)
-                            on_dialog(f);
-                        if (!f.IsDisposed && f.Visible)
-                            f.Close();
+                        // Run outside the tick: Mono fires no tick while one runs, so message
+                        // boxes that on_dialog opens would not be answered.
+                        Form dlg = f;
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            if (on_dialog != null)
+                                on_dialog(dlg);
+                            if (!dlg.IsDisposed && dlg.Visible)
+                                dlg.Close();
+                        }));
                     }
                 }
             };
