@@ -17,11 +17,7 @@ namespace OrganizerPro
 		{
 			InitializeComponent();
 
-			// orgpro.b_vers is read by name, because orgpro is not part of the build yet.
-			System.Reflection.FieldInfo fi = typeof(sys_info).Assembly.GetType("OrganizerPro.orgpro")?.GetField("b_vers");
-			string vers = fi != null ? (string)fi.GetValue(null) : String.Empty;
-
-			tb_sysinfo.Text = "Programmversion: " + vers + Environment.NewLine
+			tb_sysinfo.Text = "Programmversion: " + orgpro.b_vers + Environment.NewLine
 				+ "Betriebssystem: " + Environment.OSVersion + (Environment.Is64BitOperatingSystem ? " (64 Bit)" : " (32 Bit)") + Environment.NewLine
 				+ "Laufzeitumgebung: .NET CLR " + Environment.Version + Environment.NewLine
 				+ "Computername: " + Environment.MachineName;
