@@ -16,20 +16,11 @@ namespace OrganizerPro.Tests
     {
         const string all_kinds = "gp var23 map mp e2p ep gsp dki sty0 styc";
 
-        static string tmp_dir()
-        {
-            string d = Path.Combine(Path.GetTempPath(), "orgpro_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(d);
-            return d;
-        }
-
         /// <summary>A record of the given type byte; bytes 4-7 hold its size less 8, as find_ffff reads it.</summary>
         static List<byte> rec(int type, int len, int nr)
         {
-            List<byte> b = Enumerable.Repeat((byte)0, len).ToList();
-            b[1] = (byte)type;
+            List<byte> b = data.rec(type, len);
             b[3] = (byte)nr;
-            b[7] = (byte)(len - 8);
             return b;
         }
 
@@ -82,7 +73,7 @@ namespace OrganizerPro.Tests
         public void each_writer_gives_back_its_records(string writer, string kinds)
         {
             Calsaza_BinaryFile src = source();
-            string fn = Path.Combine(tmp_dir(), "test.all");
+            string fn = Path.Combine(data.temp_dir(), "test.all");
             Assert.Equal(0, (int)typeof(Calsaza_BinaryFile).GetMethod(writer, new[] { typeof(string) }).Invoke(src, new object[] { fn }));
 
             Calsaza_BinaryFile back = new Calsaza_BinaryFile();
@@ -108,7 +99,7 @@ namespace OrganizerPro.Tests
         [Fact]
         public void missing_file_or_folder_gives_its_code()
         {
-            string dir = tmp_dir();
+            string dir = data.temp_dir();
             string missing = Path.Combine(dir, "none.pre");
             Assert.Equal(900, new Calsaza_BinaryFile().read(missing));
             List<string> lines = new List<string>();

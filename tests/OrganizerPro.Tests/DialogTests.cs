@@ -15,15 +15,6 @@ namespace OrganizerPro.Tests
     /// </summary>
     public class DialogTests
     {
-        /// <summary>A record of the given type with a 24-byte body (names end at byte 29).</summary>
-        static List<byte> rec(byte type)
-        {
-            List<byte> b = new List<byte>(new byte[32]);
-            b[1] = type;
-            b[7] = 24;
-            return b;
-        }
-
         /// <summary>
         /// One kind of numbered preset: its file, its target controls and context-menu handlers,
         /// and how to make and read its records.
@@ -41,23 +32,23 @@ namespace OrganizerPro.Tests
         {
             { "tr", new kind { ext = ".pre", tb = "tb_tr_target", go = "bn_trtarget_go_Click", grid = "dg_tr_target",
                 edit = "bearbeitenToolStripMenuItem1_Click", move = "verschiebenToolStripMenuItem_Click", max = 10,
-                add = (bf, nr, name) => { List<byte> r = rec(23); bf.var23.Add(new Calsaza_var23Preset(ref r) { nr = nr, name = name }); },
+                add = (bf, nr, name) => { List<byte> r = data.rec(23, 32); bf.var23.Add(new Calsaza_var23Preset(ref r) { nr = nr, name = name }); },
                 write = (bf, f) => bf.write_pre(f), list = bf => bf.var23.Select(p => p.nr + "|" + p.name.Trim()) } },
             { "eff", new kind { ext = ".eff", tb = "tb_eff_target", go = "bn_efftarget_go_Click", grid = "dg_eff_target",
                 edit = "toolStripMenuItem4_Click", move = "toolStripMenuItem5_Click", max = 16,
-                add = (bf, nr, name) => { List<byte> r = rec(18); bf.e2p.Add(new Calsaza_Effect2Preset(ref r) { nr = nr, name = name }); },
+                add = (bf, nr, name) => { List<byte> r = data.rec(18, 32); bf.e2p.Add(new Calsaza_Effect2Preset(ref r) { nr = nr, name = name }); },
                 write = (bf, f) => bf.write_eff(f), list = bf => bf.e2p.Select(p => p.nr + "|" + p.name.Trim()) } },
             { "mix", new kind { ext = ".mix", tb = "tb_mix_target", go = "bn_mixtarget_go_Click", grid = "dg_mix_target",
                 edit = "toolStripMenuItem1_Click", move = "toolStripMenuItem2_Click", max = 16,
-                add = (bf, nr, name) => { List<byte> r = rec(19); bf.mp.Add(new Calsaza_MixerPreset(ref r) { nr = nr, name = name }); },
+                add = (bf, nr, name) => { List<byte> r = data.rec(19, 32); bf.mp.Add(new Calsaza_MixerPreset(ref r) { nr = nr, name = name }); },
                 write = (bf, f) => bf.write_mix(f), list = bf => bf.mp.Select(p => p.nr + "|" + p.name.Trim()) } },
             { "gsp", new kind { ext = ".set", tb = "tb_gsp_target", go = "bn_gsptarget_go_Click", grid = "dg_gsp_target",
                 edit = "tsms_gsp_edit_Click", move = "tsms_gsp_move_Click", max = 10,
-                add = (bf, nr, name) => { List<byte> r = rec(22); bf.gsp.Add(new Calsaza_GlobalSettingsPreset(ref r) { nr = nr, name = name }); },
+                add = (bf, nr, name) => { List<byte> r = data.rec(22, 32); bf.gsp.Add(new Calsaza_GlobalSettingsPreset(ref r) { nr = nr, name = name }); },
                 write = (bf, f) => bf.write_gsp(f), list = bf => bf.gsp.Select(p => p.nr + "|" + p.name.Trim()) } },
             { "dki", new kind { ext = ".map", tb = "tb_dki_target", go = "bn_dkitarget_go_Click", grid = "dg_dki_target",
                 edit = "tsms_dki_edit_Click", move = "tsms_dki_move_Click", max = 128,
-                add = (bf, nr, name) => { List<byte> r = rec(24); bf.dki.Add(new Calsaza_DrumKit(ref r) { nr = nr, name = name }); },
+                add = (bf, nr, name) => { List<byte> r = data.rec(24, 32); bf.dki.Add(new Calsaza_DrumKit(ref r) { nr = nr, name = name }); },
                 write = (bf, f) => bf.write_dki(f), list = bf => bf.dki.Select(p => p.nr + "|" + p.name.Trim()) } },
         };
 
@@ -67,9 +58,7 @@ namespace OrganizerPro.Tests
         /// </summary>
         static orgpro open_target(string tb, string go, string file)
         {
-            orgpro f = null;
-            ui.modal(() => f = new orgpro());   // hints about missing system tables are answered
-            f.Show();
+            orgpro f = data.main_window();
             ui.set(f, "sw_lic_ok", true);
             ui.set(f, "autosave", true);
             ui.field<TextBox>(f, tb).Text = file;
@@ -77,36 +66,9 @@ namespace OrganizerPro.Tests
             return f;
         }
 
-        static string temp_file(string ext)
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "op_dlg_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            return Path.Combine(dir, "target" + ext);
-        }
-
-        /// <summary>Selects exactly the rows whose first cell reads as one of the given numbers.</summary>
-        static void select(DataGridView g, string col, params int[] nrs)
-        {
-            g.ClearSelection();
-            foreach (DataGridViewRow r in g.Rows)
-                r.Selected = nrs.Contains(Convert.ToInt32(r.Cells[col].Value.ToString()));
-        }
-
-        static List<string> rows(DataGridView g, params string[] cols)
-        {
-            return g.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", cols.Select(c => r.Cells[c].Value.ToString().Trim()))).ToList();
-        }
-
         static void click(Form d, string button)
         {
             ui.call(d, button + "_Click", null, EventArgs.Empty);
-        }
-
-        /// <summary>"title|text" of the program's hint box with the named message (Resources is internal).</summary>
-        static string msg(string name)
-        {
-            System.Resources.ResourceManager rm = new System.Resources.ResourceManager("OrganizerPro.Properties.Resources", typeof(orgpro).Assembly);
-            return rm.GetString("m_hint") + "|" + rm.GetString(name);
         }
 
         [Theory]
@@ -118,7 +80,7 @@ namespace OrganizerPro.Tests
         public void numbered_presets_are_renamed_and_moved_through_the_target_menu(string key)
         {
             kind k = kinds[key];
-            string file = temp_file(k.ext);
+            string file = Path.Combine(data.temp_dir(), "target" + k.ext);
             Calsaza_BinaryFile bf = new Calsaza_BinaryFile();
             k.add(bf, 1, "Alpha");
             k.add(bf, 2, "Beta");
@@ -128,7 +90,7 @@ namespace OrganizerPro.Tests
             DataGridView grid = ui.field<DataGridView>(f, k.grid);
 
             // rename one
-            select(grid, "Nr.", 2);
+            data.select(grid, "Nr.", 2);
             ui.modal(() => ui.call(f, k.edit, null, EventArgs.Empty), on_dialog: d =>
             {
                 DataGridView dg = ui.field<DataGridView>(d, "dg_edit_target");
@@ -136,14 +98,14 @@ namespace OrganizerPro.Tests
                 ui.field<TextBox>(d, "tb_name").Text = "Neu";
                 click(d, "bn_tgt_edit");
             });
-            Assert.Equal(new[] { "01|Alpha", "02|Neu", "05|Gamma" }, rows(grid, "Nr.", "Name"));
+            Assert.Equal(new[] { "01|Alpha", "02|Neu", "05|Gamma" }, data.rows(grid, "Nr.", "Name"));
             Calsaza_BinaryFile back = new Calsaza_BinaryFile();
             back.read(file);
             Assert.Equal(new[] { "1|Alpha", "2|Neu", "5|Gamma" }, k.list(back));
 
             // move one: an occupied and an out-of-range number are refused, a free one is taken
             List<string> before_ok = null;
-            select(grid, "Nr.", 5);
+            data.select(grid, "Nr.", 5);
             List<string> seen = ui.modal(() => ui.call(f, k.move, null, EventArgs.Empty), on_dialog: d =>
             {
                 ui.field<DataGridView>(d, "dg_move_target").Rows[0].Selected = true;
@@ -156,12 +118,12 @@ namespace OrganizerPro.Tests
                 to.Text = "7";
                 click(d, "bn_tgt_store");
             });
-            Assert.Equal(new[] { "org_move_" + key, msg("m_target_filled"), msg("m_invalid_targetinput") }, seen);
+            Assert.Equal(new[] { "org_move_" + key, data.msg("m_target_filled"), data.msg("m_invalid_targetinput") }, seen);
             Assert.Equal(new[] { "1|Alpha", "2|Neu", "5|Gamma" }, before_ok);
-            Assert.Equal(new[] { "01|Alpha", "02|Neu", "07|Gamma" }, rows(grid, "Nr.", "Name"));
+            Assert.Equal(new[] { "01|Alpha", "02|Neu", "07|Gamma" }, data.rows(grid, "Nr.", "Name"));
 
             // move all by one offset: a block landing on a taken number is refused as a whole
-            select(grid, "Nr.", 1, 2);
+            data.select(grid, "Nr.", 1, 2);
             seen = ui.modal(() => ui.call(f, k.move, null, EventArgs.Empty), on_dialog: d =>
             {
                 TextBox to = ui.field<TextBox>(d, "tb_move_to");
@@ -171,9 +133,9 @@ namespace OrganizerPro.Tests
                 to.Text = "3";
                 click(d, "bn_tgt_allstore");
             });
-            Assert.Contains(msg("m_invalid_move"), seen);
+            Assert.Contains(data.msg("m_invalid_move"), seen);
             Assert.Equal(new[] { "1|Alpha", "2|Neu", "7|Gamma" }, before_ok);
-            Assert.Equal(new[] { "03|Alpha", "04|Neu", "07|Gamma" }, rows(grid, "Nr.", "Name"));
+            Assert.Equal(new[] { "03|Alpha", "04|Neu", "07|Gamma" }, data.rows(grid, "Nr.", "Name"));
             back = new Calsaza_BinaryFile();
             back.read(file);
             Assert.Equal(new[] { "3|Alpha", "4|Neu", "7|Gamma" }, k.list(back));
@@ -183,11 +145,11 @@ namespace OrganizerPro.Tests
         [Fact]
         public void sound_presets_are_renamed_and_moved_by_bank_and_number()
         {
-            string file = temp_file(".map");
+            string file = Path.Combine(data.temp_dir(), "target.map");
             Calsaza_BinaryFile bf = new Calsaza_BinaryFile();
             foreach (Tuple<int, int, string> m in new[] { Tuple.Create(1, 1, "Piano"), Tuple.Create(1, 2, "Organ"), Tuple.Create(2, 5, "Strings") })
             {
-                List<byte> r = rec(16);
+                List<byte> r = data.rec(16, 32);
                 bf.map.Add(new Calsaza_MapPreset(ref r) { sound_bank = m.Item1, sound_nr = m.Item2, sp_name = m.Item3 });
             }
             bf.write_map(file);
@@ -209,7 +171,7 @@ namespace OrganizerPro.Tests
                 ui.field<TextBox>(d, "tb_name").Text = "Flöte";
                 click(d, "bn_tgt_edit");
             });
-            Assert.Equal(new[] { "001|001|Piano", "001|002|Flöte", "002|005|Strings" }, rows(grid, "Bank", "Nr.", "Name"));
+            Assert.Equal(new[] { "001|001|Piano", "001|002|Flöte", "002|005|Strings" }, data.rows(grid, "Bank", "Nr.", "Name"));
             Assert.Equal(new[] { "1/1|Piano", "1/2|Flöte", "2/5|Strings" }, stored());
 
             // move one: a taken place is refused, a free one is taken
@@ -226,7 +188,7 @@ namespace OrganizerPro.Tests
                 bank.Text = "3"; nr.Text = "7";
                 click(d, "bn_tgt_store");
             });
-            Assert.Contains(msg("m_target_filled"), seen);
+            Assert.Contains(data.msg("m_target_filled"), seen);
             Assert.Equal(new[] { "1/1", "1/2", "2/5" }, before_ok);
             Assert.Equal(new[] { "1/1|Piano", "1/2|Flöte", "3/7|Strings" }, stored());
 
@@ -246,10 +208,10 @@ namespace OrganizerPro.Tests
                 bank.Text = "4"; nr.Text = "10";
                 click(d, "bn_tgt_allstore");
             });
-            Assert.Contains(msg("m_banknr_invalid"), seen);
-            Assert.Contains(msg("m_target_filled"), seen);
+            Assert.Contains(data.msg("m_banknr_invalid"), seen);
+            Assert.Contains(data.msg("m_target_filled"), seen);
             Assert.Equal(new[] { "1/1", "1/2", "3/7" }, after_refusals);
-            Assert.Equal(new[] { "004|010|Piano", "004|011|Flöte", "003|007|Strings" }, rows(grid, "Bank", "Nr.", "Name"));
+            Assert.Equal(new[] { "004|010|Piano", "004|011|Flöte", "003|007|Strings" }, data.rows(grid, "Bank", "Nr.", "Name"));
             Assert.Equal(new[] { "4/10|Piano", "4/11|Flöte", "3/7|Strings" }, stored());
             f.Close();
         }
@@ -257,11 +219,11 @@ namespace OrganizerPro.Tests
         [Fact]
         public void styles_are_renamed_and_moved_to_a_picked_place()
         {
-            string file = temp_file(".sty");
+            string file = Path.Combine(data.temp_dir(), "target.sty");
             Calsaza_BinaryFile bf = new Calsaza_BinaryFile();
             foreach (Tuple<int, string> s in new[] { Tuple.Create(0, "Swing"), Tuple.Create(5, "Waltz") })
             {
-                List<byte> r = rec(0x0c);
+                List<byte> r = data.rec(0x0c, 32);
                 bf.styc.Add(new Calsaza_Stylec(ref r) { nr = s.Item1, name = s.Item2 });
             }
             bf.write_sty(file);
@@ -274,19 +236,19 @@ namespace OrganizerPro.Tests
                 return back.styc.Select(p => p.nr + "|" + p.name.Trim()).ToList();
             };
 
-            select(grid, "Nr.", 5);
+            data.select(grid, "Nr.", 5);
             ui.modal(() => ui.call(f, "cms_edit_sty_Click", null, EventArgs.Empty), on_dialog: d =>
             {
                 ui.field<DataGridView>(d, "dg_edit_target").Rows[0].Selected = true;
                 ui.field<TextBox>(d, "tb_name").Text = "Walzer";
                 click(d, "bn_tgt_edit");
             });
-            Assert.Equal(new[] { "0000|Swing", "0005|Walzer" }, rows(grid, "Nr.", "Name"));
+            Assert.Equal(new[] { "0000|Swing", "0005|Walzer" }, data.rows(grid, "Nr.", "Name"));
             Assert.Equal(new[] { "0|Swing", "5|Walzer" }, stored());
 
             // bank 1, group 1, position 1 is taken by Swing; bank 2, group 3, position 4 is 139
             List<string> before_ok = null;
-            select(grid, "Nr.", 5);
+            data.select(grid, "Nr.", 5);
             List<string> seen = ui.modal(() => ui.call(f, "cms_move_sty_Click", null, EventArgs.Empty), on_dialog: d =>
             {
                 ui.field<DataGridView>(d, "dg_move_target").Rows[0].Selected = true;
@@ -297,9 +259,9 @@ namespace OrganizerPro.Tests
                 ui.field<ComboBox>(d, "cb_sty_nr").Text = "4";
                 click(d, "bn_tgt_store");
             });
-            Assert.Contains(msg("m_target_filled"), seen);
+            Assert.Contains(data.msg("m_target_filled"), seen);
             Assert.Equal(new[] { "0|Swing", "5|Walzer" }, before_ok);
-            Assert.Equal(new[] { "0000|Swing|1|1|1", "0139|Walzer|2|3|4" }, rows(grid, "Nr.", "Name", "Bank", "Gr.", "Pos."));
+            Assert.Equal(new[] { "0000|Swing|1|1|1", "0139|Walzer|2|3|4" }, data.rows(grid, "Nr.", "Name", "Bank", "Gr.", "Pos."));
             Assert.Equal(new[] { "0|Swing", "139|Walzer" }, stored());
             f.Close();
         }

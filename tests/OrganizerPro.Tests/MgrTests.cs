@@ -15,21 +15,6 @@ namespace OrganizerPro.Tests
         public MgrTests() { Directory.CreateDirectory(dir); }
         public void Dispose() { Directory.Delete(dir, true); }
 
-        /// <summary>A global preset record (type 17) with parts part_nr 0..parts-1, built from raw bytes as the reader does.</summary>
-        static Calsaza_GlobalPreset gp(int nr, string name, int parts)
-        {
-            List<byte> d = new List<byte>(new byte[196 + 30 * parts]);
-            d[1] = 17;
-            d[6] = (byte)((d.Count - 8) >> 8);  // record size (length - 8), big-endian in bytes 4..7
-            d[7] = (byte)(d.Count - 8);
-            for (int i = 0; i < parts; i++)
-                d[196 + i * 30 + 23] = (byte)i;
-            Calsaza_GlobalPreset g = new Calsaza_GlobalPreset(ref d);
-            g.nr = nr;
-            g.name = name;
-            return g;
-        }
-
         string write(string fn, params Calsaza_GlobalPreset[] gps)
         {
             Calsaza_BinaryFile f = new Calsaza_BinaryFile();
@@ -38,31 +23,6 @@ namespace OrganizerPro.Tests
             f.write_pre(path);
             return path;
         }
-
-        static Calsaza_BinaryFile read(string path)
-        {
-            Calsaza_BinaryFile f = new Calsaza_BinaryFile();
-            Assert.Equal(0, f.read(path));
-            return f;
-        }
-
-        /// <summary>Answers a file dialog as a user would: types the path and presses its open button.</summary>
-        static Action<Form> pick(string path)
-        {
-            return f =>
-            {
-                BindingFlags bf = BindingFlags.NonPublic | BindingFlags.Instance;
-                FieldInfo owner = f.GetType().GetField("owner", bf);
-                if (owner == null)
-                    return;
-                FileDialog d = (FileDialog)owner.GetValue(f);
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", bf).GetValue(d)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", bf).GetValue(d)).PerformClick();
-            };
-        }
-
-        static readonly System.Resources.ResourceManager res = new System.Resources.ResourceManager("OrganizerPro.Properties.Resources", typeof(gpc_mgr).Assembly);
-        static string msg(string key) { return res.GetString("m_hint") + "|" + res.GetString(key); }
 
         static void choose(object form, string combo, int idx)
         {
@@ -74,7 +34,7 @@ namespace OrganizerPro.Tests
         {
             gpc_mgr m = new gpc_mgr(dir);
             m.Show();
-            ui.modal(() => ui.call(m, "bn_gpc_fileselect_Click", null, EventArgs.Empty), DialogResult.OK, pick(src));
+            ui.modal(() => ui.call(m, "bn_gpc_fileselect_Click", null, EventArgs.Empty), DialogResult.OK, data.pick(src));
             choose(m, "cb_param", param);
             choose(m, "cb_op1", op1);
             choose(m, "cb_val1", val1);
@@ -94,10 +54,10 @@ namespace OrganizerPro.Tests
         [Fact]
         public void gpc_mgr_loads_presets_and_a_rule_opens_target_and_go()
         {
-            string src = write("src.pre", gp(1, "Alpha", 0), gp(2, "Beta", 0));
+            string src = write("src.pre", data.gp(1, "Alpha", 0), data.gp(2, "Beta", 0));
             gpc_mgr m = new gpc_mgr(dir);
             m.Show();
-            ui.modal(() => ui.call(m, "bn_gpc_fileselect_Click", null, EventArgs.Empty), DialogResult.OK, pick(src));
+            ui.modal(() => ui.call(m, "bn_gpc_fileselect_Click", null, EventArgs.Empty), DialogResult.OK, data.pick(src));
             DataGridView dg = m.dg_gpc_source;
             Assert.Equal(2, dg.Rows.Count);
             Assert.Equal("0002", dg.Rows[1].Cells["Nr."].Value);
@@ -121,15 +81,15 @@ namespace OrganizerPro.Tests
         [Fact]
         public void gpc_mgr_go_needs_licence_and_selected_rows_then_opens_gpc_do()
         {
-            string src = write("src.pre", gp(1, "Alpha", 0));
+            string src = write("src.pre", data.gp(1, "Alpha", 0));
             gpc_mgr m = mgr_with_rule(src, 12, 1, 11);
             m.dg_gpc_source.ClearSelection();
             List<string> seen = ui.modal(() => ui.call(m, "bn_go_Click", null, EventArgs.Empty));
-            Assert.Equal(new[] { msg("m_no_license") }, seen);
+            Assert.Equal(new[] { data.msg("m_no_license") }, seen);
 
             ui.set(m, "sw_lic_ok", true);
             seen = ui.modal(() => ui.call(m, "bn_go_Click", null, EventArgs.Empty));
-            Assert.Equal(new[] { msg("m_no_preset_selected") }, seen);
+            Assert.Equal(new[] { data.msg("m_no_preset_selected") }, seen);
 
             m.dg_gpc_source.Rows[0].Selected = true;
             seen = ui.modal(() => ui.call(m, "bn_go_Click", null, EventArgs.Empty));
@@ -143,7 +103,7 @@ namespace OrganizerPro.Tests
             Calsaza_GlobalPreset[] gps = new Calsaza_GlobalPreset[4];
             for (int i = 0; i < 4; i++)
             {
-                gps[i] = gp(i + 1, "P" + i, 0);
+                gps[i] = data.gp(i + 1, "P" + i, 0);
                 gps[i].vol_bass = 10 * (i + 1);
             }
             gpc_mgr m = mgr_with_rule(write("src.pre", gps), 12, 3, 6);   // Vol-Bass, Addieren, 5
@@ -164,7 +124,7 @@ namespace OrganizerPro.Tests
             Assert.True(ok.Enabled);
             ui.call(d, "bn_ok_Click", null, EventArgs.Empty);
 
-            Calsaza_BinaryFile t = read(m.tb_target_fn.Text);
+            Calsaza_BinaryFile t = data.read(m.tb_target_fn.Text);
             Assert.Equal(4, t.gp.Count);
             for (int n = 1; n <= 4; n++)
                 Assert.Equal(n == skipped ? 10 * n : 10 * n + 5, by_nr(t, n).vol_bass);
@@ -175,7 +135,7 @@ namespace OrganizerPro.Tests
         [Fact]
         public void gpc_do_mute_condition_sets_the_second_value()
         {
-            Calsaza_GlobalPreset a = gp(1, "A", 0), b = gp(2, "B", 0);
+            Calsaza_GlobalPreset a = data.gp(1, "A", 0), b = data.gp(2, "B", 0);
             a.mute_bass = true;
             b.mute_bass = false;
             // mute-Bass: "Wenn Wert =" "off", then "Setzen auf" "on"
@@ -186,7 +146,7 @@ namespace OrganizerPro.Tests
             ui.call(d, "bn_go_Click", null, EventArgs.Empty);
             ui.call(d, "bn_ok_Click", null, EventArgs.Empty);
 
-            Calsaza_BinaryFile t = read(m.tb_target_fn.Text);
+            Calsaza_BinaryFile t = data.read(m.tb_target_fn.Text);
             Assert.True(by_nr(t, 1).mute_bass);
             Assert.True(by_nr(t, 2).mute_bass);
             m.Close();
@@ -197,7 +157,7 @@ namespace OrganizerPro.Tests
         {
             pm_mgr p = new pm_mgr(dir);
             p.Show();
-            seen = ui.modal(() => ui.call(p, "bn_pm_parts_from_Click", null, EventArgs.Empty), DialogResult.OK, pick(tpl));
+            seen = ui.modal(() => ui.call(p, "bn_pm_parts_from_Click", null, EventArgs.Empty), DialogResult.OK, data.pick(tpl));
             choose(p, "cb_part_source", 1);
             choose(p, "cb_instrument", 1);
             return p;
@@ -215,8 +175,8 @@ namespace OrganizerPro.Tests
         public void pm_mgr_maps_parts_with_transposition_and_clears_one_or_all()
         {
             List<string> seen;
-            pm_mgr p = pm_with_template(write("tpl.pre", gp(1, "Tpl", 12)), out seen);
-            Assert.Equal(new[] { "DialogForm", msg("m_pm_missing_inst") }, seen);
+            pm_mgr p = pm_with_template(write("tpl.pre", data.gp(1, "Tpl", 12)), out seen);
+            Assert.Equal(new[] { "DialogForm", data.msg("m_pm_missing_inst") }, seen);
             DataGridView dg = p.dg_pm_table;
             map(p, 3, 10, 5);   // +12
             map(p, 5, 12, 4);   // none
@@ -226,7 +186,7 @@ namespace OrganizerPro.Tests
             Assert.Equal("+12", dg.Rows[0].Cells[2].Value);
 
             seen = ui.modal(() => map(p, 7, 10, 4));
-            Assert.Equal(new[] { msg("m_pm_targetpart_used") }, seen);
+            Assert.Equal(new[] { data.msg("m_pm_targetpart_used") }, seen);
             Assert.Equal(2, dg.Rows.Count);
 
             dg.ClearSelection();
@@ -244,7 +204,7 @@ namespace OrganizerPro.Tests
         public void pm_mgr_saves_mapping_and_loads_it_back()
         {
             List<string> seen;
-            string tpl = write("tpl.pre", gp(1, "Tpl", 12), gp(2, "Tpl2", 12));
+            string tpl = write("tpl.pre", data.gp(1, "Tpl", 12), data.gp(2, "Tpl2", 12));
             pm_mgr p = pm_with_template(tpl, out seen);
             choose(p, "cb_part_source", 2);
             map(p, 3, 10, 6);   // +24
@@ -269,7 +229,7 @@ namespace OrganizerPro.Tests
         /// <summary>Source preset 7 (part_nr 2 with volume 99, transpose 2, unmuted) and template preset 1 with 12 parts.</summary>
         pm_mgr pm_ready(out List<string> seen)
         {
-            Calsaza_GlobalPreset s = gp(7, "Source", 3), t = gp(1, "Tpl", 12);
+            Calsaza_GlobalPreset s = data.gp(7, "Source", 3), t = data.gp(1, "Tpl", 12);
             s.vol_bass = 33; s.mix_curr = 5; s.hall_curr = 4;
             s.parts[2].volume = 99; s.parts[2].transpose = 2; s.parts[2].mute = false;
             t.vol_bass = 100; t.mix_curr = 9; t.hall_curr = 8;
@@ -277,7 +237,7 @@ namespace OrganizerPro.Tests
                 tp.mute = false;
             pm_mgr p = pm_with_template(write("tpl.pre", t), out seen);
             map(p, 3, 10, 5);   // source part 3 -> template part 10, +12
-            seen = ui.modal(() => ui.call(p, "bn_source_fileselect_Click", null, EventArgs.Empty), DialogResult.OK, pick(write("src.pre", s)));
+            seen = ui.modal(() => ui.call(p, "bn_source_fileselect_Click", null, EventArgs.Empty), DialogResult.OK, data.pick(write("src.pre", s)));
             p.dg_source_gp.ClearSelection();
             return p;
         }
@@ -293,9 +253,9 @@ namespace OrganizerPro.Tests
             p.dg_source_gp.Rows[0].Selected = true;
             ui.field<TextBox>(p, "tb_target_fn").Text = Path.Combine(dir, "out.pre");
             seen = ui.modal(() => ui.call(p, "bn_go_Click", null, EventArgs.Empty));
-            Assert.Equal(new[] { msg("m_pm_ok") }, seen);
+            Assert.Equal(new[] { data.msg("m_pm_ok") }, seen);
 
-            Calsaza_BinaryFile r = read(Path.Combine(dir, "out.pre"));
+            Calsaza_BinaryFile r = data.read(Path.Combine(dir, "out.pre"));
             Calsaza_GlobalPreset g = Assert.Single(r.gp);
             Assert.Equal(7, g.nr);
             Assert.Equal("Source", g.name.Trim());
@@ -318,17 +278,17 @@ namespace OrganizerPro.Tests
             List<string> seen;
             pm_mgr p = pm_ready(out seen);
             seen = ui.modal(() => ui.call(p, "bn_go_Click", null, EventArgs.Empty));
-            Assert.Equal(new[] { msg("m_pm_no_gps_sel") }, seen);
+            Assert.Equal(new[] { data.msg("m_pm_no_gps_sel") }, seen);
 
             p.dg_source_gp.Rows[0].Selected = true;
             ui.field<TextBox>(p, "tb_target_fn").Text = Path.Combine(dir, "out.txt");
             seen = ui.modal(() => ui.call(p, "bn_go_Click", null, EventArgs.Empty));
-            Assert.Equal(new[] { msg("m_pm_wrong_ext") }, seen);
+            Assert.Equal(new[] { data.msg("m_pm_wrong_ext") }, seen);
             Assert.False(File.Exists(Path.Combine(dir, "out.txt")));
 
             ui.field<TextBox>(p, "tb_target_fn").Text = Path.Combine(dir, "out.all");
             ui.modal(() => ui.call(p, "bn_go_Click", null, EventArgs.Empty));
-            Calsaza_BinaryFile r = read(Path.Combine(dir, "out.all"));
+            Calsaza_BinaryFile r = data.read(Path.Combine(dir, "out.all"));
             Assert.Equal(7, Assert.Single(r.gp).nr);
             p.Close();
         }

@@ -35,12 +35,7 @@ namespace OrganizerPro.Tests
         /// <summary>A 196-byte global preset record (type 17, size field 188) without parts.</summary>
         static Calsaza_GlobalPreset gp(int nr)
         {
-            List<byte> b = new List<byte>(new byte[196]);
-            b[1] = 17;
-            b[7] = 188;
-            Calsaza_GlobalPreset p = new Calsaza_GlobalPreset(ref b);
-            p.nr = nr;
-            p.name = "GP" + nr;
+            Calsaza_GlobalPreset p = data.gp(nr, "GP" + nr);
             p.tempo = 120;
             return p;
         }
@@ -71,13 +66,6 @@ namespace OrganizerPro.Tests
             return f;
         }
 
-        static void select(DataGridView dg, params int[] nrs)
-        {
-            dg.ClearSelection();
-            foreach (DataGridViewRow r in dg.Rows)
-                r.Selected = Array.IndexOf(nrs, Convert.ToInt32(r.Cells["Nr."].Value)) >= 0;
-        }
-
         static List<int> nrs(Calsaza_BinaryFile bf)
         {
             List<int> l = new List<int>();
@@ -85,9 +73,6 @@ namespace OrganizerPro.Tests
             l.Sort();
             return l;
         }
-
-        /// <summary>What ui.modal records for the program's message box with the given text.</summary>
-        static string msg(string key) { return Properties.Resources.m_hint + "|" + Properties.Resources.ResourceManager.GetString(key); }
 
         [Fact]
         public void loading_source_and_target_lists_number_bank_name_style_and_tempo()
@@ -112,7 +97,7 @@ namespace OrganizerPro.Tests
                 // Only .pre and .all targets are taken.
                 ui.field<TextBox>(f, "tb_org_target").Text = Path.Combine(dir, "x.mix");
                 List<string> seen = ui.modal(() => ui.call(f, "bn_target_go_Click", null, EventArgs.Empty));
-                Assert.Equal(new[] { msg("m_wrong_fnext_pre") }, seen);
+                Assert.Equal(new[] { data.msg("m_wrong_fnext_pre") }, seen);
             }
         }
 
@@ -125,16 +110,16 @@ namespace OrganizerPro.Tests
                 Func<string, int[], List<string>> take = (mode, sel) =>
                 {
                     ui.field<RadioButton>(f, mode).Checked = true;
-                    select(src, sel);
+                    data.select(src, "Nr.", sel);
                     return ui.modal(() => ui.call(f, "bn_org_takeover_Click", null, EventArgs.Empty));
                 };
 
                 // Same number: the base preset and the number in use are refused, 4 is taken.
-                Assert.Equal(new[] { msg("m_no_base"), msg("m_presetnr_in_use") }, take("rb_gp_nr", new[] { 0, 2, 4 }));
+                Assert.Equal(new[] { data.msg("m_no_base"), data.msg("m_presetnr_in_use") }, take("rb_gp_nr", new[] { 0, 2, 4 }));
                 Assert.Empty(take("rb_gp_add", new[] { 2, 4 }));          // 5, 6
                 Assert.Empty(take("rb_gp_fill", new[] { 2, 4 }));         // 1, 3
                 ui.field<TextBox>(f, "tb_tgt_from").Text = "128";
-                Assert.Equal(new[] { msg("m_presetnr_invalid") }, take("rb_gp_from", new[] { 2, 4 })); // 128, not 129
+                Assert.Equal(new[] { data.msg("m_presetnr_invalid") }, take("rb_gp_from", new[] { 2, 4 })); // 128, not 129
                 ui.field<ComboBox>(f, "cb_bank").SelectedItem = 2;
                 ui.field<ComboBox>(f, "cb_bpnr").SelectedItem = 3;
                 Assert.Empty(take("rb_gp_bank", new[] { 2, 4 }));         // 19, 20
@@ -143,10 +128,10 @@ namespace OrganizerPro.Tests
                 ui.field<ComboBox>(f, "cb_bpnr").SelectedItem = 1;
                 Assert.Empty(take("rb_gp_bank", new[] { 2, 4 }));         // 33, 35
                 ui.field<RadioButton>(f, "rb_gp_mark").Checked = true;   // shows the gap rows
-                select(ui.field<DataGridView>(f, "dg_org_target"), 50);
+                data.select(ui.field<DataGridView>(f, "dg_org_target"), "Nr.", 50);
                 Assert.Empty(take("rb_gp_mark", new[] { 2, 4 }));         // 50, 51
                 ui.field<RadioButton>(f, "rb_mark_gaps").Checked = true;
-                select(ui.field<DataGridView>(f, "dg_org_target"), 60);
+                data.select(ui.field<DataGridView>(f, "dg_org_target"), "Nr.", 60);
                 Assert.Empty(take("rb_gp_mark", new[] { 2, 4 }));         // 60, 62
 
                 Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 19, 20, 33, 35, 50, 51, 60, 62, 128 }, nrs(f.target_bf));
@@ -176,7 +161,7 @@ namespace OrganizerPro.Tests
             {
                 DataGridView tgt = ui.field<DataGridView>(f, "dg_org_target");
 
-                select(tgt, 1);
+                data.select(tgt, "Nr.", 1);
                 List<string> seen = ui.modal(() => ui.call(f, "bearbeitenToolStripMenuItem_Click", null, EventArgs.Empty), on_dialog: d =>
                 {
                     ui.field<DataGridView>(d, "dg_edit_target").Rows[0].Selected = true;
@@ -186,7 +171,7 @@ namespace OrganizerPro.Tests
                 Assert.Equal(new[] { "org_edit" }, seen);
                 Assert.Equal("Neu             ", tgt.Rows[0].Cells["GlobPreset"].Value);
 
-                select(tgt, 1);
+                data.select(tgt, "Nr.", 1);
                 seen = ui.modal(() => ui.call(f, "verschiebenToolStripMenuItem_Click", null, EventArgs.Empty), on_dialog: d =>
                 {
                     ui.field<DataGridView>(d, "dg_move_target").Rows[0].Selected = true;
@@ -198,14 +183,14 @@ namespace OrganizerPro.Tests
                 Assert.False(f.tgt_filled[1]);
                 Assert.True(f.tgt_filled[10]);
 
-                select(tgt, 2, 10);
+                data.select(tgt, "Nr.", 2, 10);
                 ui.call(f, "deleteToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { 3 }, nrs(f.target_bf));
                 Assert.Equal(1, tgt.Rows.Count);
 
                 tgt.ClearSelection();
                 seen = ui.modal(() => ui.call(f, "verschiebenToolStripMenuItem_Click", null, EventArgs.Empty));
-                Assert.Equal(new[] { msg("m_no_preset_selected") }, seen);
+                Assert.Equal(new[] { data.msg("m_no_preset_selected") }, seen);
             }
         }
 
@@ -224,11 +209,11 @@ namespace OrganizerPro.Tests
                     return ui.modal(() => ui.call(d, handler, null, EventArgs.Empty));
                 };
 
-                Assert.Equal(new[] { msg("m_target_filled") }, move("3", "bn_tgt_store_Click"));
-                Assert.Equal(new[] { msg("m_invalid_targetinput") }, move("0", "bn_tgt_store_Click"));
-                Assert.Equal(new[] { msg("m_invalid_targetinput") }, move("129", "bn_tgt_allstore_Click"));
-                Assert.Equal(new[] { msg("m_invalid_move") }, move("2", "bn_tgt_allstore_Click"));    // 2 -> 3 in use
-                Assert.Equal(new[] { msg("m_invalid_move") }, move("128", "bn_tgt_allstore_Click")); // 2 -> 129
+                Assert.Equal(new[] { data.msg("m_target_filled") }, move("3", "bn_tgt_store_Click"));
+                Assert.Equal(new[] { data.msg("m_invalid_targetinput") }, move("0", "bn_tgt_store_Click"));
+                Assert.Equal(new[] { data.msg("m_invalid_targetinput") }, move("129", "bn_tgt_allstore_Click"));
+                Assert.Equal(new[] { data.msg("m_invalid_move") }, move("2", "bn_tgt_allstore_Click"));    // 2 -> 3 in use
+                Assert.Equal(new[] { data.msg("m_invalid_move") }, move("128", "bn_tgt_allstore_Click")); // 2 -> 129
                 Assert.Equal(new[] { 1, 2, 3 }, nrs(f.target_bf));
 
                 Assert.Empty(move("10", "bn_tgt_allstore_Click"));
@@ -248,7 +233,7 @@ namespace OrganizerPro.Tests
                     string fn = Path.Combine(dir, name);
                     File.Delete(fn);
                     List<string> seen = ui.modal(() => ui.call(f, "bn_tgt_store_Click", null, EventArgs.Empty));
-                    Assert.Equal(new[] { msg("m_no_license") }, seen);
+                    Assert.Equal(new[] { data.msg("m_no_license") }, seen);
                     Assert.False(File.Exists(fn));
 
                     ui.set(f, "sw_lic_ok", true);

@@ -26,15 +26,6 @@ namespace OrganizerPro.Tests
 
         public void Dispose() { Directory.Delete(dir, true); }
 
-        static List<byte> rec(int type, int len)
-        {
-            List<byte> b = new List<byte>(new byte[len]);
-            b[1] = (byte)type;
-            b[6] = (byte)((len - 8) / 256);
-            b[7] = (byte)((len - 8) % 256);
-            return b;
-        }
-
         /// <summary>
         /// One file with every kind the print manager lists: 3 global presets (number order Gamma,
         /// Alpha, Beta), 1 switch/slider preset, 2 mixer, 4 effect, 5 sound presets, 6 styles,
@@ -44,14 +35,14 @@ namespace OrganizerPro.Tests
         {
             Calsaza_BinaryFile bf = new Calsaza_BinaryFile();
             string[] gp = { "Gamma", "Alpha", "Beta" };
-            for (int i = 1; i <= 3; i++) { List<byte> b = rec(17, 196); Calsaza_GlobalPreset p = new Calsaza_GlobalPreset(ref b); p.nr = i; p.name = gp[i - 1]; p.tempo = 100 + i; bf.gp.Add(p); }
-            for (int i = 1; i <= 1; i++) { List<byte> b = rec(23, 40); Calsaza_var23Preset p = new Calsaza_var23Preset(ref b); p.nr = i; p.name = "Taster " + i; bf.var23.Add(p); }
-            for (int i = 1; i <= 2; i++) { List<byte> b = rec(19, 40); Calsaza_MixerPreset p = new Calsaza_MixerPreset(ref b); p.nr = i; p.name = "Mixer " + i; bf.mp.Add(p); }
-            for (int i = 1; i <= 4; i++) { List<byte> b = rec(18, 40); Calsaza_Effect2Preset p = new Calsaza_Effect2Preset(ref b); p.nr = i; p.name = "Effekt " + i; bf.e2p.Add(p); }
-            for (int i = 1; i <= 5; i++) { List<byte> b = rec(16, 40); Calsaza_MapPreset p = new Calsaza_MapPreset(ref b); p.sound_bank = 2; p.sound_nr = i; p.sp_name = "Sound " + i; bf.map.Add(p); }
-            for (int i = 1; i <= 6; i++) { List<byte> b = rec(0x0c, 40); Calsaza_Stylec p = new Calsaza_Stylec(ref b); p.nr = 128 + i; p.name = "Style " + i; bf.styc.Add(p); }
-            for (int i = 1; i <= 7; i++) { List<byte> b = rec(22, 40); Calsaza_GlobalSettingsPreset p = new Calsaza_GlobalSettingsPreset(ref b); p.nr = i; p.name = "Global " + i; bf.gsp.Add(p); }
-            for (int i = 1; i <= 8; i++) { List<byte> b = rec(24, 40); Calsaza_DrumKit p = new Calsaza_DrumKit(ref b); p.nr = i; p.name = "Kit " + i; bf.dki.Add(p); }
+            for (int i = 1; i <= 3; i++) { List<byte> b = data.rec(17, 196); Calsaza_GlobalPreset p = new Calsaza_GlobalPreset(ref b); p.nr = i; p.name = gp[i - 1]; p.tempo = 100 + i; bf.gp.Add(p); }
+            for (int i = 1; i <= 1; i++) { List<byte> b = data.rec(23, 40); Calsaza_var23Preset p = new Calsaza_var23Preset(ref b); p.nr = i; p.name = "Taster " + i; bf.var23.Add(p); }
+            for (int i = 1; i <= 2; i++) { List<byte> b = data.rec(19, 40); Calsaza_MixerPreset p = new Calsaza_MixerPreset(ref b); p.nr = i; p.name = "Mixer " + i; bf.mp.Add(p); }
+            for (int i = 1; i <= 4; i++) { List<byte> b = data.rec(18, 40); Calsaza_Effect2Preset p = new Calsaza_Effect2Preset(ref b); p.nr = i; p.name = "Effekt " + i; bf.e2p.Add(p); }
+            for (int i = 1; i <= 5; i++) { List<byte> b = data.rec(16, 40); Calsaza_MapPreset p = new Calsaza_MapPreset(ref b); p.sound_bank = 2; p.sound_nr = i; p.sp_name = "Sound " + i; bf.map.Add(p); }
+            for (int i = 1; i <= 6; i++) { List<byte> b = data.rec(0x0c, 40); Calsaza_Stylec p = new Calsaza_Stylec(ref b); p.nr = 128 + i; p.name = "Style " + i; bf.styc.Add(p); }
+            for (int i = 1; i <= 7; i++) { List<byte> b = data.rec(22, 40); Calsaza_GlobalSettingsPreset p = new Calsaza_GlobalSettingsPreset(ref b); p.nr = i; p.name = "Global " + i; bf.gsp.Add(p); }
+            for (int i = 1; i <= 8; i++) { List<byte> b = data.rec(24, 40); Calsaza_DrumKit p = new Calsaza_DrumKit(ref b); p.nr = i; p.name = "Kit " + i; bf.dki.Add(p); }
             string fn = Path.Combine(dir, "alle.pre");
             bf.write_all(fn);
             return fn;
@@ -61,12 +52,7 @@ namespace OrganizerPro.Tests
         printmanager load(string fn)
         {
             printmanager pm = new printmanager(dir);
-            ui.modal(() => ui.call(pm, "bn_pm_fileselect_Click", null, EventArgs.Empty), DialogResult.OK, f =>
-            {
-                // Mono's file dialog: type the name into its file name box and press its Open button.
-                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fn;
-                f.AcceptButton.PerformClick();
-            });
+            ui.modal(() => ui.call(pm, "bn_pm_fileselect_Click", null, EventArgs.Empty), DialogResult.OK, data.pick(fn));
             return pm;
         }
 

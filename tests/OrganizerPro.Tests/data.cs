@@ -47,7 +47,7 @@ namespace OrganizerPro.Tests
         public static Calsaza_BinaryFile read(string path)
         {
             Calsaza_BinaryFile f = new Calsaza_BinaryFile();
-            f.read(path);
+            Xunit.Assert.Equal(0, f.read(path));
             return f;
         }
 
