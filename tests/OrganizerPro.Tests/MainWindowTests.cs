@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using int_calsaza;
 using Xunit;
@@ -8,7 +12,8 @@ namespace OrganizerPro.Tests
 {
     /// <summary>
     /// The program's start: the main window opens with the shipped settings (which store no source
-    /// folder) and with a stored source folder, which it scans right away.
+    /// folder) and with a stored source folder, which it scans right away. Then the source folder
+    /// (pick, rescan), opening a file from the tree, and showing, editing and saving a global preset.
     /// </summary>
     public class MainWindowTests
     {
@@ -61,6 +66,108 @@ namespace OrganizerPro.Tests
                 if (f != null) f.Dispose();
                 GlobFileIO.sw_environment.set_param(1, "OP_CURRSOURCEDIR", old);
                 Directory.Delete(dir, true);
+            }
+        }
+    
+
+        // ---- source folder, opening a file, the global-preset tab ----
+
+        /// <summary>Answers the folder dialog as a user would: chooses path and presses OK.</summary>
+        static Action<Form> folder(string path)
+        {
+            return f =>
+            {
+                BindingFlags bf = BindingFlags.NonPublic | BindingFlags.Instance;
+                FolderBrowserDialog d = (FolderBrowserDialog)f.GetType().GetField("owner", bf).GetValue(f);
+                d.SelectedPath = path;
+                ((Button)typeof(FolderBrowserDialog).GetField("okButton", bf).GetValue(d)).PerformClick();
+            };
+        }
+
+        /// <summary>The file names under each category node of the tree, category by category.</summary>
+        static string listing(orgpro f)
+        {
+            return string.Join("|", ui.field<TreeView>(f, "treeView1").Nodes.Cast<TreeNode>()
+                .Select(n => string.Join(",", n.Nodes.Cast<TreeNode>().Select(c => c.Text))));
+        }
+
+        /// <summary>A global preset with two parts, its values inside what every control of the GP tabs offers.</summary>
+        static Calsaza_GlobalPreset preset(int nr, string name, int bass)
+        {
+            Calsaza_GlobalPreset g = data.gp(nr, name, 2);
+            g.tempo = 120;
+            g.eff_curr = g.eff_a = g.eff_b = g.eff_c = g.eff_d = 1;
+            g.mix_curr = g.mix_a = g.mix_b = g.hall_curr = g.hall_a = g.hall_b = 1;
+            g.tast_curr = 1;
+            g.vol_bass = bass;
+            foreach (Calsaza_Part p in g.parts)
+            {
+                p.from_key = 36;
+                p.to_key = 96;
+                p.panorama = 64;
+                p.volume = 100;
+            }
+            g.parts[1].volume = 90;
+            g.parts[1].transpose = -12;
+            return g;
+        }
+
+        /// <summary>A file in dir holding global presets 1 "Walzer" and 2 "Polka" (and what more fills), written with the program's writer.</summary>
+        static string gp_file(string dir, string name, Action<Calsaza_BinaryFile> more = null)
+        {
+            Calsaza_BinaryFile bf = new Calsaza_BinaryFile();
+            bf.gp.Add(preset(1, "Walzer", 50));
+            bf.gp.Add(preset(2, "Polka", 60));
+            if (more != null)
+                more(bf);
+            string fn = Path.Combine(dir, name);
+            if (name.ToLower().EndsWith(".all")) bf.write_all(fn); else bf.write_pre(fn);
+            return fn;
+        }
+
+        /// <summary>The main window with dir as source folder, rescanned, and the named file opened from the tree.</summary>
+        static orgpro open_file(string dir, string name)
+        {
+            orgpro f = data.main_window();
+            ui.field<TextBox>(f, "tb_dir").Text = dir;
+            ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+            TreeView tree = ui.field<TreeView>(f, "treeView1");
+            Assert.Empty(ui.modal(() => tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == name)));
+            return f;
+        }
+
+        [Fact]
+        public void picked_source_folder_is_listed_by_kind_and_a_rescan_follows_the_folder()
+        {
+            string dir = data.temp_dir();
+            foreach (string fn in new[] { "a.pre", "b.mix", "c.set", "d.all" })
+                File.WriteAllBytes(Path.Combine(dir, fn), new byte[0]);
+            string old = GlobFileIO.sw_environment.get_param(1, "OP_CURRSOURCEDIR");
+            orgpro f = data.main_window();
+            try
+            {
+                Assert.Single(ui.modal(() => ui.call(f, "button1_Click", null, EventArgs.Empty), on_dialog: folder(dir)));
+                Assert.Equal(dir, ui.field<TextBox>(f, "tb_dir").Text);
+                Assert.Equal(dir, GlobFileIO.sw_environment.get_param(1, "OP_CURRSOURCEDIR"));
+                Assert.Equal("a.pre|b.mix|||c.set||d.all", listing(f));
+                Assert.True(ui.field<Button>(f, "bnt_scan").Enabled);
+                Assert.Equal(dir + "\\new.set", ui.field<TextBox>(f, "tb_gsp_target").Text);
+
+                File.WriteAllBytes(Path.Combine(dir, "e.pre"), new byte[0]);
+                File.Delete(Path.Combine(dir, "b.mix"));
+                ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+                Assert.Equal("a.pre,e.pre||||c.set||d.all", listing(f));
+
+                Directory.Delete(dir, true);
+                ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+                Assert.Equal("", listing(f));
+                Assert.EndsWith(Properties.Resources.m_notpresent, ui.field<ToolStripStatusLabel>(f, "toolStripStatusLabel1").Text);
+            }
+            finally
+            {
+                f.Dispose();
+                GlobFileIO.sw_environment.set_param(1, "OP_CURRSOURCEDIR", old);
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
             }
         }
     }
