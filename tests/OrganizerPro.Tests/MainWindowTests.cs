@@ -91,10 +91,10 @@ namespace OrganizerPro.Tests
                 .Select(n => string.Join(",", n.Nodes.Cast<TreeNode>().Select(c => c.Text))));
         }
 
-        /// <summary>A global preset with two parts, its values inside what every control of the GP tabs offers.</summary>
+        /// <summary>A global preset with three parts (the last muted), its values inside what every control of the GP tabs offers.</summary>
         static Calsaza_GlobalPreset preset(int nr, string name, int bass)
         {
-            Calsaza_GlobalPreset g = data.gp(nr, name, 2);
+            Calsaza_GlobalPreset g = data.gp(nr, name, 3);
             g.tempo = 120;
             g.eff_curr = g.eff_a = g.eff_b = g.eff_c = g.eff_d = 1;
             g.mix_curr = g.mix_a = g.mix_b = g.hall_curr = g.hall_a = g.hall_b = 1;
@@ -102,6 +102,7 @@ namespace OrganizerPro.Tests
             g.vol_bass = bass;
             foreach (Calsaza_Part p in g.parts)
             {
+                p.mute = false;
                 p.from_key = 36;
                 p.to_key = 96;
                 p.panorama = 64;
@@ -109,6 +110,7 @@ namespace OrganizerPro.Tests
             }
             g.parts[1].volume = 90;
             g.parts[1].transpose = -12;
+            g.parts[2].mute = true;
             return g;
         }
 
@@ -169,6 +171,87 @@ namespace OrganizerPro.Tests
                 GlobFileIO.sw_environment.set_param(1, "OP_CURRSOURCEDIR", old);
                 if (Directory.Exists(dir)) Directory.Delete(dir, true);
             }
+        }
+    
+        [Fact]
+        public void opening_a_file_fills_its_tabs_and_source_grids_and_a_global_preset_file_opens_on_dg_gp()
+        {
+            string dir = data.temp_dir();
+            gp_file(dir, "x.all", bf =>
+            {
+                List<byte> r = data.rec(23, 40); bf.var23.Add(new Calsaza_var23Preset(ref r) { nr = 1, name = "Taster" });
+                r = data.rec(19, 40); bf.mp.Add(new Calsaza_MixerPreset(ref r) { nr = 3, name = "Mix" });
+                r = data.rec(18, 40); bf.e2p.Add(new Calsaza_Effect2Preset(ref r) { nr = 4, name = "Hall 2" });
+                r = data.rec(27, 40); bf.ep.Add(new Calsaza_EffectPreset(ref r) { nr = 5, name = "Hall 1" });   // not the installed kind
+            });
+            Calsaza_BinaryFile mix = new Calsaza_BinaryFile();
+            List<byte> m = data.rec(19, 40); mix.mp.Add(new Calsaza_MixerPreset(ref m) { nr = 7, name = "Solo" });
+            mix.write_mix(Path.Combine(dir, "y.mix"));
+            orgpro f = open_file(dir, "x.all");
+            try
+            {
+                Assert.Same(ui.field<TabPage>(f, "tab_gp"), ui.field<TabControl>(f, "tab_presets").SelectedTab);
+                Assert.Equal(new List<string> { "0001|Walzer|120", "0002|Polka|120" }, data.rows(ui.field<DataGridView>(f, "dg_gp"), "Nr.", "GlobPreset", "Beat"));
+                Assert.Equal(dir + "\\x.all", ui.field<TextBox>(f, "tb_gpfile").Text);
+                Assert.Equal("Walzer", ui.field<TextBox>(f, "tb_gp_name").Text.Trim());
+                Assert.Equal(new List<string> { "01|Taster" }, data.rows(ui.field<DataGridView>(f, "dg_tr_source"), "Nr.", "Name"));
+                Assert.Equal(new List<string> { "03|Mix" }, data.rows(ui.field<DataGridView>(f, "dg_mix_source"), "Nr.", "Name"));
+                Assert.Equal(new List<string> { "04|Hall 2" }, data.rows(ui.field<DataGridView>(f, "dg_eff_source"), "Nr.", "Name"));
+                Assert.Equal(dir + "\\x.all", ui.field<TextBox>(f, "tb_mix_source").Text);
+                Assert.True(ui.field<TabPage>(f, "tab_tr").Enabled);
+                Assert.False(ui.field<TabPage>(f, "tab_map").Enabled);
+
+                // A category node is no file: only the status line tells so.
+                TreeView tree = ui.field<TreeView>(f, "treeView1");
+                tree.SelectedNode = tree.Nodes[0];
+                Assert.Equal(Properties.Resources.m_fileselect, ui.field<ToolStripStatusLabel>(f, "toolStripStatusLabel1").Text);
+                Assert.Equal(2, data.rows(ui.field<DataGridView>(f, "dg_gp"), "Nr.").Count);
+
+                // The next file replaces all of it.
+                tree.SelectedNode = tree.Nodes[1].Nodes[0];
+                Assert.Same(ui.field<TabPage>(f, "tab_mix"), ui.field<TabControl>(f, "tab_presets").SelectedTab);
+                Assert.Equal(new List<string> { "07|Solo" }, data.rows(ui.field<DataGridView>(f, "dg_mix_source"), "Nr.", "Name"));
+                Assert.Empty(data.rows(ui.field<DataGridView>(f, "dg_gp"), "Nr."));
+                Assert.Empty(data.rows(ui.field<DataGridView>(f, "dg_tr_source"), "Nr."));
+                Assert.False(ui.field<TabPage>(f, "tab_gp").Enabled);
+            }
+            finally { f.Dispose(); Directory.Delete(dir, true); }
+        }
+
+        [Fact]
+        public void showing_a_global_preset_and_a_part_fills_the_gp_content_tabs()
+        {
+            string dir = data.temp_dir();
+            gp_file(dir, "a.pre");
+            orgpro f = open_file(dir, "a.pre");
+            try
+            {
+                DataGridView gp = ui.field<DataGridView>(f, "dg_gp"), parts = ui.field<DataGridView>(f, "dg_parts");
+                data.select(gp, "Nr.", 2);
+                ui.call(f, "dg_gp_CellClick", gp, new DataGridViewCellEventArgs(1, 1));
+                Assert.Equal("Polka", ui.field<TextBox>(f, "tb_gp_name").Text.Trim());
+                Assert.Equal(60, ui.field<TrackBar>(f, "trb_bass").Value);
+                Assert.Equal("60", ui.field<Label>(f, "lb_bass").Text);
+                Assert.Equal("1", ui.field<ComboBox>(f, "cb_taster").Text);
+                Assert.Equal(Color.Green, ui.field<GroupBox>(f, "groupBox2").ForeColor);
+                // The muted third part is listed only on request.
+                Assert.Equal(2, data.rows(parts, "Part").Count);
+                ui.field<CheckBox>(f, "cb_show_muted").Checked = true;
+                Assert.Equal(3, data.rows(parts, "Part").Count);
+
+                parts.ClearSelection();
+                parts.Rows[1].Selected = true;
+                ui.call(f, "dg_parts_CellClick", parts, new DataGridViewCellEventArgs(0, 1));
+                Assert.Equal(parts.Rows[1].Cells["Part"].Value, ui.field<TextBox>(f, "tb_part").Text);
+                Assert.Equal(90, ui.field<TrackBar>(f, "trb_part_vol").Value);
+                Assert.Equal("-12", ui.field<TextBox>(f, "tb_part_trans").Text);
+                Assert.Equal("36", ui.field<TextBox>(f, "tb_fkey").Text);
+                Assert.Equal("96", ui.field<TextBox>(f, "tb_tkey").Text);
+                PictureBox keys = ui.field<PictureBox>(f, "keyrange"), pan = ui.field<PictureBox>(f, "panorama");
+                Assert.Equal(new[] { 14, 252 }, new[] { keys.Left, keys.Width });
+                Assert.Equal(new[] { 136, 8 }, new[] { pan.Left, pan.Width });
+            }
+            finally { f.Dispose(); Directory.Delete(dir, true); }
         }
     }
 }
