@@ -253,5 +253,88 @@ namespace OrganizerPro.Tests
             }
             finally { f.Dispose(); Directory.Delete(dir, true); }
         }
+    
+        [Fact]
+        public void edits_of_the_shown_preset_are_marked_and_saved_into_the_open_file_with_the_licence_only()
+        {
+            string dir = data.temp_dir();
+            string fn = gp_file(dir, "a.pre");
+            string last = gp_file(dir, "b.pre");
+            byte[] before = File.ReadAllBytes(fn);
+            orgpro f = open_file(dir, "a.pre");
+            try
+            {
+                // A rescan lists b.pre last; the open file stays a.pre.
+                ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+
+                TrackBar bass = ui.field<TrackBar>(f, "trb_bass");
+                bass.Value = 77;
+                ui.call(f, "trb_bass_Scroll", bass, EventArgs.Empty);
+                ui.call(f, "pb_m_crash_Click", null, EventArgs.Empty);
+                ui.field<ComboBox>(f, "cb_taster").SelectedItem = 3;
+                PictureBox keys = ui.field<PictureBox>(f, "pictureBox25"), pan = ui.field<PictureBox>(f, "pictureBox26");
+                ui.call(f, "keyboard_mousedown", keys, new MouseEventArgs(MouseButtons.Left, 1, 40, 5, 0));     // upper strip: lowest key
+                ui.call(f, "keyboard_mousedown", keys, new MouseEventArgs(MouseButtons.Left, 1, 20, 30, 0));    // lower strip below it: refused
+                ui.call(f, "panorama_MouseDown", pan, new MouseEventArgs(MouseButtons.Left, 1, 20, 5, 0));
+                ui.call(f, "lb_plus_Click", null, EventArgs.Empty);
+                ui.call(f, "lb_minus_Click", null, EventArgs.Empty);
+                ui.call(f, "lb_plus_Click", null, EventArgs.Empty);
+
+                Assert.Equal("45", ui.field<TextBox>(f, "tb_fkey").Text);
+                Assert.Equal("96", ui.field<TextBox>(f, "tb_tkey").Text);
+                Assert.Equal("12", ui.field<TextBox>(f, "tb_part_trans").Text);
+                foreach (string c in new[] { "groupBox2", "label22", "cb_taster", "groupBox42", "groupBox43", "label89" })
+                    Assert.Equal(Color.Red, ui.field<Control>(f, c).ForeColor);
+                Assert.Equal(Color.LightGray, ui.field<DataGridView>(f, "dg_gp").SelectedRows[0].DefaultCellStyle.BackColor);
+                Assert.Equal(Color.LightGray, ui.field<DataGridView>(f, "dg_parts").SelectedRows[0].DefaultCellStyle.BackColor);
+                Assert.True(ui.field<Button>(f, "btn_sgp_save").Enabled);
+
+                Assert.Equal(new List<string> { "Hinweis|Keine ausreichende Software-Lizenz zum Speichern vorhanden!" },
+                    ui.modal(() => ui.call(f, "btn_sgp_save_Click", null, EventArgs.Empty)));
+                Assert.Equal(before, File.ReadAllBytes(fn));
+
+                ui.set(f, "sw_lic_ok", true);
+                ui.call(f, "btn_sgp_save_Click", null, EventArgs.Empty);
+                Assert.Equal(before, File.ReadAllBytes(last));
+                Assert.Equal("TP21", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(fn), 0, 4));
+                Calsaza_BinaryFile back = data.read(fn);
+                Calsaza_GlobalPreset g = back.gp[0];
+                Calsaza_Part p = g.parts[0];
+                Assert.Equal(new object[] { 77, true, 3, 45, 96, 11, 12 }, new object[] { g.vol_bass, g.mute_crash, g.tast_curr, p.from_key, p.to_key, p.panorama, p.transpose });
+                Assert.Equal(60, back.gp[1].vol_bass);
+            }
+            finally { f.Dispose(); Directory.Delete(dir, true); }
+        }
+
+        [Fact]
+        public void upper_case_all_file_is_saved_back_whole()
+        {
+            string dir = data.temp_dir();
+            string fn = gp_file(dir, "X.ALL", bf =>
+            {
+                List<byte> r = data.rec(19, 40); bf.mp.Add(new Calsaza_MixerPreset(ref r) { nr = 3, name = "Mix" });
+            });
+            orgpro f = data.main_window();
+            try
+            {
+                ui.field<TextBox>(f, "tb_dir").Text = dir;
+                ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+                // Windows lists X.ALL under "*.all"; Mono's file search is case-sensitive, so the
+                // node is put where that scan puts it.
+                TreeView tree = ui.field<TreeView>(f, "treeView1");
+                tree.SelectedNode = tree.Nodes[6].Nodes.Add("X.ALL");
+                TrackBar bass = ui.field<TrackBar>(f, "trb_bass");
+                bass.Value = 77;
+                ui.call(f, "trb_bass_Scroll", bass, EventArgs.Empty);
+                ui.set(f, "sw_lic_ok", true);
+                ui.call(f, "btn_sgp_save_Click", null, EventArgs.Empty);
+
+                Assert.Equal("TP33", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(fn), 0, 4));
+                Calsaza_BinaryFile back = data.read(fn);
+                Assert.Equal(new[] { 77, 60 }, back.gp.Select(g => g.vol_bass));
+                Assert.Equal("Mix", back.mp.Single().name.Trim());
+            }
+            finally { f.Dispose(); Directory.Delete(dir, true); }
+        }
     }
 }
