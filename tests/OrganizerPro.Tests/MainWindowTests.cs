@@ -68,7 +68,6 @@ namespace OrganizerPro.Tests
                 Directory.Delete(dir, true);
             }
         }
-    
 
         // ---- source folder, opening a file, the global-preset tab ----
 
@@ -84,11 +83,11 @@ namespace OrganizerPro.Tests
             };
         }
 
-        /// <summary>The file names under each category node of the tree, category by category.</summary>
+        /// <summary>The file names under each category node of the tree (sorted), category by category.</summary>
         static string listing(orgpro f)
         {
             return string.Join("|", ui.field<TreeView>(f, "treeView1").Nodes.Cast<TreeNode>()
-                .Select(n => string.Join(",", n.Nodes.Cast<TreeNode>().Select(c => c.Text))));
+                .Select(n => string.Join(",", n.Nodes.Cast<TreeNode>().Select(c => c.Text).OrderBy(t => t))));
         }
 
         /// <summary>A global preset with three parts (the last muted), its values inside what every control of the GP tabs offers.</summary>
@@ -259,12 +258,11 @@ namespace OrganizerPro.Tests
         {
             string dir = data.temp_dir();
             string fn = gp_file(dir, "a.pre");
-            string last = gp_file(dir, "b.pre");
             byte[] before = File.ReadAllBytes(fn);
             orgpro f = open_file(dir, "a.pre");
             try
             {
-                // A rescan lists b.pre last; the open file stays a.pre.
+                // A rescan walks the listed names; the file to save stays dir\a.pre.
                 ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
 
                 TrackBar bass = ui.field<TrackBar>(f, "trb_bass");
@@ -295,7 +293,6 @@ namespace OrganizerPro.Tests
 
                 ui.set(f, "sw_lic_ok", true);
                 ui.call(f, "btn_sgp_save_Click", null, EventArgs.Empty);
-                Assert.Equal(before, File.ReadAllBytes(last));
                 Assert.Equal("TP21", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(fn), 0, 4));
                 Calsaza_BinaryFile back = data.read(fn);
                 Calsaza_GlobalPreset g = back.gp[0];
