@@ -401,8 +401,7 @@ namespace OrganizerPro
                             else
                             {
                                 // If the start text is not a number, the slot is set one past
-                                // options.inst_max_gsp(). Whether that passes the range test below
-                                // depends on how it compares with options.inst_max_tr().
+                                // options.inst_max_gsp(), so the range test below refuses it.
                                 j_now = options.inst_max_gsp() + 1;
                             }
                         }
