@@ -17,17 +17,10 @@ namespace OrganizerPro.Tests
     /// </summary>
     public class MainWindowTests
     {
-        static orgpro open()
-        {
-            orgpro f = null;
-            ui.modal(() => { f = new orgpro(); f.Show(); });
-            return f;
-        }
-
         [Fact]
         public void first_start_opens_on_the_start_page_and_loads_the_style_and_sound_tables()
         {
-            orgpro f = open();
+            orgpro f = data.main_window();
             try
             {
                 Assert.Same(ui.field<TabPage>(f, "tab_start"), ui.field<TabControl>(f, "tab_presets").SelectedTab);
@@ -53,7 +46,7 @@ namespace OrganizerPro.Tests
             orgpro f = null;
             try
             {
-                f = open();
+                f = data.main_window();
                 TreeView tree = ui.field<TreeView>(f, "treeView1");
                 Assert.Equal(7, tree.Nodes.Count);
                 Assert.Equal("a.pre", tree.Nodes[0].Nodes[0].Text);
@@ -293,7 +286,7 @@ namespace OrganizerPro.Tests
 
                 ui.set(f, "sw_lic_ok", true);
                 ui.call(f, "btn_sgp_save_Click", null, EventArgs.Empty);
-                Assert.Equal("TP21", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(fn), 0, 4));
+                Assert.Equal("TP21", data.header(fn));
                 Calsaza_BinaryFile back = data.read(fn);
                 Calsaza_GlobalPreset g = back.gp[0];
                 Calsaza_Part p = g.parts[0];
@@ -326,7 +319,7 @@ namespace OrganizerPro.Tests
                 ui.set(f, "sw_lic_ok", true);
                 ui.call(f, "btn_sgp_save_Click", null, EventArgs.Empty);
 
-                Assert.Equal("TP33", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(fn), 0, 4));
+                Assert.Equal("TP33", data.header(fn));
                 Calsaza_BinaryFile back = data.read(fn);
                 Assert.Equal(new[] { 77, 60 }, back.gp.Select(g => g.vol_bass));
                 Assert.Equal("Mix", back.mp.Single().name.Trim());

@@ -238,7 +238,7 @@ namespace OrganizerPro.Tests
 
                     ui.set(f, "sw_lic_ok", true);
                     ui.call(f, "bn_tgt_store_Click", null, EventArgs.Empty);
-                    Assert.Equal(name.EndsWith(".pre") ? "TP21" : "TP33", Encoding.ASCII.GetString(File.ReadAllBytes(fn), 0, 4));
+                    Assert.Equal(name.EndsWith(".pre") ? "TP21" : "TP33", data.header(fn));
                     Calsaza_BinaryFile back = new Calsaza_BinaryFile();
                     back.read(fn);
                     Assert.Equal(new[] { 7 }, nrs(back));

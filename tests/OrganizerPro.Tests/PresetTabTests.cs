@@ -78,11 +78,6 @@ namespace OrganizerPro.Tests
             return got;
         }
 
-        static string header(string file)
-        {
-            return Encoding.ASCII.GetString(File.ReadAllBytes(file), 0, 4);
-        }
-
         [Theory]
         [InlineData("tr")]
         [InlineData("eff")]
@@ -131,7 +126,7 @@ namespace OrganizerPro.Tests
 
             ui.set(f, "sw_lic_ok", true);
             call(f, "bn_" + t.name + "tgt_store_Click");
-            Assert.Equal(t.header, header(tgt));
+            Assert.Equal(t.header, data.header(tgt));
             Assert.Equal(new[] { "2|Beta", (t.max - 1) + "|Alpha", t.max + "|Beta" }, t.list(data.read(tgt)));
 
             Tuple<int, DataGridView> p = print(f, t.print_src);
@@ -223,7 +218,7 @@ namespace OrganizerPro.Tests
 
             ui.set(f, "sw_lic_ok", true);
             call(f, "bn_maptgt_store_Click");
-            Assert.Equal("TP20", header(tgt));
+            Assert.Equal("TP20", data.header(tgt));
             Assert.Equal(new[] { "3/3|Choir", "1/2|Organ", "4/10|Piano", "6/6|Strings" }, stored());
 
             Tuple<int, DataGridView> p = print(f, "bn_map_source_print_Click");

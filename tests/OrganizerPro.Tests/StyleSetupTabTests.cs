@@ -69,11 +69,6 @@ namespace OrganizerPro.Tests
             Assert.Equal(ui.field<TextBox>(f, "tb_" + tab + "_target").Text, ui.field<string>(t, "_fn"));
         }
 
-        static string header(string file)
-        {
-            return Encoding.ASCII.GetString(File.ReadAllBytes(file), 0, 4);
-        }
-
         static Calsaza_Stylec style(int nr, string name)
         {
             List<byte> b = data.rec(0x0c, 32);
@@ -151,7 +146,7 @@ namespace OrganizerPro.Tests
             ui.set(f, "sw_lic_ok", true);
             click(f, "bn_sty_store_Click");
             Calsaza_BinaryFile back = data.read(tf);
-            Assert.Equal("TP22", header(tf));
+            Assert.Equal("TP22", data.header(tf));
             Assert.Equal(new[] { "1|Ziel", "20|Alpha", "21|Beta", "263|Gamma" }, back.styc.Select(s => s.nr + "|" + s.name.Trim()));
             Assert.Equal(new[] { 20, 21, 263 }, back.sty0.Select(s => s.nr));
 
@@ -203,7 +198,7 @@ namespace OrganizerPro.Tests
                 Assert.Equal(new[] { "02|Ziel", "05|Zwei", "06|Drei" }, data.rows(tg, "Nr.", "Name"));
 
                 click(f, "bn_gsptgt_store_Click");
-                Assert.Equal("TP28", header(tf));
+                Assert.Equal("TP28", data.header(tf));
                 Assert.Equal(new[] { "2|Ziel", "5|Zwei", "6|Drei" }, data.read(tf).gsp.Select(p => p.nr + "|" + p.name.Trim()));
 
                 prints(f, "gsp", 7);
@@ -257,7 +252,7 @@ namespace OrganizerPro.Tests
             Assert.Equal(new[] { "02|Ziel", "10|Kit2", "11|Kit3" }, data.rows(tg, "Nr.", "Name"));
 
             click(f, "bn_dkitgt_store_Click");
-            Assert.Equal("TP20", header(tf));
+            Assert.Equal("TP20", data.header(tf));
             Assert.Equal(new[] { "2|Ziel", "10|Kit2", "11|Kit3" }, data.read(tf).dki.Select(p => p.nr + "|" + p.name.Trim()));
 
             prints(f, "dki", 8);

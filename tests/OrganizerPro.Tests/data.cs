@@ -51,6 +51,12 @@ namespace OrganizerPro.Tests
             return f;
         }
 
+        /// <summary>The first four bytes of a written file, its format (e.g. TP21).</summary>
+        public static string header(string file)
+        {
+            return System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(file), 0, 4);
+        }
+
         /// <summary>"title|text" that ui.modal records for the program's hint box with the named message.</summary>
         public static string msg(string name)
         {
