@@ -58,9 +58,8 @@ namespace OrganizerPro.Tests
         /// </summary>
         static orgpro open_target(string tb, string go, string file)
         {
-            orgpro f = data.main_window();
+            orgpro f = data.main_window(true);
             ui.set(f, "sw_lic_ok", true);
-            ui.set(f, "autosave", true);
             ui.field<TextBox>(f, tb).Text = file;
             ui.call(f, go, null, EventArgs.Empty);
             return f;

@@ -48,14 +48,6 @@ namespace OrganizerPro.Tests
                 write = (bf, f) => bf.write_mix(f), list = bf => bf.mp.Select(p => p.nr + "|" + p.name.Trim()) } },
         };
 
-        /// <summary>The main window with autosave off, so storing is the store handler's job.</summary>
-        static orgpro window()
-        {
-            orgpro f = data.main_window();
-            ui.set(f, "autosave", false);
-            return f;
-        }
-
         /// <summary>Sets the textbox and calls the handler, answering any hint; returns what was shown.</summary>
         static List<string> go(orgpro f, string tb, string handler, string file)
         {
@@ -97,7 +89,7 @@ namespace OrganizerPro.Tests
             t.add(bf, 5, "Fuenf");
             t.write(bf, tgt);
             new Calsaza_BinaryFile().write_all(all);
-            orgpro f = window();
+            orgpro f = data.main_window(false);
             DataGridView sg = ui.field<DataGridView>(f, "dg_" + t.name + "_source"), tg = ui.field<DataGridView>(f, "dg_" + t.name + "_target");
 
             // the first source loaded in a fresh window fills the grid
@@ -166,7 +158,7 @@ namespace OrganizerPro.Tests
             add_map(bf, 1, 1, "Bass");
             add_map(bf, 3, 3, "Pad");
             bf.write_map(tgt);
-            orgpro f = window();
+            orgpro f = data.main_window(false);
             DataGridView sg = ui.field<DataGridView>(f, "dg_map_source"), tg = ui.field<DataGridView>(f, "dg_map_target");
             Func<List<string>> stored = () => data.read(tgt).map.Select(m => m.sound_bank + "/" + m.sound_nr + "|" + m.sp_name.Trim()).ToList();
 

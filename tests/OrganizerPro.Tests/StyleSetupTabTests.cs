@@ -21,14 +21,6 @@ namespace OrganizerPro.Tests
 
         public void Dispose() { Directory.Delete(dir, true); }
 
-        /// <summary>The main window with autosave off, so storing happens only through the store button.</summary>
-        static orgpro open()
-        {
-            orgpro f = data.main_window();
-            ui.set(f, "autosave", false);
-            return f;
-        }
-
         static void go(orgpro f, string tb, string file, string handler)
         {
             ui.field<TextBox>(f, tb).Text = file;
@@ -107,7 +99,7 @@ namespace OrganizerPro.Tests
             string tf = Path.Combine(dir, "tgt.sty");
             tgt.write_sty(tf);
 
-            orgpro f = open();
+            orgpro f = data.main_window(false);
             go(f, "tb_sty_source", sf, "bn_sty_source_go_Click");
             DataGridView sg = ui.field<DataGridView>(f, "dg_sty_source");
             DataGridView tg = ui.field<DataGridView>(f, "dg_sty_target");
@@ -172,7 +164,7 @@ namespace OrganizerPro.Tests
             string old_tr = GlobFileIO.sw_environment.get_param(1, "OP_TR_MAX");
             // more transposer than global-settings places, so only the global-settings bound refuses 11
             GlobFileIO.sw_environment.set_param(1, "OP_TR_MAX", "20");
-            orgpro f = open();
+            orgpro f = data.main_window(false);
             try
             {
                 ui.set(f, "sw_lic_ok", true);
@@ -226,7 +218,7 @@ namespace OrganizerPro.Tests
             string tf = Path.Combine(dir, "tgt.map");
             tgt.write_dki(tf);
 
-            orgpro f = open();
+            orgpro f = data.main_window(false);
             ui.set(f, "sw_lic_ok", true);
             go(f, "tb_dki_source", sf, "bn_dkisource_go_Click");
             Assert.Equal(new[] { "01|Kit1", "02|Kit2", "03|Kit3" }, data.rows(ui.field<DataGridView>(f, "dg_dki_source"), "Nr.", "Name"));

@@ -100,5 +100,13 @@ namespace OrganizerPro.Tests
             ui.modal(() => { f = new orgpro(); f.Show(); });
             return f;
         }
+
+        /// <summary>The main window, shown, with its autosave set as given.</summary>
+        public static orgpro main_window(bool autosave)
+        {
+            orgpro f = main_window();
+            ui.set(f, "autosave", autosave);
+            return f;
+        }
     }
 }
