@@ -84,7 +84,7 @@ namespace OrganizerPro
             public string name;
             public string bank;
             public string style;
-            public int beat;
+            public int? beat;
             public string banknr;
             public string grname;
             public int gr;
@@ -479,13 +479,32 @@ namespace OrganizerPro
                 }
             }
 
-            // For types 1 and 9 only Nr. comes from the grid; name, style, tempo and bank/position
-            // come from the preset with the same number in bf_print.
+            // For types 1 and 9 only Nr. comes from the grid; name, style and tempo come from the
+            // preset with the same number in bf_print. Type 1 works out bank/position from the
+            // number, so an empty slot of the organizer grid prints with blank name, style and beat.
             switch (rep_type)
             {
                 case 1:
                     foreach (data gp in pdata)
                     {
+                        gp.name = string.Empty;
+                        gp.style = string.Empty;
+                        // Numbers run from 1, banks and positions are 1-based. With
+                        // max_ppb 64: number 128 gives "02/064", and 129 gives "03/001".
+                        // The zero padding keeps the text order of this field in step with
+                        // its numeric order.
+                        int mypos = gp.nr % max_ppb;
+                        int mybank;
+                        if (mypos == 0)
+                        {
+                            mypos = max_ppb;
+                            mybank = gp.nr / max_ppb;
+                        }
+                        else
+                        {
+                            mybank = gp.nr / max_ppb + 1;
+                        }
+                        gp.bank = mybank.ToString("D2") + "/" + mypos.ToString("D3");
                         foreach (Calsaza_GlobalPreset myitem in bf_print.gp)
                         {
                             if (myitem.nr == gp.nr)
@@ -493,22 +512,6 @@ namespace OrganizerPro
                                 gp.name = myitem.name;
                                 gp.style = myitem.stylename;
                                 gp.beat = myitem.tempo;
-                                // Numbers run from 1, banks and positions are 1-based. With
-                                // max_ppb 64: number 128 gives "02/064", and 129 gives "03/001".
-                                // The zero padding keeps the text order of this field in step with
-                                // its numeric order.
-                                int mypos = gp.nr % max_ppb;
-                                int mybank;
-                                if (mypos == 0)
-                                {
-                                    mypos = max_ppb;
-                                    mybank = gp.nr / max_ppb;
-                                }
-                                else
-                                {
-                                    mybank = gp.nr / max_ppb + 1;
-                                }
-                                gp.bank = mybank.ToString("D2") + "/" + mypos.ToString("D3");
                             }
                         }
                     }
@@ -730,11 +733,11 @@ namespace OrganizerPro
                 case ("Beat"):
                     if (rb_asc.Checked)
                     {
-                        pdata.Sort((n1, n2) => n1.beat.CompareTo(n2.beat));
+                        pdata.Sort((n1, n2) => Nullable.Compare(n1.beat, n2.beat));
                     }
                     else
                     {
-                        pdata.Sort((n1, n2) => n2.beat.CompareTo(n1.beat));
+                        pdata.Sort((n1, n2) => Nullable.Compare(n2.beat, n1.beat));
                     }
                     break;
                 case ("Bank"):

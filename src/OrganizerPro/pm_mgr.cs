@@ -906,18 +906,18 @@ namespace OrganizerPro
 
                     // Only the last four characters decide the format: "Backup.ALL" gives ".all"
                     // and goes to write_all. Any other extension shows a hint and writes nothing,
-                    // although pm_result was already rebuilt. The lowercased path is the one
-                    // passed to the writer.
+                    // although pm_result was already rebuilt. The file is written to the path as
+                    // typed.
                     string fnpath = tb_target_fn.Text.ToLower();
                     string ext = fnpath.Length >= 4 ? fnpath.Substring(fnpath.Length - 4, 4) : fnpath;
                     if (ext == ".pre")
                     {
-                        pm_result.write_pre(fnpath);
+                        pm_result.write_pre(tb_target_fn.Text);
                         MessageBox.Show(Properties.Resources.m_pm_ok, Properties.Resources.m_hint, MessageBoxButtons.OK);
                     }
                     else if (ext == ".all")
                     {
-                        pm_result.write_all(fnpath);
+                        pm_result.write_all(tb_target_fn.Text);
                         MessageBox.Show(Properties.Resources.m_pm_ok, Properties.Resources.m_hint, MessageBoxButtons.OK);
                     }
                     else

@@ -251,11 +251,11 @@ namespace OrganizerPro.Tests
             ui.field<CheckBox>(p, "cb_hall_s").CheckState = CheckState.Checked;   // as a click sets it
             Assert.False(ui.field<CheckBox>(p, "cb_hall_t").Checked);
             p.dg_source_gp.Rows[0].Selected = true;
-            ui.field<TextBox>(p, "tb_target_fn").Text = Path.Combine(dir, "out.pre");
+            ui.field<TextBox>(p, "tb_target_fn").Text = Path.Combine(dir, "Out.pre");
             seen = ui.modal(() => ui.call(p, "bn_go_Click", null, EventArgs.Empty));
             Assert.Equal(new[] { data.msg("m_pm_ok") }, seen);
 
-            Calsaza_BinaryFile r = data.read(Path.Combine(dir, "out.pre"));
+            Calsaza_BinaryFile r = data.read(Path.Combine(dir, "Out.pre"));
             Calsaza_GlobalPreset g = Assert.Single(r.gp);
             Assert.Equal(7, g.nr);
             Assert.Equal("Source", g.name.Trim());

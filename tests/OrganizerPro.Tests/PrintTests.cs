@@ -236,6 +236,31 @@ namespace OrganizerPro.Tests
         }
 
         [Fact]
+        public void organizer_target_with_gaps_prints_empty_slots_with_number_and_position()
+        {
+            Calsaza_BinaryFile bf = new Calsaza_BinaryFile();
+            bf.gp.Add(data.gp(1, "Eins"));
+            bf.gp.Add(data.gp(3, "Drei"));
+            string fn = Path.Combine(dir, "tgt.pre");
+            bf.write_pre(fn);
+            using (org_context f = new org_context(false, dir, fn))
+            {
+                ui.set(f, "autosave", false);
+                f.Show();
+                ui.field<TextBox>(f, "tb_org_target").Text = fn;
+                ui.modal(() => ui.call(f, "bn_target_go_Click", null, EventArgs.Empty));
+                ui.call(f, "bn_gaps_Click", null, EventArgs.Empty);
+                data.select(ui.field<DataGridView>(f, "dg_org_target"), "Nr.", 1, 2, 3);
+                orgpro_print p = null;
+                ui.modal(() => ui.call(f, "bn_target_print_Click", null, EventArgs.Empty), on_dialog: d => p = (orgpro_print)d);
+                ui.set(p, "sw_lic_ok", true);
+                ui.field<RadioButton>(p, "rb_select").Checked = true;
+                int pages;
+                in_order(preview(p, out pages), "1", "01/001", "Eins", "2", "01/002", "3", "01/003", "Drei");
+            }
+        }
+
+        [Fact]
         public void print_sends_the_pages_to_the_printer()
         {
             printmanager pm = load(make_file());

@@ -44,10 +44,17 @@ namespace OrganizerPro.Tests
                         Form dlg = f;
                         f.BeginInvoke((Action)(() =>
                         {
-                            if (on_dialog != null)
-                                on_dialog(dlg);
-                            if (!dlg.IsDisposed && dlg.Visible)
-                                dlg.Close();
+                            // A failing on_dialog still closes the window, so the test fails and does not hang.
+                            try
+                            {
+                                if (on_dialog != null)
+                                    on_dialog(dlg);
+                            }
+                            finally
+                            {
+                                if (!dlg.IsDisposed && dlg.Visible)
+                                    dlg.Close();
+                            }
                         }));
                     }
                 }
