@@ -293,6 +293,19 @@ namespace int_calsaza
 				data.AddRange( p.bytefield );
 			}
 
+			foreach (Calsaza_SinusPreset p in sp)
+			{
+				data.Add( 0xff );
+				data.Add( 0xff );
+				data.AddRange( p.bytefield );
+			}
+
+			foreach (Calsaza_var29Preset p in var29)
+			{
+				data.Add( 0xff );
+				data.Add( 0xff );
+				data.AddRange( p.bytefield );
+			}
 
 
 

@@ -14,7 +14,7 @@ namespace OrganizerPro.Tests
 {
     public class DataTests
     {
-        const string all_kinds = "gp var23 map mp e2p ep gsp dki sty0 styc";
+        const string all_kinds = "gp var23 sp var29 map mp e2p ep gsp dki sty0 styc";
 
         /// <summary>A record of the given type byte; bytes 4-7 hold its size less 8, as find_ffff reads it.</summary>
         static List<byte> rec(int type, int len, int nr)
@@ -33,6 +33,8 @@ namespace OrganizerPro.Tests
             gp.parts[1].volume = 100;
             bf.gp.Add(gp);
             d = rec(23, 40, 1); bf.var23.Add(new Calsaza_var23Preset(ref d)); bf.var23[0].name = "Taster";
+            d = rec(28, 40, 2); bf.sp.Add(new Calsaza_SinusPreset(ref d));
+            d = rec(29, 40, 3); bf.var29.Add(new Calsaza_var29Preset(ref d));
             d = rec(16, 40, 2); bf.map.Add(new Calsaza_MapPreset(ref d)); bf.map[0].sp_name = "Piano";
             d = rec(19, 40, 3); bf.mp.Add(new Calsaza_MixerPreset(ref d)); bf.mp[0].name = "Mix";
             d = rec(18, 40, 4); bf.e2p.Add(new Calsaza_Effect2Preset(ref d)); bf.e2p[0].name = "Hall 2";
