@@ -35,8 +35,9 @@ namespace OrganizerPro
             label88.ForeColor = Color.Green;
             cb_part_muted.ForeColor = Color.Green;
             // Both counts must be checked: with a single grid row (the new-row placeholder when
-            // AllowUserToAddRows is on) there is no part row to select.
-            if(curr_gp.parts.Count>0 && dg_parts.Rows.Count>1)
+            // AllowUserToAddRows is on) there is no part row to select. A selected placeholder
+            // (or none selected) names no part either.
+            if(curr_gp.parts.Count>0 && dg_parts.Rows.Count>1 && dg_parts.SelectedRows.Count>0 && !dg_parts.SelectedRows[0].IsNewRow)
             {
                 // The first cell of the selected row holds the part name, which is matched against
                 // the names of the parts in curr_gp below.

@@ -412,10 +412,10 @@ namespace OrganizerPro
                         j_end++;
                     }
                     ok = true;
-                    // The j_now >= 0 guard keeps a negative slot from indexing tgt_filled. A
-                    // negative slot is then rejected by the j_now < 1 test. The occupied and range
+                    // The guard keeps a negative or too large slot from indexing tgt_filled. Such a
+                    // slot is then rejected by the range tests. The occupied and range
                     // tests all run, so the message shown is the last one that failed.
-                    if (j_now >= 0 && tgt_filled[j_now] == true)
+                    if (j_now >= 0 && j_now < tgt_filled.Length && tgt_filled[j_now] == true)
                     {
                         warning_group = ("Der Presetplatz ist bereits vergeben!");
                         ok = false;

@@ -242,6 +242,11 @@ namespace OrganizerPro.Tests
                 PictureBox keys = ui.field<PictureBox>(f, "keyrange"), pan = ui.field<PictureBox>(f, "panorama");
                 Assert.Equal(new[] { 14, 252 }, new[] { keys.Left, keys.Width });
                 Assert.Equal(new[] { 136, 8 }, new[] { pan.Left, pan.Width });
+                // The empty new-row placeholder names no part: the shown part stays.
+                int last = parts.Rows.Count - 1;
+                parts.CurrentCell = parts.Rows[last].Cells[0];
+                ui.call(f, "dg_parts_CellClick", parts, new DataGridViewCellEventArgs(0, last));
+                Assert.Equal(parts.Rows[1].Cells["Part"].Value, ui.field<TextBox>(f, "tb_part").Text);
             }
             finally { f.Dispose(); Directory.Delete(dir, true); }
         }

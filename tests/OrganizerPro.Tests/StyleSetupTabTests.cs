@@ -181,6 +181,9 @@ namespace OrganizerPro.Tests
                 TextBox from = ui.field<TextBox>(f, "tb_gsp_from");
                 from.Text = "11";
                 Assert.Equal(new[] { "Hinweis|Der Presetplatz liegt außerhalb des gültigen Bereichs!" }, take(f, "dg_gsp_source", "bn_gsp_takeover_Click", 3));
+                // a start past the occupancy table is refused the same way
+                from.Text = "20000";
+                Assert.Equal(new[] { "Hinweis|Der Presetplatz liegt außerhalb des gültigen Bereichs!" }, take(f, "dg_gsp_source", "bn_gsp_takeover_Click", 3));
                 from.Text = "5";
                 Assert.Empty(take(f, "dg_gsp_source", "bn_gsp_takeover_Click", 2, 3));
                 Assert.Equal(new[] { "02|Ziel", "01|Eins", "05|Zwei", "06|Drei" }, data.rows(tg, "Nr.", "Name"));
