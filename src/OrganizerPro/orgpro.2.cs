@@ -487,7 +487,7 @@ namespace OrganizerPro
                tb_sty_target.Text = curr_dir + "\\new.sty";
                tb_map_target.Text = curr_dir + "\\new.map";
                tb_gsp_target.Text = curr_dir + "\\new.set";
-               tb_dki_target.Text = curr_dir + "\\new_dkit.map";
+               tb_dki_target.Text = curr_dir + "\\new_drumkit.map";
            }
 
        }

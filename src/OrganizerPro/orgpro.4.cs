@@ -588,8 +588,8 @@ namespace OrganizerPro
             }
             string s = tb_eff_target.Text.ToLower();
             // This takes the last four characters as the extension. A path shorter than four
-            // characters would throw ArgumentOutOfRangeException.
-            string s_ext = s.Substring(s.Length-4,4);
+            // characters is taken whole and gets the extension message.
+            string s_ext = s.Length>=4 ? s.Substring(s.Length-4,4) : s;
             if(s_ext == ".eff" || s_ext == ".all")
             {
                 target_is_all = s_ext == ".all";
@@ -702,7 +702,7 @@ namespace OrganizerPro
                 return;
             }            
             string s = tb_tr_target.Text.ToLower();
-            string s_ext = s.Substring(s.Length-4,4);
+            string s_ext = s.Length>=4 ? s.Substring(s.Length-4,4) : s;
             if(s_ext == ".pre" || s_ext == ".all")
             {
                 target_is_all = s_ext == ".all";
@@ -764,7 +764,7 @@ namespace OrganizerPro
                 return;
             }            
             string s = tb_mix_target.Text.ToLower();
-            string s_ext = s.Substring(s.Length-4,4);
+            string s_ext = s.Length>=4 ? s.Substring(s.Length-4,4) : s;
             if(s_ext == ".mix" || s_ext == ".all")
             {                
                 target_is_all = s_ext == ".all";

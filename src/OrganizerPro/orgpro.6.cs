@@ -896,6 +896,10 @@ namespace OrganizerPro
                     dg_eff_target.Columns[0].Name = "Nr.";
                     dg_eff_target.Columns[1].Name = "Name";
                     row = new string[2];
+                    for (int i=0; i<=17000;i++)
+                    {
+                        tgt_filled[i] = false;
+                    }
                     foreach (int_calsaza.Calsaza_EffectPreset epr in target_bf.ep)
                     {
                         row[0] = epr.nr.ToString("D2");
@@ -992,6 +996,8 @@ namespace OrganizerPro
                     del_list.Add(mp);
                 }
                 target_bf.map.Clear();
+                // Each selected row drops its presets, so the target is marked unsaved.
+                tb_map_target.ForeColor = Color.Red;
                 // The kept presets follow the grid row order.
                 foreach (DataGridViewRow dr in dg_map_target.Rows)
                 {
@@ -1005,8 +1011,7 @@ namespace OrganizerPro
                             {
                                 int_calsaza.Calsaza_MapPreset t_mp = mp;
                                 target_bf.map.Add(t_mp);
-                                // Red is set for each preset that is kept, so it shows as soon as
-                                // any unselected row matches.
+                                // Red is set for each preset that is kept as well.
                                 tb_map_target.ForeColor = Color.Red;
                             }
                         }

@@ -259,8 +259,8 @@ namespace OrganizerPro
             {
                 curr_fn = tb_gsp_target.Text.ToLower();
                 // The extension is taken as the last four characters of the lower-cased name. A
-                // name shorter than four characters makes Substring throw.
-                string extension = curr_fn.Substring(curr_fn.Length - 4, 4);
+                // shorter name is taken whole, so it gets the extension message.
+                string extension = curr_fn.Length >= 4 ? curr_fn.Substring(curr_fn.Length - 4, 4) : curr_fn;
                 if (extension == ".set" || extension == ".all")
                 {
                     target_is_all = extension == ".all";
@@ -678,8 +678,8 @@ namespace OrganizerPro
             statusStrip1.Refresh();
             i = 0;
             source_bf.read(tb_dki_source.Text);
-            // If the file holds no drum kits, the grid keeps its old rows and the progress bar
-            // stays visible, because the hide step only runs inside the if branch.
+            // If the file holds no drum kits, the grid is emptied and the progress bar hidden in
+            // the else branch.
             if (source_bf.dki.Count > 0)
             {
                 dg_dki_source.Rows.Clear();
@@ -703,6 +703,8 @@ namespace OrganizerPro
             }
             else
             {
+                dg_dki_source.Rows.Clear();
+                toolStripProgressBar1.Visible = false;
                 MessageBox.Show(OrganizerPro.Properties.Resources.m_no_drumkits, 
                     OrganizerPro.Properties.Resources.m_hint, MessageBoxButtons.OK);
             }
@@ -734,7 +736,7 @@ namespace OrganizerPro
             else
             {
                 curr_fn = tb_dki_target.Text.ToLower();
-                string extension = curr_fn.Substring(curr_fn.Length - 4, 4);
+                string extension = curr_fn.Length >= 4 ? curr_fn.Substring(curr_fn.Length - 4, 4) : curr_fn;
                 if (extension == ".map" || extension == ".all")
                 {
                     target_is_all = extension == ".all";
