@@ -35,8 +35,9 @@ namespace OrganizerPro
             label88.ForeColor = Color.Green;
             cb_part_muted.ForeColor = Color.Green;
             // Both counts must be checked: with a single grid row (the new-row placeholder when
-            // AllowUserToAddRows is on) there is no part row to select.
-            if(curr_gp.parts.Count>0 && dg_parts.Rows.Count>1)
+            // AllowUserToAddRows is on) there is no part row to select. A selected placeholder
+            // (or none selected) names no part either.
+            if(curr_gp.parts.Count>0 && dg_parts.Rows.Count>1 && dg_parts.SelectedRows.Count>0 && !dg_parts.SelectedRows[0].IsNewRow)
             {
                 // The first cell of the selected row holds the part name, which is matched against
                 // the names of the parts in curr_gp below.
@@ -587,8 +588,8 @@ namespace OrganizerPro
             }
             string s = tb_eff_target.Text.ToLower();
             // This takes the last four characters as the extension. A path shorter than four
-            // characters would throw ArgumentOutOfRangeException.
-            string s_ext = s.Substring(s.Length-4,4);
+            // characters is taken whole and gets the extension message.
+            string s_ext = s.Length>=4 ? s.Substring(s.Length-4,4) : s;
             if(s_ext == ".eff" || s_ext == ".all")
             {
                 target_is_all = s_ext == ".all";
@@ -701,7 +702,7 @@ namespace OrganizerPro
                 return;
             }            
             string s = tb_tr_target.Text.ToLower();
-            string s_ext = s.Substring(s.Length-4,4);
+            string s_ext = s.Length>=4 ? s.Substring(s.Length-4,4) : s;
             if(s_ext == ".pre" || s_ext == ".all")
             {
                 target_is_all = s_ext == ".all";
@@ -763,7 +764,7 @@ namespace OrganizerPro
                 return;
             }            
             string s = tb_mix_target.Text.ToLower();
-            string s_ext = s.Substring(s.Length-4,4);
+            string s_ext = s.Length>=4 ? s.Substring(s.Length-4,4) : s;
             if(s_ext == ".mix" || s_ext == ".all")
             {                
                 target_is_all = s_ext == ".all";
