@@ -111,7 +111,7 @@ namespace OrganizerPro
             // The extension check compares the lowercased name, so ".STY" and ".ALL" are accepted
             // too.
             string str = tb_sty_target.Text.ToLower();
-            string ext = str.Substring(str.Length - 4, 4);
+            string ext = str.Length >= 4 ? str.Substring(str.Length - 4, 4) : str;
             if (ext == ".sty" | ext == ".all")
             {
                 if (ext == ".all") target_is_all = true;
@@ -190,7 +190,7 @@ namespace OrganizerPro
                 return;
             }
             string str = tb_map_target.Text.ToLower();
-            string ext = str.Substring(str.Length - 4, 4);
+            string ext = str.Length >= 4 ? str.Substring(str.Length - 4, 4) : str;
             if (ext == ".map" | ext == ".all")
             {
                 if (ext == ".all") target_is_all = true;
