@@ -622,8 +622,9 @@ namespace OrganizerPro
         public bool autosave()
         {
             bool r;
-            // Only the exact text "1" counts as on. Empty or any other value gives false.
-            string m = GlobFileIO.sw_environment.get_param(1, "OP_AUTOSAVE");
+            // Only the exact text "1" counts as on. Not stored yet reads as the default "1" that the
+            // dialog shows; empty or any other value gives false.
+            string m = GlobFileIO.sw_environment.get_param(1, "OP_AUTOSAVE", "1");
             if (m == "1")
                 r = true;
             else
@@ -633,8 +634,8 @@ namespace OrganizerPro
         public bool tree_gponly()
         {
             bool r;
-            // Only the exact text "1" counts as on.
-            string m = GlobFileIO.sw_environment.get_param(1, "OP_TREE_GPONLY");
+            // Only the exact text "1" counts as on; not stored yet reads as the dialog's default "1".
+            string m = GlobFileIO.sw_environment.get_param(1, "OP_TREE_GPONLY", "1");
             if (m == "1")
                 r = true;
             else

@@ -178,7 +178,7 @@ namespace OrganizerPro
                         {
                             // 1: ersetzen
                             //1:2: hinten anhängen
-                            tb_nr_start = 1;
+                            tb_nr_start = 0;
                             // This is recomputed for every preset from target_bf.gp. That list
                             // grows in step 5, so each copied preset lands one past the highest
                             // number placed so far.
@@ -422,6 +422,7 @@ namespace OrganizerPro
                 // before the new one is loaded.
                 dg_org_source.Rows.Clear();
             }
+            df.Dispose();
         }
         /// <summary>
         /// load source and fill grid
@@ -505,7 +506,10 @@ namespace OrganizerPro
                 target_fn = df.FileName;
                 tb_org_target.Text = target_fn;
                 dg_org_target.Rows.Clear();
+                // Loads the chosen file, so no earlier target is left in memory to be stored over it.
+                bn_target_go_Click(sender, e);
             }
+            df.Dispose();
         }
 
         /// <summary>
@@ -724,6 +728,7 @@ namespace OrganizerPro
                 }
                 org_move confirm = new org_move(gp_seq, this);
                 confirm.ShowDialog();
+                confirm.Dispose();
                 
                 // The grid is redrawn after the dialog closes, however it was closed.
                 target_to_grid();
@@ -754,6 +759,7 @@ namespace OrganizerPro
                 }
                 org_edit confirm = new org_edit(gp_seq, this);
                 confirm.ShowDialog();
+                confirm.Dispose();
 
                 // The grid is redrawn after the dialog closes, however it was closed.
                 target_to_grid();
@@ -773,6 +779,7 @@ namespace OrganizerPro
             // live objects.
             orgpro_print sfo_print = new orgpro_print(1, ref dg_org_source, ref source_bf, source_fn);
             sfo_print.ShowDialog();
+            sfo_print.Dispose();
         }
 
         void bn_target_print_Click(object sender, EventArgs e)
@@ -781,6 +788,7 @@ namespace OrganizerPro
             // live objects.
             orgpro_print sfo_print = new orgpro_print(1, ref dg_org_target, ref target_bf, target_fn);
             sfo_print.ShowDialog();
+            sfo_print.Dispose();
         }
 
         void bn_gaps_Click(object sender, EventArgs e)

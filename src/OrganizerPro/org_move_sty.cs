@@ -26,7 +26,8 @@ namespace OrganizerPro
 
         /// <summary>
         /// Fills the slot pickers and lists the styles whose numbers are in sel_pnr. Each number
-        /// gets one row for every styc record carrying it. A number with no record adds no row.
+        /// gets one row, even when it is selected twice or carried by two styc records, because a
+        /// move renumbers all its records at once. A number with no record adds no row.
         /// </summary>
         public org_move_sty(List<int> sel_pnr, orgpro data_call)
         {
@@ -66,14 +67,16 @@ namespace OrganizerPro
             this.dg_move_target.Columns[5].Name = "GrName";
             this.dg_move_target.Columns[1].Name = "Name";
             string[] row;
+            List<int> listed = new List<int>();
 
-            // Rows appear in sel_pnr order. A number listed twice in sel_pnr gives two rows.
+            // Rows appear in sel_pnr order. A number already listed adds no second row.
             foreach (int pnr in sel_pnr)
             {
                 foreach (int_calsaza.Calsaza_Stylec styc_target in data.target_bf.styc)
                 {
-                    if (styc_target.nr == pnr)
+                    if (styc_target.nr == pnr && !listed.Contains(pnr))
                     {
+                        listed.Add(pnr);
                         // D4 pads the number to four digits, e.g. 139 shows as "0139". The store
                         // handlers parse it back from this cell.
                         row = new string[] { styc_target.nr.ToString("D4"), "", "", "", "", ""};

@@ -264,5 +264,28 @@ namespace OrganizerPro.Tests
             Assert.Equal(new[] { "0|Swing", "139|Walzer" }, stored());
             f.Close();
         }
+
+        [Fact]
+        public void moving_all_styles_moves_a_style_of_two_records_once()
+        {
+            string file = Path.Combine(data.temp_dir(), "target.sty");
+            Calsaza_BinaryFile bf = new Calsaza_BinaryFile();
+            foreach (Tuple<int, string> s in new[] { Tuple.Create(5, "Waltz"), Tuple.Create(9, "Tango"), Tuple.Create(5, "Waltz") })
+            {
+                List<byte> r = data.rec(0x0c, 32);
+                bf.styc.Add(new Calsaza_Stylec(ref r) { nr = s.Item1, name = s.Item2 });
+            }
+            bf.write_sty(file);
+            orgpro f = open_target("tb_sty_target", "bn_sty_target_go_Click", file);
+            data.select(ui.field<DataGridView>(f, "dg_sty_target"), "Nr.", 5, 9);
+            ui.modal(() => ui.call(f, "cms_move_sty_Click", null, EventArgs.Empty), on_dialog: d =>
+            {
+                ui.field<ComboBox>(d, "cb_sty_nr").Text = "4";
+                click(d, "bn_tgt_allstore");
+            });
+            // 5 goes to 3 with both its records, 9 to the next slot, 4.
+            Assert.Equal(new[] { "3|Waltz", "4|Tango", "3|Waltz" }, f.target_bf.styc.Select(p => p.nr + "|" + p.name.Trim()));
+            f.Close();
+        }
     }
 }

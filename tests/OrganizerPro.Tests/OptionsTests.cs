@@ -92,6 +92,21 @@ namespace OrganizerPro.Tests
         }
 
         [Fact]
+        public void autosave_is_on_when_not_stored_as_the_dialog_shows()
+        {
+            keep_settings(() =>
+            {
+                File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OrganizerPro.cfg"), "OP_INSTRUMENT=Overture Stage\n");
+                sw_environment.reset_load();
+                options o = new options();
+                o.Show();
+                Assert.True(ui.field<CheckBox>(o, "cb_autosave").Checked);
+                Assert.True(o.autosave());
+                o.Close();
+            });
+        }
+
+        [Fact]
         public void language_switch_reads_resources_in_english()
         {
             keep_settings(() =>

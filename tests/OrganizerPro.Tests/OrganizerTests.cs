@@ -247,6 +247,19 @@ namespace OrganizerPro.Tests
         }
 
         [Fact]
+        public void selecting_another_target_loads_it_so_storing_keeps_its_presets()
+        {
+            using (org_context f = open(new[] { 1 }, "a.pre", 5))
+            {
+                string b = file("b.pre", 7);
+                ui.modal(() => ui.call(f, "bn_target_select_Click", null, EventArgs.Empty), DialogResult.OK, data.pick(b));
+                ui.set(f, "sw_lic_ok", true);
+                ui.call(f, "bn_tgt_store_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { 7 }, nrs(data.read(b)));
+            }
+        }
+
+        [Fact]
         public void print_buttons_open_the_global_preset_print_dialog_on_source_and_target()
         {
             using (org_context f = open(new[] { 1 }, "tgt.pre", 2))
