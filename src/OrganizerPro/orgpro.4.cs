@@ -535,6 +535,8 @@ namespace OrganizerPro
                 {
                     tb_eff_target.Text=fileDialog.FileName;
                     dg_eff_target.Rows.Clear();
+                    // Loads the chosen file, so no earlier target is left in memory to be stored over it.
+                    bn_efftarget_go_Click(sender, e);
                 }
         }
         private void bn_trtarget_select_Click(object sender, EventArgs e)
@@ -548,6 +550,8 @@ namespace OrganizerPro
                 {
                     tb_tr_target.Text=fileDialog.FileName;
                     dg_tr_target.Rows.Clear();
+                    // Loads the chosen file, so no earlier target is left in memory to be stored over it.
+                    bn_trtarget_go_Click(sender, e);
                 }
         }
         private void bn_mixtarget_select_Click(object sender, EventArgs e)
@@ -561,6 +565,8 @@ namespace OrganizerPro
                 {
                     tb_mix_target.Text=fileDialog.FileName;
                     dg_mix_target.Rows.Clear();
+                    // Loads the chosen file, so no earlier target is left in memory to be stored over it.
+                    bn_mixtarget_go_Click(sender, e);
                 }
         }
         private void bn_maptarget_select_Click(object sender, EventArgs e)
@@ -574,6 +580,8 @@ namespace OrganizerPro
                 {
                     tb_map_target.Text=fileDialog.FileName;
                     dg_map_target.Rows.Clear();
+                    // Loads the chosen file, so no earlier target is left in memory to be stored over it.
+                    bn_maptarget_go_Click(sender, e);
                 }
         }
 //------------------ target presets load -------------------------

@@ -39,6 +39,8 @@ namespace OrganizerPro
             {
                 tb_sty_target.Text = ofd.FileName;
                 dg_sty_target.Rows.Clear();
+                // Loads the chosen file, so no earlier target is left in memory to be stored over it.
+                bn_sty_target_go_Click(sender, e);
             }
         }
 

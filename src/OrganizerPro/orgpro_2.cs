@@ -243,6 +243,8 @@ namespace OrganizerPro
             {
                 tb_gsp_target.Text = fd.FileName;
                 dg_gsp_target.Rows.Clear();
+                // Loads the chosen file, so no earlier target is left in memory to be stored over it.
+                bn_gsptarget_go_Click(sender, e);
             }
         }
         private void bn_gsptarget_go_Click(object sender, EventArgs e)
@@ -720,6 +722,8 @@ namespace OrganizerPro
             {
                 tb_dki_target.Text = fd.FileName;
                 dg_dki_target.Rows.Clear();
+                // Loads the chosen file, so no earlier target is left in memory to be stored over it.
+                bn_dkitarget_go_Click(sender, e);
             }
         }
         private void bn_dkitarget_go_Click(object sender, EventArgs e)

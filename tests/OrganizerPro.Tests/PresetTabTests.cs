@@ -120,6 +120,11 @@ namespace OrganizerPro.Tests
             call(f, "bn_" + t.name + "tgt_store_Click");
             Assert.Equal(t.header, data.header(tgt));
             Assert.Equal(new[] { "2|Beta", (t.max - 1) + "|Alpha", t.max + "|Beta" }, t.list(data.read(tgt)));
+            // a target picked in the file dialog is loaded, so storing keeps its own presets
+            ui.set(f, "curr_dir", dir);
+            ui.modal(() => ui.call(f, "bn_" + t.name + "target_select_Click", null, EventArgs.Empty), DialogResult.OK, data.pick(src));
+            call(f, "bn_" + t.name + "tgt_store_Click");
+            Assert.Equal(new[] { "1|Alpha", "2|Beta", "3|Gamma" }, t.list(data.read(src)));
 
             Tuple<int, DataGridView> p = print(f, t.print_src);
             Assert.Equal(t.print_type, p.Item1);
