@@ -351,10 +351,11 @@ namespace OrganizerPro
                 }
             }
             //list complete
-            else
+            if (!done)
             {
-                // Reached only when no selected rows remain, so OK and the file write become
-                // available only after every entry was applied, skipped or passed over.
+                // Reached when no selected rows remain or the rest were all passed over, so OK and
+                // the file write become available only after every entry was applied, skipped or
+                // passed over.
                 bn_ok.Enabled = true;
             }
         }

@@ -802,6 +802,7 @@ namespace OrganizerPro
 					// unchanged while it is open.
 					gpc_do _d = new gpc_do(this);
 					_d.ShowDialog();
+					_d.Dispose();
 				}
 				else
 				{

@@ -91,7 +91,7 @@ namespace OrganizerPro
             public int pos;
             /// <summary>
             /// Bank, group and position joined with "/", e.g. bank "3", group 2, position 5 gives
-            /// "3/2/5".
+            /// "3/02/05".
             /// </summary>
             public string bankgrpos;
         }
@@ -431,7 +431,7 @@ namespace OrganizerPro
                             myitem.gr = Convert.ToInt16(row.Cells["Gr."].Value.ToString());
                             myitem.pos = Convert.ToInt16(row.Cells["Pos."].Value.ToString());
                             myitem.grname = row.Cells["GrName"].Value.ToString();
-                            myitem.bankgrpos = string.Concat(myitem.bank, "/", myitem.gr, "/", myitem.pos);
+                            myitem.bankgrpos = string.Concat(myitem.bank, "/", myitem.gr.ToString("D2"), "/", myitem.pos.ToString("D2"));
                             break;
                         case 7:
                         case 8:
@@ -468,7 +468,7 @@ namespace OrganizerPro
                             myitem.gr = Convert.ToInt16(row.Cells["Gr."].Value.ToString());
                             myitem.pos = Convert.ToInt16(row.Cells["Pos."].Value.ToString());
                             myitem.grname = row.Cells["GrName"].Value.ToString();
-                            myitem.bankgrpos = string.Concat(myitem.bank, "/", myitem.gr, "/", myitem.pos);
+                            myitem.bankgrpos = string.Concat(myitem.bank, "/", myitem.gr.ToString("D2"), "/", myitem.pos.ToString("D2"));
                             break;
                         case 7:
                         case 8:
@@ -828,8 +828,11 @@ namespace OrganizerPro
         {
             PrintSettings myps_dia = new PrintSettings();
             myps_dia.ShowDialog();
+            myps_dia.Dispose();
             // Reloads fonts, margins, date and licence so the settings take effect in this dialog
-            // at once.
+            // at once; the old fonts and logo are released first.
+            font1.Dispose(); font2.Dispose(); font3.Dispose(); font4.Dispose(); font5.Dispose();
+            if (logo != null) { logo.Dispose(); logo = null; }
             print_init();
         }
 
@@ -851,12 +854,16 @@ namespace OrganizerPro
                 {
                     mypd.PrintPage += new PrintPageEventHandler(ReportHandler);
                 }
+                // The window's print button prints the document again after the preview used it up.
+                mypd.BeginPrint += delegate { page_count = 1; data_count = 0; };
                 PrintPreviewDialog mydlg = new PrintPreviewDialog();
                 mydlg.Text = Resources.prn_preview;
                 mydlg.ShowIcon = false;
                 mydlg.Name = title;
                 mydlg.Document = mypd;
                 mydlg.ShowDialog();
+                mydlg.Dispose();
+                mypd.Dispose();
             }
             else
             {
@@ -889,6 +896,8 @@ namespace OrganizerPro
                 mypd_dlg.AllowCurrentPage = true;
                 if (mypd_dlg.ShowDialog() == DialogResult.OK)
                 { mypd.Print(); }
+                mypd_dlg.Dispose();
+                mypd.Dispose();
             }
             else
             {
@@ -925,6 +934,7 @@ namespace OrganizerPro
             {
                 font = new Font("Verdana", 7, FontStyle.Italic);
                 g.DrawString("Dorsalio - OrganizerPro", font, Brushes.Black, xpos_left + wdt - 123, xpos, new StringFormat());
+                font.Dispose();
             }
             else
             {
@@ -1130,6 +1140,7 @@ namespace OrganizerPro
                 str_xpos = xpos_left + ((float)wdt * page_count_xpos / 100);
                 g.DrawString(page_count.ToString(), font4, Brushes.Black, str_xpos, xpos, new StringFormat());
             }
+            myline.Dispose();
             page_count++;
         }
 
@@ -1167,6 +1178,7 @@ namespace OrganizerPro
             {
                 font = new Font("Verdana", 7, FontStyle.Italic);
                 g.DrawString("Dorsalio - OrganizerPro", font, Brushes.Black, xpos_left + wdt - 123, xpos, new StringFormat());
+                font.Dispose();
             }
             else
             {
@@ -1220,6 +1232,7 @@ namespace OrganizerPro
                 // A number with no row still gets its bank/position, calculated as in data_select.
                 if (pick == -1)
                 {
+                    mydata = new data();
                     mydata.nr = gpp;
                     mydata.name = "---";
                     int mypos = mydata.nr % max_ppb;
@@ -1270,6 +1283,7 @@ namespace OrganizerPro
 
                 if (pick == -1)
                 {
+                    mydata = new data();
                     mydata.nr = gpp;
                     mydata.name = "---";
                     int mypos = mydata.nr % max_ppb;
@@ -1342,6 +1356,7 @@ namespace OrganizerPro
                 str_xpos = xpos_left + ((float)wdt * page_count_xpos / 100);
                 g.DrawString(page_count.ToString(), font4, Brushes.Black, str_xpos, ypos_line, new StringFormat());
             }
+            myline.Dispose();
             page_count++;
         }
     }

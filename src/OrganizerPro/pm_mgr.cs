@@ -653,12 +653,11 @@ namespace OrganizerPro
             {
                 lb_file.Text = openFileDialog1.FileName;
                 int ret = pm_source.read(lb_file.Text);
+                dg_source_gp.Rows.Clear();
                 if (ret == 0)
                 {
                     if (pm_source.gp.Count > 0)
                     {
-                        dg_source_gp.Rows.Clear();
-
                         dg_source_gp.ColumnCount = 4;
                         dg_source_gp.Columns[0].Name = "Nr.";
                         dg_source_gp.Columns[1].Name = "GlobPreset";

@@ -184,46 +184,54 @@ namespace OrganizerPro
                     // drum kits, 9 GP overview.
                     orgpro_print l_fmp1 = new orgpro_print(1, ref dg_pm_source, ref pm_bf, pm_fn);
                     l_fmp1.ShowDialog();
+                    l_fmp1.Dispose();
                     break;
                     
                 case "GP Overview":
                     orgpro_print l_fmp9 = new orgpro_print(9, ref dg_pm_source, ref pm_bf, pm_fn);
                     l_fmp9.ShowDialog();
+                    l_fmp9.Dispose();
                     break;
 
                 case "Taster/Regler-Presets":
                 case "Switches/Slider Presets":
                     orgpro_print l_fmp2 = new orgpro_print(2, ref dg_pm_source, ref pm_bf, pm_fn);
                     l_fmp2.ShowDialog();
+                    l_fmp2.Dispose();
                     break;
 
                 case "Mixer-Presets":
                 case "Mixer Presets":
                     orgpro_print l_fmp4 = new orgpro_print(4, ref dg_pm_source, ref pm_bf, pm_fn);
                     l_fmp4.ShowDialog();
+                    l_fmp4.Dispose();
                     break;
 
                 case "Effekt-Presets":
                 case "Effect Presets":
                     orgpro_print l_fmp3 = new orgpro_print(3, ref dg_pm_source, ref pm_bf, pm_fn);
                     l_fmp3.ShowDialog();
+                    l_fmp3.Dispose();
                     break;
 
                 case "Sound-Presets":
                 case "Sound Presets":
                     orgpro_print l_fmp5 = new orgpro_print(5, ref dg_pm_source, ref pm_bf, pm_fn);
                     l_fmp5.ShowDialog();
+                    l_fmp5.Dispose();
                     break;
 
                 case "Styles":
                     orgpro_print l_fmp6 = new orgpro_print(6, ref dg_pm_source, ref pm_bf, pm_fn);
                     l_fmp6.ShowDialog();
+                    l_fmp6.Dispose();
                     break;
 
                 case "Globaleinstellungen":
                 case "Global Settings":
                     orgpro_print l_fmp7 = new orgpro_print(7, ref dg_pm_source, ref pm_bf, pm_fn);
                     l_fmp7.ShowDialog();
+                    l_fmp7.Dispose();
                     break;
 
 
@@ -231,6 +239,7 @@ namespace OrganizerPro
                 case "Drum Kits":
                     orgpro_print l_fmp8 = new orgpro_print(8, ref dg_pm_source, ref pm_bf, pm_fn);
                     l_fmp8.ShowDialog();
+                    l_fmp8.Dispose();
                     break;
                     
                 default:

@@ -152,6 +152,27 @@ namespace OrganizerPro.Tests
             m.Close();
         }
 
+        [Fact]
+        public void gpc_do_rows_passed_over_at_the_end_enable_ok_and_stay_unchanged()
+        {
+            Calsaza_GlobalPreset a = data.gp(1, "A", 0), b = data.gp(2, "B", 0);
+            a.vol_bass = 20;
+            b.vol_bass = 10;
+            // Vol-Bass: "Wenn Wert =" 10, then "Addieren" 5: B is shown and skipped, A fails the condition
+            gpc_mgr m = mgr_with_rule(write("src.pre", a, b), 12, 2, 11, 2, 6);
+            m.dg_gpc_source.SelectAll();
+            gpc_do d = new gpc_do(m);
+            Assert.Equal("2", ui.field<Label>(d, "lb_gpnr").Text);
+            ui.call(d, "bn_skip_Click", null, EventArgs.Empty);
+            Assert.True(ui.field<Button>(d, "bn_ok").Enabled);
+            ui.call(d, "bn_ok_Click", null, EventArgs.Empty);
+
+            Calsaza_BinaryFile t = data.read(m.tb_target_fn.Text);
+            Assert.Equal(20, by_nr(t, 1).vol_bass);
+            Assert.Equal(10, by_nr(t, 2).vol_bass);
+            m.Close();
+        }
+
         /// <summary>pm_mgr with the template file loaded through its button, template preset 1 and the first instrument chosen.</summary>
         pm_mgr pm_with_template(string tpl, out List<string> seen)
         {

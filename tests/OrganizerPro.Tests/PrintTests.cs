@@ -56,13 +56,18 @@ namespace OrganizerPro.Tests
             return pm;
         }
 
-        /// <summary>Chooses kind in the print manager and prints: returns the print dialog it opens.</summary>
+        /// <summary>
+        /// Chooses kind in the print manager and prints: returns a print dialog of the type it opens,
+        /// made anew on the manager's grid and file, because the manager disposes its own on closing.
+        /// </summary>
         static orgpro_print open(printmanager pm, string kind)
         {
             ui.field<ComboBox>(pm, "cb_presets").Text = kind;
             orgpro_print p = null;
             ui.modal(() => ui.call(pm, "bn_print_Click", null, EventArgs.Empty), DialogResult.OK, f => p = f as orgpro_print);
-            return p;
+            DataGridView dg = ui.field<DataGridView>(pm, "dg_pm_source");
+            Calsaza_BinaryFile bf = ui.field<Calsaza_BinaryFile>(pm, "pm_bf");
+            return new orgpro_print(ui.field<int>(p, "rep_type"), ref dg, ref bf, ui.field<string>(pm, "pm_fn"));
         }
 
         static string run(string exe, string args)
@@ -93,7 +98,8 @@ namespace OrganizerPro.Tests
         }
 
         /// <summary>
-        /// Runs the preview button and prints the preview window's document to a PostScript file.
+        /// Runs the preview button and prints the preview window's document to a PostScript file,
+        /// as the window's print button does after the preview.
         /// Returns the page text and the number of pages.
         /// </summary>
         string preview(orgpro_print p, out int pages)
@@ -102,10 +108,9 @@ namespace OrganizerPro.Tests
             List<string> seen = ui.modal(() => ui.call(p, "bn_preview_Click", null, EventArgs.Empty), DialogResult.OK, f =>
             {
                 PrintDocument doc = ((PrintPreviewDialog)f).Document;
-                // The window may have drawn the pages already, which uses up the rows: start again
-                // at page 1 with the rows selected, as the button did before opening it.
-                ui.set(p, "page_count", 1);
-                ui.call(p, "data_select");
+                // The window shows the pages first; its print button then prints them again.
+                doc.PrintController = new PreviewPrintController();
+                doc.Print();
                 doc.PrintController = new StandardPrintController();
                 doc.PrinterSettings.PrintToFile = true;
                 doc.PrinterSettings.PrintFileName = ps;
