@@ -355,8 +355,9 @@ namespace OrganizerPro
             {
                 // Reached when no selected rows remain or the rest were all passed over, so OK and
                 // the file write become available only after every entry was applied, skipped or
-                // passed over.
+                // passed over. No entry is left for Go to apply.
                 bn_ok.Enabled = true;
+                bn_go.Enabled = false;
             }
         }
         private void bn_skip_Click(object sender, EventArgs e)

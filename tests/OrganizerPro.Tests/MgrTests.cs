@@ -165,6 +165,7 @@ namespace OrganizerPro.Tests
             Assert.Equal("2", ui.field<Label>(d, "lb_gpnr").Text);
             ui.call(d, "bn_skip_Click", null, EventArgs.Empty);
             Assert.True(ui.field<Button>(d, "bn_ok").Enabled);
+            Assert.False(ui.field<Button>(d, "bn_go").Enabled);
             ui.call(d, "bn_ok_Click", null, EventArgs.Empty);
 
             Calsaza_BinaryFile t = data.read(m.tb_target_fn.Text);
