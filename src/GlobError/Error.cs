@@ -32,10 +32,7 @@ namespace GlobError
             error_map = new Dictionary<string, int>();
             errors_loaded = false;
 
-            if (errors_loaded == false)
-            {
-                load_errors();
-            }
+            load_errors();
         }
 
         #region attributes
