@@ -40,7 +40,7 @@ namespace int_calsaza
 
         public int volume
         {
-            get { return (int)(bytefield[0] & 0x7F); }
+            get { return bytefield[0] & 0x7F; }
             // Only the low 7 bits carry the volume; bit 7 is kept as it was. Values above 127
             // wrap, e.g. 130 is stored as 2.
             set { bytefield[0] = (Byte)((value & 0x7F) | (bytefield[0] & 0x80)); }
@@ -50,13 +50,13 @@ namespace int_calsaza
         {
             get
             {
-                int t = (int)bytefield[1];
-                byte volatilevar = (Byte)bytefield[1];
-                if ((volatilevar & 0x80) == 0x80)
+                int t = bytefield[1];
+                byte raw = bytefield[1];
+                if ((raw & 0x80) == 0x80)
                 {
-                    volatilevar &= 0x7f;
-                    volatilevar = (byte)(volatilevar ^ 0x7f);
-                    t = -1 * (volatilevar + 1);
+                    raw &= 0x7f;
+                    raw = (byte)(raw ^ 0x7f);
+                    t = -1 * (raw + 1);
                 }
                 return t;
             }
@@ -95,7 +95,7 @@ namespace int_calsaza
 
         public int sound_nr
         {
-            get { return (int)(bytefield[3] & 0x7F); }
+            get { return bytefield[3] & 0x7F; }
             set
             {
                 // The top bit of byte 3 belongs to sound_bank and must be kept.
@@ -105,13 +105,13 @@ namespace int_calsaza
 
         public int pitchrange
         {
-            get { return (int)(bytefield[4] & 0x0F); }
+            get { return bytefield[4] & 0x0F; }
             set { bytefield[4] = (Byte)((bytefield[4] & 0xF0) | (value & 0x0F)); }
         }
 
         public int panorama
         {
-            get { return (int)(bytefield[5] & 0x7F); }
+            get { return bytefield[5] & 0x7F; }
             set { bytefield[5] = (Byte)((bytefield[5] & 0x80) | (value & 0x7F)); }
         }
 
@@ -130,19 +130,19 @@ namespace int_calsaza
 
         public int chorus
         {
-            get { return (int)(bytefield[6] & 0x7F); }
+            get { return bytefield[6] & 0x7F; }
             set { bytefield[6] = (Byte)((bytefield[6] & 0x80) | (value & 0x7F)); }
         }
 
         public int reverb
         {
-            get { return (int)(bytefield[7] & 0x7F); }
+            get { return bytefield[7] & 0x7F; }
             set { bytefield[7] = (Byte)((bytefield[7] & 0x80) | (value & 0x7F)); }
         }
 
         public int input_route
         {
-            get { return (int)(((bytefield[8] & 0xF0) >> 4)); }
+            get { return (bytefield[8] & 0xF0) >> 4; }
             set { bytefield[8] = (Byte)((bytefield[8] & 0x0F) | ((value & 0x0F) << 4)); }
         }
 
@@ -166,7 +166,7 @@ namespace int_calsaza
         {
             get
             {
-                int t = (int)(bytefield[9] & 0x7F);
+                int t = bytefield[9] & 0x7F;
 
                 if ((t & 0x40) == 0x40)
                 {
@@ -179,7 +179,7 @@ namespace int_calsaza
                 // For a negative value its low 6 bits plus the sign bit 0x40 give the same pattern
                 // the getter decodes, e.g. -1 becomes 0x7F. Values outside -64..63 wrap. Bit 7
                 // stays with input_channel.
-                Byte vol = (Byte)((Byte)value & 0x3F);
+                Byte vol = (Byte)(value & 0x3F);
                 if (value < 0)
                 {
                     vol |= 0x40;
@@ -190,13 +190,13 @@ namespace int_calsaza
 
         public int part_route_out
         {
-            get { return (int)(((bytefield[10] & 0xF0) >> 4)); }
+            get { return (bytefield[10] & 0xF0) >> 4; }
             set { bytefield[10] = (Byte)((bytefield[10] & 0x0F) | ((value & 0x0F) << 4)); }
         }
 
         public int dyn_curve
         {
-            get { return (int)(bytefield[11] & 0x0F); }
+            get { return bytefield[11] & 0x0F; }
             // The value is not masked, so anything above 15 would also overwrite the upper nibble
             // of byte 11.
             set { bytefield[11] = (Byte)((bytefield[11] & 0xF0) | value); }
@@ -206,7 +206,7 @@ namespace int_calsaza
         {
             get
             {
-                int t = (int)(bytefield[12] & 0x7F);
+                int t = bytefield[12] & 0x7F;
 
                 if ((t & 0x40) == 0x40)
                 {
@@ -216,7 +216,7 @@ namespace int_calsaza
             }
             set
             {
-                Byte vol = (Byte)((Byte)value & 0x3F);
+                Byte vol = (Byte)(value & 0x3F);
                 if (value < 0)
                 {
                     vol |= 0x40;
@@ -230,7 +230,7 @@ namespace int_calsaza
         {
             get
             {
-                int t = (int)(bytefield[13] & 0x7F);
+                int t = bytefield[13] & 0x7F;
 
                 if ((t & 0x40) == 0x40)
                 {
@@ -240,7 +240,7 @@ namespace int_calsaza
             }
             set
             {
-                Byte vol = (Byte)((Byte)value & 0x3F);
+                Byte vol = (Byte)(value & 0x3F);
                 if (value < 0)
                 {
                     vol |= 0x40;
@@ -251,25 +251,25 @@ namespace int_calsaza
 
         public int from_hap
         {
-            get { return (int)(bytefield[14] & 0x7F); }
+            get { return bytefield[14] & 0x7F; }
             set { bytefield[14] = (Byte)((bytefield[14] & 0x80) | (value & 0x7F)); }
         }
 
         public int to_hap
         {
-            get { return (int)(bytefield[15] & 0x7F); }
+            get { return bytefield[15] & 0x7F; }
             set { bytefield[15] = (Byte)((bytefield[15] & 0x80) | (value & 0x7F)); }
         }
 
         public int from_key
         {
-            get { return (int)(bytefield[16] & 0x7F); }
+            get { return bytefield[16] & 0x7F; }
             set { bytefield[16] = (Byte)((bytefield[16] & 0x80) | (value & 0x7F)); }
         }
 
         public int to_key
         {
-            get { return (int)(bytefield[17] & 0x7F); }
+            get { return bytefield[17] & 0x7F; }
             set { bytefield[17] = (Byte)((bytefield[17] & 0x80) | (value & 0x7F)); }
         }
 
@@ -315,7 +315,7 @@ namespace int_calsaza
         /// </summary>
         public int memorymode
         {
-            get { return (int)(bytefield[21] & 0x03); }
+            get { return bytefield[21] & 0x03; }
             set { bytefield[21] = (Byte)((bytefield[21] & 0xFC) | ((value & 3))); }
         }
         public bool output_from_ps
@@ -325,36 +325,36 @@ namespace int_calsaza
         }
         public int preset_op
         {
-            get { return (int)((bytefield[21] & 0x30) >> 4); }
+            get { return (bytefield[21] & 0x30) >> 4; }
             set { bytefield[21] = (Byte)((bytefield[21] & 0xCF) | ((value & 3) << 4)); }
         }
         public int aftertouch
         {
-            get { return (int)((bytefield[21] & 0xC0) >> 6); }
+            get { return (bytefield[21] & 0xC0) >> 6; }
             set { bytefield[21] = (Byte)((bytefield[21] & 0x3F) | ((value & 3) << 6)); }
         }
 
         public int submix
         {
-            get { return (int)(((bytefield[22] & 0xF0) >> 4)); }
+            get { return (bytefield[22] & 0xF0) >> 4; }
             set { bytefield[22] = (Byte)((bytefield[22] & 0x0F) | ((value & 0x0F) << 4)); }
         }
 
         public int part_nr
         {
-            get { return (int)(bytefield[23] & 0x7F); }
+            get { return bytefield[23] & 0x7F; }
             set { bytefield[23] = (Byte)((bytefield[23] & 0x80) | (value & 0x7F)); }
         }
 
         public int hawaii_int
         {
-            get { return (int)(((bytefield[24] & 0xF0) >> 4)); }
+            get { return (bytefield[24] & 0xF0) >> 4; }
             set { bytefield[24] = (Byte)((bytefield[24] & 0x0F) | ((value & 0x0F) << 4)); }
         }
 
         public int hawaii_tempo
         {
-            get { return (int)((bytefield[24] & 0x0F)); }
+            get { return bytefield[24] & 0x0F; }
             set { bytefield[24] = (Byte)((bytefield[24] & 0xF0) | (value & 0x0F)); }
         }
 
@@ -365,14 +365,14 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[25] & 0x03);
+                return bytefield[25] & 0x03;
             }
             set { bytefield[25] = (Byte)((bytefield[25] & 0xfc) | (value & 3)); }
         }
 
         public int contr_routing
         {
-            get { return (int)((bytefield[25] & 0x7C) >> 2); }
+            get { return (bytefield[25] & 0x7C) >> 2; }
             set { bytefield[25] = (Byte)((bytefield[25] & 0x83) | ((value & 0x1F) << 2)); }
         }
 
@@ -449,7 +449,7 @@ namespace int_calsaza
         public int nr
         {
             // 16-bit big-endian number: byte 2 is the high byte. Example: 0x01, 0x2C gives 300.
-            get { return ((int)(bytefield[2] * 256)) + ((int)(bytefield[3])); }
+            get { return (bytefield[2] * 256) + bytefield[3]; }
             set
             {
                 bytefield[2] = (Byte)(Math.Floor((double)value / 256));
@@ -490,7 +490,7 @@ namespace int_calsaza
         {
             // Little-endian unlike nr: byte 18 is the low byte and byte 19 the high byte. Example:
             // 18 = 0x05 and 19 = 0x01 give 261.
-            get { return ((Int64)(bytefield[19] * 256)) + ((int)(bytefield[18])); }
+            get { return (bytefield[19] * 256) + bytefield[18]; }
             set
             {
                 bytefield[19] = (Byte)(Math.Floor((Double)value / 256));
@@ -587,7 +587,7 @@ namespace int_calsaza
             byte rr = adr_idx(ref adr, ref idx);
           
             // An index outside 0..15 gives a zero mask, so the check is always true.
-            if ((byte)(bytefield[adr] & rr) == rr)
+            if ((bytefield[adr] & rr) == rr)
             {
                 b=true;
             }
@@ -639,7 +639,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[58] & 0x7F);
+                return bytefield[58] & 0x7F;
             }
             set
             {
@@ -651,7 +651,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[61] & 0x7F);
+                return bytefield[61] & 0x7F;
             }
             set
             {
@@ -663,7 +663,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[59] & 0x7F);
+                return bytefield[59] & 0x7F;
             }
             set
             {
@@ -674,7 +674,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[62] & 0x7F);
+                return bytefield[62] & 0x7F;
             }
             set
             {
@@ -686,7 +686,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[60] & 0x7F);
+                return bytefield[60] & 0x7F;
             }
             set
             {
@@ -698,7 +698,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[14] & 0x7F)+1;
+                return (bytefield[14] & 0x7F)+1;
             }
             set
             {
@@ -710,7 +710,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[53] & 0x7F)+1;
+                return (bytefield[53] & 0x7F)+1;
             }
             set
             {
@@ -722,7 +722,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[54] & 0x7F)+1;
+                return (bytefield[54] & 0x7F)+1;
             }
             set
             {
@@ -734,7 +734,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[193] & 0x7F) + 1;
+                return (bytefield[193] & 0x7F) + 1;
             }
             set
             {
@@ -746,7 +746,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[194] & 0x7F) + 1;
+                return (bytefield[194] & 0x7F) + 1;
             }
             set
             {
@@ -758,7 +758,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[12] & 0x7F) + 1;
+                return (bytefield[12] & 0x7F) + 1;
             }
             set
             {
@@ -770,7 +770,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[191] & 0x7F) + 1;
+                return (bytefield[191] & 0x7F) + 1;
             }
             set
             {
@@ -782,7 +782,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[192] & 0x7F) + 1;
+                return (bytefield[192] & 0x7F) + 1;
             }
             set
             {
@@ -794,7 +794,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[15] & 0x7F) + 1;
+                return (bytefield[15] & 0x7F) + 1;
             }
             set
             {
@@ -806,7 +806,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[50] & 0x7F) + 1;
+                return (bytefield[50] & 0x7F) + 1;
             }
             set
             {
@@ -818,7 +818,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[51] & 0x7F) + 1;
+                return (bytefield[51] & 0x7F) + 1;
             }
             set
             {
@@ -830,7 +830,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[195] & 0x7F);
+                return bytefield[195] & 0x7F;
             }
             set
             {
@@ -842,7 +842,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[13] & 0x7F) + 1;
+                return (bytefield[13] & 0x7F) + 1;
             }
             set
             {
@@ -857,7 +857,7 @@ namespace int_calsaza
             // Calsaza_Part.transpose.
             get
             {
-                return (int)bytefield[46];
+                return bytefield[46];
             }
         }
 
@@ -865,7 +865,7 @@ namespace int_calsaza
         public int stylenr
         {
             // Big-endian 16-bit style number in bytes 44 (high) and 45 (low).
-            get { return ((int)(bytefield[44] * 256)) + ((int)(bytefield[45])); }
+            get { return (bytefield[44] * 256) + bytefield[45]; }
             set
             {
                 bytefield[44] = (Byte)(Math.Floor((double)value / 256));
@@ -888,7 +888,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[43]);
+                return bytefield[43];
             }
             set
             {
@@ -967,7 +967,7 @@ namespace int_calsaza
         {
             get
             {
-                return (Byte)(bytefield[52] & 0x0F);
+                return bytefield[52] & 0x0F;
             }
             set
             {
@@ -1003,7 +1003,7 @@ namespace int_calsaza
         {
             get
             {
-                return (Byte)((bytefield[52] & 0x30) >> 4);
+                return (bytefield[52] & 0x30) >> 4;
             }
             set
             {
@@ -1349,7 +1349,7 @@ namespace int_calsaza
         {
             get
             {
-                return (Byte)(bytefield[48] & 0x03);
+                return bytefield[48] & 0x03;
             }
             set
             {
@@ -1407,7 +1407,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[66] & 0x7F);
+                return bytefield[66] & 0x7F;
             }
             set
             {
@@ -1419,7 +1419,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[67] & 0x7F);
+                return bytefield[67] & 0x7F;
             }
             set
             {
@@ -1431,7 +1431,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[68] & 0x7F);
+                return bytefield[68] & 0x7F;
             }
             set
             {
@@ -1443,7 +1443,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[69] & 0x7F);
+                return bytefield[69] & 0x7F;
             }
             set
             {
@@ -1455,7 +1455,7 @@ namespace int_calsaza
         {
             get
             {
-                return (int)(bytefield[70] & 0x7F);
+                return bytefield[70] & 0x7F;
             }
             set
             {
@@ -1493,7 +1493,7 @@ namespace int_calsaza
             // Stored zero-based and shown one-based: raw 0x00, 0x00 reads as 1. The +1 is applied
             // only to the low byte, and since it happens after the int conversion it does not
             // overflow.
-            get { return ((int)(bytefield[2] * 256)) + ((int)(bytefield[3] + 1)); }
+            get { return (bytefield[2] * 256) + bytefield[3] + 1; }
             set
             {
                 // The display value is turned back to zero-based before it is split, e.g. 257 is
@@ -1554,7 +1554,7 @@ namespace int_calsaza
 
         public int nr
         {
-            get { return ((int)(bytefield[2] * 256)) + ((int)(bytefield[3] + 1)); }
+            get { return (bytefield[2] * 256) + bytefield[3] + 1; }
             set
             {
                 value--;
@@ -1614,8 +1614,8 @@ namespace int_calsaza
         {
             get
             {
-                int bnk = ((int)(bytefield[3] & 0x80)) >> 7;
-                int snd = ((int)(bytefield[2] & 0x3F)) << 1;
+                int bnk = (bytefield[3] & 0x80) >> 7;
+                int snd = (bytefield[2] & 0x3F) << 1;
                 // This is the same split as Calsaza_Part.sound_bank plus one, so raw bank 0 reads as
                 // 1.
                 return (bnk | snd) + 1;
@@ -1631,7 +1631,7 @@ namespace int_calsaza
         }
         public int sound_nr
         {
-            get { return (int)(bytefield[3] & 0x7F) + 1; }
+            get { return (bytefield[3] & 0x7F) + 1; }
             set
             {
                 value--;
@@ -1688,7 +1688,7 @@ namespace int_calsaza
 
         public int nr
         {
-            get { return ((int)(bytefield[3]) + 1); }
+            get { return bytefield[3] + 1; }
             set
             {
                 value--;
