@@ -179,12 +179,12 @@ namespace int_calsaza
                 // For a negative value its low 6 bits plus the sign bit 0x40 give the same pattern
                 // the getter decodes, e.g. -1 becomes 0x7F. Values outside -64..63 wrap. Bit 7
                 // stays with input_channel.
-                Byte vol = (Byte)(value & 0x3F);
+                Byte bits = (Byte)(value & 0x3F);
                 if (value < 0)
                 {
-                    vol |= 0x40;
+                    bits |= 0x40;
                 }
-                bytefield[9] = (Byte)(vol | (bytefield[9] & 0x80));
+                bytefield[9] = (Byte)(bits | (bytefield[9] & 0x80));
             }
         }
 
@@ -216,12 +216,12 @@ namespace int_calsaza
             }
             set
             {
-                Byte vol = (Byte)(value & 0x3F);
+                Byte bits = (Byte)(value & 0x3F);
                 if (value < 0)
                 {
-                    vol |= 0x40;
+                    bits |= 0x40;
                 }
-                bytefield[12] = (Byte)(vol | (bytefield[12] & 0x80));
+                bytefield[12] = (Byte)(bits | (bytefield[12] & 0x80));
             }
         }
 
@@ -240,12 +240,12 @@ namespace int_calsaza
             }
             set
             {
-                Byte vol = (Byte)(value & 0x3F);
+                Byte bits = (Byte)(value & 0x3F);
                 if (value < 0)
                 {
-                    vol |= 0x40;
+                    bits |= 0x40;
                 }
-                bytefield[13] = (Byte)(vol | (bytefield[13] & 0x80));
+                bytefield[13] = (Byte)(bits | (bytefield[13] & 0x80));
             }
         }
 
