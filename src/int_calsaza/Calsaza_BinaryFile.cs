@@ -153,10 +153,10 @@ namespace int_calsaza
 					if ( i + 8 < data.Count )          //jumping two might overshoot the boundary
 					{
 						// Example: size bytes 00 00 01 00 give 256.
-						size = (int)data[i + 5] * 0x01000000
-						     + (int)data[i + 6] * 0x00010000
-						     + (int)data[i + 7] * 0x00000100
-						     + (int)data[i + 8];
+						size = data[i + 5] * 0x01000000
+						     + data[i + 6] * 0x00010000
+						     + data[i + 7] * 0x00000100
+						     + data[i + 8];
 						// Together with the loop's i++, the search resumes at marker + size + 10,
 						// so a 0xff 0xff pair inside a record's payload is never taken for a
 						// marker.

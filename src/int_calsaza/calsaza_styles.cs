@@ -77,7 +77,7 @@ namespace int_calsaza {
                             // Unlike the preset records, this style number is taken as stored,
                             // with no +1.
                             styn.nr = (styles_bytes[p + 18] * 256) + styles_bytes[p + 19];
-                            styn.tempo = (int)styles_bytes[p + 21];
+                            styn.tempo = styles_bytes[p + 21];
                             styles.Add(styn);
                             p += style_set_len;
                         }
