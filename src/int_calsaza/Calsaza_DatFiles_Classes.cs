@@ -80,9 +80,9 @@ namespace int_calsaza
         {
             get
             {
-                int bnk = (bytefield[3] & 0x80) >> 7;
-                int snd = (bytefield[2] & 0x3F) << 1;
-                return (bnk | snd);
+                int low_bit = (bytefield[3] & 0x80) >> 7;
+                int high_bits = (bytefield[2] & 0x3F) << 1;
+                return (low_bit | high_bits);
             }
             set
             {
@@ -150,9 +150,9 @@ namespace int_calsaza
         {
             get
             {
-                int bnk = (bytefield[9] & 0x80) >> 7;
-                int snd = (bytefield[8] & 0x07) << 1;
-                return (bnk | snd);
+                int low_bit = (bytefield[9] & 0x80) >> 7;
+                int high_bits = (bytefield[8] & 0x07) << 1;
+                return (low_bit | high_bits);
             }
             set
             {
@@ -584,10 +584,10 @@ namespace int_calsaza
             // bytes that genre reads. Example: i = 10 tests mask 0x04 in byte 19.
             int adr = 18;
             int idx = i;
-            byte rr = adr_idx(ref adr, ref idx);
+            byte mask = adr_idx(ref adr, ref idx);
           
             // An index outside 0..15 gives a zero mask, so the check is always true.
-            if ((bytefield[adr] & rr) == rr)
+            if ((bytefield[adr] & mask) == mask)
             {
                 b=true;
             }
@@ -601,16 +601,16 @@ namespace int_calsaza
         {
             int adr = 18;
             int idx = i;
-            byte rr = adr_idx(ref adr, ref idx);
+            byte mask = adr_idx(ref adr, ref idx);
             // For an index outside 0..15 both masks are 0, so clearing wipes the whole byte and
             // setting leaves it at 0.
-            byte nrr = not_b(rr);
+            byte inv_mask = not_b(mask);
 
             if (value)
             {
-                bytefield[adr] = (byte)((bytefield[adr] & nrr) | rr);
+                bytefield[adr] = (byte)((bytefield[adr] & inv_mask) | mask);
             } else {
-                bytefield[adr] = (byte)(bytefield[adr] & nrr);
+                bytefield[adr] = (byte)(bytefield[adr] & inv_mask);
             }
         }
         /// <summary>
@@ -1614,11 +1614,11 @@ namespace int_calsaza
         {
             get
             {
-                int bnk = (bytefield[3] & 0x80) >> 7;
-                int snd = (bytefield[2] & 0x3F) << 1;
+                int low_bit = (bytefield[3] & 0x80) >> 7;
+                int high_bits = (bytefield[2] & 0x3F) << 1;
                 // This is the same split as Calsaza_Part.sound_bank plus one, so raw bank 0 reads as
                 // 1.
-                return (bnk | snd) + 1;
+                return (low_bit | high_bits) + 1;
             }
             set
             {
