@@ -544,11 +544,7 @@ namespace int_calsaza
         /// </summary>
         public static String _part_name(ref int_calsaza.Calsaza_Part p)
         {
-            string name = "";
-            {
-                name = int_calsaza.Calsaza_Display._partname_by_nr (p.part_nr);
-            }
-            return (name);
+            return int_calsaza.Calsaza_Display._partname_by_nr (p.part_nr);
         }
 
         /// <summary>
@@ -557,11 +553,9 @@ namespace int_calsaza
         /// </summary>
         public static String _partname_by_nr(int pnr)
         {
-            string name = "";
             // get instrument type
             String instr = GlobFileIO.sw_environment.get_param (1, "OP_INSTRUMENT");
-            name = _partname_by_nr (pnr, instr);
-            return (name);
+            return _partname_by_nr (pnr, instr);
         }
 
         /// <summary>
@@ -697,7 +691,7 @@ namespace int_calsaza
                     // For pnr of 0 and above, masking with 0xF8 and dividing by 8 equals pnr / 8.
                     // Groups 6 and above have no case, so pnr 48 or more keeps the plain number
                     // name.
-                    kbd_instance = (Byte) ( ( pnr & 0xF8 ) / 8 ) ;
+                    kbd_instance = ( pnr & 0xF8 ) / 8 ;
                     switch (kbd_instance)	
                     {
 						case 0:		name = "OMr" + kbd_manual.ToString() ; break;
@@ -1217,8 +1211,7 @@ namespace int_calsaza
         /// </summary>
         public static string splitmode(ref int_calsaza.Calsaza_Part p)  
         {
-            string s = _splitmode [p.splitmode];
-            return (s);
+            return _splitmode [p.splitmode];
         }
         public static void splitmode(ref int_calsaza.Calsaza_Part p, 
                                      ref System.Windows.Forms.ComboBox cb)  
@@ -1238,8 +1231,7 @@ namespace int_calsaza
         /// </summary>
         public static string aftertouch(ref int_calsaza.Calsaza_Part p)  
         {
-            string s = _aftertouch [p.aftertouch];
-            return (s);
+            return _aftertouch [p.aftertouch];
         }
         public static void aftertouch(ref int_calsaza.Calsaza_Part p, 
                                       ref System.Windows.Forms.ComboBox cb)  
@@ -1306,8 +1298,7 @@ namespace int_calsaza
         /// </summary>
         public static string memorymode(ref int_calsaza.Calsaza_Part p)  
         {
-            string s = _memorymode [p.memorymode];
-            return (s);
+            return _memorymode [p.memorymode];
         }
         public static void memorymode(ref int_calsaza.Calsaza_Part p, 
                                       ref System.Windows.Forms.ComboBox cb)  
@@ -1329,8 +1320,7 @@ namespace int_calsaza
         /// </summary>
         public static string submix(ref int_calsaza.Calsaza_Part p)  
         {
-            string s = _submix [p.submix];
-            return (s);
+            return _submix [p.submix];
         }
         public static void submix(ref int_calsaza.Calsaza_Part p, 
                                   ref System.Windows.Forms.ComboBox cb)  
