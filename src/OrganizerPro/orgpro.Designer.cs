@@ -372,20 +372,20 @@
             this.rb_sty_nr = new System.Windows.Forms.RadioButton();
             this.bn_sty_store = new System.Windows.Forms.Button();
             this.cms_tr = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.bearbeitenToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.löschenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.verschiebenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsms_tr_edit = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsms_tr_delete = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsms_tr_move = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.cms_mix = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsms_mix_edit = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsms_mix_move = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsms_mix_delete = new System.Windows.Forms.ToolStripMenuItem();
             this.cms_eff = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsms_eff_edit = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsms_eff_move = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsms_eff_delete = new System.Windows.Forms.ToolStripMenuItem();
             this.tab_map = new System.Windows.Forms.TabPage();
             this.bn_mapsource_select = new System.Windows.Forms.Button();
             this.bn_mapsource_go = new System.Windows.Forms.Button();
@@ -4454,101 +4454,101 @@
             // cms_tr
             // 
             this.cms_tr.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.bearbeitenToolStripMenuItem1,
-            this.verschiebenToolStripMenuItem,
+            this.tsms_tr_edit,
+            this.tsms_tr_move,
             this.toolStripSeparator1,
-            this.löschenToolStripMenuItem});
+            this.tsms_tr_delete});
             resources.ApplyResources(this.cms_tr, "cms_tr");
             this.cms_tr.Name = "cms_tr";
             // 
-            // bearbeitenToolStripMenuItem1
+            // tsms_tr_edit
             // 
-            resources.ApplyResources(this.bearbeitenToolStripMenuItem1, "bearbeitenToolStripMenuItem1");
-            this.bearbeitenToolStripMenuItem1.Name = "bearbeitenToolStripMenuItem1";
-            this.bearbeitenToolStripMenuItem1.Click += new System.EventHandler(this.bearbeitenToolStripMenuItem1_Click);
+            resources.ApplyResources(this.tsms_tr_edit, "tsms_tr_edit");
+            this.tsms_tr_edit.Name = "tsms_tr_edit";
+            this.tsms_tr_edit.Click += new System.EventHandler(this.tsms_tr_edit_Click);
             // 
-            // verschiebenToolStripMenuItem
+            // tsms_tr_move
             // 
-            resources.ApplyResources(this.verschiebenToolStripMenuItem, "verschiebenToolStripMenuItem");
-            this.verschiebenToolStripMenuItem.Name = "verschiebenToolStripMenuItem";
-            this.verschiebenToolStripMenuItem.Click += new System.EventHandler(this.verschiebenToolStripMenuItem_Click);
+            resources.ApplyResources(this.tsms_tr_move, "tsms_tr_move");
+            this.tsms_tr_move.Name = "tsms_tr_move";
+            this.tsms_tr_move.Click += new System.EventHandler(this.tsms_tr_move_Click);
             // 
             // toolStripSeparator1
             // 
             resources.ApplyResources(this.toolStripSeparator1, "toolStripSeparator1");
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             // 
-            // löschenToolStripMenuItem
+            // tsms_tr_delete
             // 
-            resources.ApplyResources(this.löschenToolStripMenuItem, "löschenToolStripMenuItem");
-            this.löschenToolStripMenuItem.Name = "löschenToolStripMenuItem";
-            this.löschenToolStripMenuItem.Click += new System.EventHandler(this.löschenToolStripMenuItem_Click);
+            resources.ApplyResources(this.tsms_tr_delete, "tsms_tr_delete");
+            this.tsms_tr_delete.Name = "tsms_tr_delete";
+            this.tsms_tr_delete.Click += new System.EventHandler(this.tsms_tr_delete_Click);
             // 
             // cms_mix
             // 
             this.cms_mix.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
-            this.toolStripMenuItem2,
+            this.tsms_mix_edit,
+            this.tsms_mix_move,
             this.toolStripSeparator2,
-            this.toolStripMenuItem3});
+            this.tsms_mix_delete});
             resources.ApplyResources(this.cms_mix, "cms_mix");
             this.cms_mix.Name = "cms_mix";
             // 
-            // toolStripMenuItem1
+            // tsms_mix_edit
             // 
-            resources.ApplyResources(this.toolStripMenuItem1, "toolStripMenuItem1");
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            resources.ApplyResources(this.tsms_mix_edit, "tsms_mix_edit");
+            this.tsms_mix_edit.Name = "tsms_mix_edit";
+            this.tsms_mix_edit.Click += new System.EventHandler(this.tsms_mix_edit_Click);
             // 
-            // toolStripMenuItem2
+            // tsms_mix_move
             // 
-            resources.ApplyResources(this.toolStripMenuItem2, "toolStripMenuItem2");
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            resources.ApplyResources(this.tsms_mix_move, "tsms_mix_move");
+            this.tsms_mix_move.Name = "tsms_mix_move";
+            this.tsms_mix_move.Click += new System.EventHandler(this.tsms_mix_move_Click);
             // 
             // toolStripSeparator2
             // 
             resources.ApplyResources(this.toolStripSeparator2, "toolStripSeparator2");
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             // 
-            // toolStripMenuItem3
+            // tsms_mix_delete
             // 
-            resources.ApplyResources(this.toolStripMenuItem3, "toolStripMenuItem3");
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            resources.ApplyResources(this.tsms_mix_delete, "tsms_mix_delete");
+            this.tsms_mix_delete.Name = "tsms_mix_delete";
+            this.tsms_mix_delete.Click += new System.EventHandler(this.tsms_mix_delete_Click);
             // 
             // cms_eff
             // 
             this.cms_eff.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem4,
-            this.toolStripMenuItem5,
+            this.tsms_eff_edit,
+            this.tsms_eff_move,
             this.toolStripSeparator3,
-            this.toolStripMenuItem6});
+            this.tsms_eff_delete});
             resources.ApplyResources(this.cms_eff, "cms_eff");
             this.cms_eff.Name = "cms_eff";
             // 
-            // toolStripMenuItem4
+            // tsms_eff_edit
             // 
-            resources.ApplyResources(this.toolStripMenuItem4, "toolStripMenuItem4");
-            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
-            this.toolStripMenuItem4.Click += new System.EventHandler(this.toolStripMenuItem4_Click);
+            resources.ApplyResources(this.tsms_eff_edit, "tsms_eff_edit");
+            this.tsms_eff_edit.Name = "tsms_eff_edit";
+            this.tsms_eff_edit.Click += new System.EventHandler(this.tsms_eff_edit_Click);
             // 
-            // toolStripMenuItem5
+            // tsms_eff_move
             // 
-            resources.ApplyResources(this.toolStripMenuItem5, "toolStripMenuItem5");
-            this.toolStripMenuItem5.Name = "toolStripMenuItem5";
-            this.toolStripMenuItem5.Click += new System.EventHandler(this.toolStripMenuItem5_Click);
+            resources.ApplyResources(this.tsms_eff_move, "tsms_eff_move");
+            this.tsms_eff_move.Name = "tsms_eff_move";
+            this.tsms_eff_move.Click += new System.EventHandler(this.tsms_eff_move_Click);
             // 
             // toolStripSeparator3
             // 
             resources.ApplyResources(this.toolStripSeparator3, "toolStripSeparator3");
             this.toolStripSeparator3.Name = "toolStripSeparator3";
             // 
-            // toolStripMenuItem6
+            // tsms_eff_delete
             // 
-            resources.ApplyResources(this.toolStripMenuItem6, "toolStripMenuItem6");
-            this.toolStripMenuItem6.Name = "toolStripMenuItem6";
-            this.toolStripMenuItem6.Click += new System.EventHandler(this.toolStripMenuItem6_Click);
+            resources.ApplyResources(this.tsms_eff_delete, "tsms_eff_delete");
+            this.tsms_eff_delete.Name = "tsms_eff_delete";
+            this.tsms_eff_delete.Click += new System.EventHandler(this.tsms_eff_delete_Click);
             // 
             // cms_map
             // 

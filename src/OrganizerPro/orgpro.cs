@@ -395,25 +395,25 @@ namespace OrganizerPro
     private RadioButton rb_sty_nr;
     private Button bn_sty_store;
     private ContextMenuStrip cms_tr;
-    private ToolStripMenuItem bearbeitenToolStripMenuItem1;
+    private ToolStripMenuItem tsms_tr_edit;
     /// <summary>
     /// This identifier contains a non-ASCII letter. That is legal in C#, but the source file must
     /// be saved in an encoding that keeps the character. Otherwise the name no longer matches its
     /// uses elsewhere in the partial class and the build fails.
     /// </summary>
-    private ToolStripMenuItem löschenToolStripMenuItem;
-    private ToolStripMenuItem verschiebenToolStripMenuItem;
+    private ToolStripMenuItem tsms_tr_delete;
+    private ToolStripMenuItem tsms_tr_move;
     private ToolStripSeparator toolStripSeparator1;
     private ContextMenuStrip cms_mix;
-    private ToolStripMenuItem toolStripMenuItem1;
-    private ToolStripMenuItem toolStripMenuItem2;
+    private ToolStripMenuItem tsms_mix_edit;
+    private ToolStripMenuItem tsms_mix_move;
     private ToolStripSeparator toolStripSeparator2;
-    private ToolStripMenuItem toolStripMenuItem3;
+    private ToolStripMenuItem tsms_mix_delete;
     private ContextMenuStrip cms_eff;
-    private ToolStripMenuItem toolStripMenuItem4;
-    private ToolStripMenuItem toolStripMenuItem5;
+    private ToolStripMenuItem tsms_eff_edit;
+    private ToolStripMenuItem tsms_eff_move;
     private ToolStripSeparator toolStripSeparator3;
-    private ToolStripMenuItem toolStripMenuItem6;
+    private ToolStripMenuItem tsms_eff_delete;
     private TabPage tab_map;
     /// <summary>
     /// The mapping tab chooses its target by bank and number through two combo boxes. The other

@@ -378,7 +378,7 @@ namespace OrganizerPro
         /// closes, the grid and the occupancy map are rebuilt from target_bf.var23, because the
         /// dialog works on this form's data.
         /// </summary>
-        private void bearbeitenToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void tsms_tr_edit_Click(object sender, EventArgs e)
         {
             List<int> tr_list = new List<int>();
             if (dg_tr_target.SelectedRows.Count > 0)
@@ -432,7 +432,7 @@ namespace OrganizerPro
         /// every preset whose number matches no selected row, which keeps the order of the
         /// remaining presets.
         /// </summary>
-        private void löschenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void tsms_tr_delete_Click(object sender, EventArgs e)
         {
             int tr_nr;
             List<int_calsaza.Calsaza_var23Preset> del_list = new List<int_calsaza.Calsaza_var23Preset>();
@@ -501,7 +501,7 @@ namespace OrganizerPro
         /// Moves the selected transposer presets through a modal dialog. The grid and the occupancy
         /// map are then rebuilt from target_bf.var23.
         /// </summary>
-        private void verschiebenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void tsms_tr_move_Click(object sender, EventArgs e)
         {
             List<int> tr_list = new List<int>();
 
@@ -552,7 +552,7 @@ namespace OrganizerPro
         /// Edits the selected mixer presets. The handling matches the transposer edit, but works on
         /// target_bf.mp.
         /// </summary>
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void tsms_mix_edit_Click(object sender, EventArgs e)
         {
             List<int> mix_list = new List<int>();
             if (dg_mix_target.SelectedRows.Count > 0)
@@ -602,7 +602,7 @@ namespace OrganizerPro
         /// Moves the selected mixer presets. The renumbering is done in the dialog, and the grid is
         /// rebuilt from target_bf.mp afterwards.
         /// </summary>
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void tsms_mix_move_Click(object sender, EventArgs e)
         {
             List<int> mix_list = new List<int>();
 
@@ -651,7 +651,7 @@ namespace OrganizerPro
         /// Deletes the selected mixer presets by rebuilding target_bf.mp from the presets whose
         /// numbers match no selected row.
         /// </summary>
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void tsms_mix_delete_Click(object sender, EventArgs e)
         {
             int mx_nr;
             List<int_calsaza.Calsaza_MixerPreset> del_list = new List<int_calsaza.Calsaza_MixerPreset>();
@@ -715,7 +715,7 @@ namespace OrganizerPro
         /// refilled from the ep list or the e2p list. The same test must be used wherever effect
         /// presets are listed, or the grid shows the wrong set.
         /// </summary>
-        private void toolStripMenuItem4_Click(object sender, EventArgs e)
+        private void tsms_eff_edit_Click(object sender, EventArgs e)
         {
             options ops = new options();
             List<int> eff_list = new List<int>();
@@ -782,7 +782,7 @@ namespace OrganizerPro
         /// Moves the selected effect presets. Afterwards the grid is rebuilt from whichever effect
         /// list inst_eff() selects.
         /// </summary>
-        private void toolStripMenuItem5_Click(object sender, EventArgs e)
+        private void tsms_eff_move_Click(object sender, EventArgs e)
         {
             options ops = new options();
             List<int> eff_list = new List<int>();
@@ -847,7 +847,7 @@ namespace OrganizerPro
         /// Deletes the selected effect presets from the list that inst_eff() selects. The other
         /// effect list is left untouched.
         /// </summary>
-        private void toolStripMenuItem6_Click(object sender, EventArgs e)
+        private void tsms_eff_delete_Click(object sender, EventArgs e)
         {
             options ops = new options();
             int eff_nr;

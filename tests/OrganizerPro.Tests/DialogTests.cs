@@ -31,15 +31,15 @@ namespace OrganizerPro.Tests
         static readonly Dictionary<string, kind> kinds = new Dictionary<string, kind>
         {
             { "tr", new kind { ext = ".pre", tb = "tb_tr_target", go = "bn_trtarget_go_Click", grid = "dg_tr_target",
-                edit = "bearbeitenToolStripMenuItem1_Click", move = "verschiebenToolStripMenuItem_Click", max = 10,
+                edit = "tsms_tr_edit_Click", move = "tsms_tr_move_Click", max = 10,
                 add = (bf, nr, name) => { List<byte> r = data.rec(23, 32); bf.var23.Add(new Calsaza_var23Preset(ref r) { nr = nr, name = name }); },
                 write = (bf, f) => bf.write_pre(f), list = bf => bf.var23.Select(p => p.nr + "|" + p.name.Trim()) } },
             { "eff", new kind { ext = ".eff", tb = "tb_eff_target", go = "bn_efftarget_go_Click", grid = "dg_eff_target",
-                edit = "toolStripMenuItem4_Click", move = "toolStripMenuItem5_Click", max = 16,
+                edit = "tsms_eff_edit_Click", move = "tsms_eff_move_Click", max = 16,
                 add = (bf, nr, name) => { List<byte> r = data.rec(18, 32); bf.e2p.Add(new Calsaza_Effect2Preset(ref r) { nr = nr, name = name }); },
                 write = (bf, f) => bf.write_eff(f), list = bf => bf.e2p.Select(p => p.nr + "|" + p.name.Trim()) } },
             { "mix", new kind { ext = ".mix", tb = "tb_mix_target", go = "bn_mixtarget_go_Click", grid = "dg_mix_target",
-                edit = "toolStripMenuItem1_Click", move = "toolStripMenuItem2_Click", max = 16,
+                edit = "tsms_mix_edit_Click", move = "tsms_mix_move_Click", max = 16,
                 add = (bf, nr, name) => { List<byte> r = data.rec(19, 32); bf.mp.Add(new Calsaza_MixerPreset(ref r) { nr = nr, name = name }); },
                 write = (bf, f) => bf.write_mix(f), list = bf => bf.mp.Select(p => p.nr + "|" + p.name.Trim()) } },
             { "gsp", new kind { ext = ".set", tb = "tb_gsp_target", go = "bn_gsptarget_go_Click", grid = "dg_gsp_target",

@@ -34,15 +34,15 @@ namespace OrganizerPro.Tests
 
         static readonly Dictionary<string, tab> tabs = new Dictionary<string, tab>
         {
-            { "tr", new tab { ext = ".pre", header = "TP21", name = "tr", takeover = "bn_tr_takeover_Click", del = "löschenToolStripMenuItem_Click",
+            { "tr", new tab { ext = ".pre", header = "TP21", name = "tr", takeover = "bn_tr_takeover_Click", del = "tsms_tr_delete_Click",
                 print_src = "bn_tr_source_print_Click", print_tgt = "bn_tr_target_print_Click", max = 10, print_type = 2,
                 add = (bf, nr, name) => { List<byte> r = rec(23); bf.var23.Add(new Calsaza_var23Preset(ref r) { nr = nr, name = name }); },
                 write = (bf, f) => bf.write_pre(f), list = bf => bf.var23.Select(p => p.nr + "|" + p.name.Trim()) } },
-            { "eff", new tab { ext = ".eff", header = "TP23", name = "eff", takeover = "bn_eff_takeover_Click", del = "toolStripMenuItem6_Click",
+            { "eff", new tab { ext = ".eff", header = "TP23", name = "eff", takeover = "bn_eff_takeover_Click", del = "tsms_eff_delete_Click",
                 print_src = "bn_eff_source_print_Click", print_tgt = "bn_eff_target_print_Click", max = 16, print_type = 3,
                 add = (bf, nr, name) => { List<byte> r = rec(18); bf.e2p.Add(new Calsaza_Effect2Preset(ref r) { nr = nr, name = name }); },
                 write = (bf, f) => bf.write_eff(f), list = bf => bf.e2p.Select(p => p.nr + "|" + p.name.Trim()) } },
-            { "mix", new tab { ext = ".mix", header = "TP29", name = "mix", takeover = "bn_mix_takeover_Click", del = "toolStripMenuItem3_Click",
+            { "mix", new tab { ext = ".mix", header = "TP29", name = "mix", takeover = "bn_mix_takeover_Click", del = "tsms_mix_delete_Click",
                 print_src = "bn_mix_source_print_Click", print_tgt = "bn_mix_target_print_Click", max = 16, print_type = 4,
                 add = (bf, nr, name) => { List<byte> r = rec(19); bf.mp.Add(new Calsaza_MixerPreset(ref r) { nr = nr, name = name }); },
                 write = (bf, f) => bf.write_mix(f), list = bf => bf.mp.Select(p => p.nr + "|" + p.name.Trim()) } },
