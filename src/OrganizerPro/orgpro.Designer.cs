@@ -8,7 +8,7 @@
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(orgpro));
-            this.button1 = new System.Windows.Forms.Button();
+            this.bn_dir_select = new System.Windows.Forms.Button();
             this.tb_dir = new System.Windows.Forms.TextBox();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.m = new System.Windows.Forms.MenuStrip();
@@ -426,7 +426,7 @@
             this.cms_del_sty = new System.Windows.Forms.ToolStripMenuItem();
             this.m_help_doc = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
-            this.bnt_scan = new System.Windows.Forms.Button();
+            this.bn_scan = new System.Windows.Forms.Button();
             this.btn_sgp_save = new System.Windows.Forms.Button();
             this.cb_style = new System.Windows.Forms.ComboBox();
             this.gb_beat = new System.Windows.Forms.GroupBox();
@@ -735,13 +735,13 @@
             // 
             resources.ApplyResources(this.m_cfg_opt, "m_cfg_opt");
             this.m_cfg_opt.Name = "m_cfg_opt";
-            this.m_cfg_opt.Click += new System.EventHandler(this.optionToolStripMenuItem_Click);
+            this.m_cfg_opt.Click += new System.EventHandler(this.m_cfg_opt_Click);
             // 
             // m_cfg_end
             // 
             resources.ApplyResources(this.m_cfg_end, "m_cfg_end");
             this.m_cfg_end.Name = "m_cfg_end";
-            this.m_cfg_end.Click += new System.EventHandler(this.endeToolStripMenuItem_Click);
+            this.m_cfg_end.Click += new System.EventHandler(this.m_cfg_end_Click);
             // 
             // m_mgr
             // 
@@ -784,13 +784,13 @@
             // 
             resources.ApplyResources(this.m_help_info, "m_help_info");
             this.m_help_info.Name = "m_help_info";
-            this.m_help_info.Click += new System.EventHandler(this.infoToolStripMenuItem_Click);
+            this.m_help_info.Click += new System.EventHandler(this.m_help_info_Click);
             // 
             // m_help_lic
             // 
             resources.ApplyResources(this.m_help_lic, "m_help_lic");
             this.m_help_lic.Name = "m_help_lic";
-            this.m_help_lic.Click += new System.EventHandler(this.lizenzToolStripMenuItem_Click);
+            this.m_help_lic.Click += new System.EventHandler(this.m_help_lic_Click);
             // 
             // toolStripSeparator6
             // 
@@ -828,20 +828,20 @@
             this.tb_dir.Name = "tb_dir";
             this.tb_dir.ReadOnly = true;
             // 
-            // button1
+            // bn_dir_select
             // 
-            resources.ApplyResources(this.button1, "button1");
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Name = "button1";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            resources.ApplyResources(this.bn_dir_select, "bn_dir_select");
+            this.bn_dir_select.UseVisualStyleBackColor = true;
+            this.bn_dir_select.Name = "bn_dir_select";
+            this.bn_dir_select.Click += new System.EventHandler(this.bn_dir_select_Click);
             // 
-            // bnt_scan
+            // bn_scan
             // 
-            resources.ApplyResources(this.bnt_scan, "bnt_scan");
-            this.bnt_scan.UseVisualStyleBackColor = true;
-            this.bnt_scan.Name = "bnt_scan";
-            this.bnt_scan.Enabled = false;
-            this.bnt_scan.Click += new System.EventHandler(this.bnt_scan_Click);
+            resources.ApplyResources(this.bn_scan, "bn_scan");
+            this.bn_scan.UseVisualStyleBackColor = true;
+            this.bn_scan.Name = "bn_scan";
+            this.bn_scan.Enabled = false;
+            this.bn_scan.Click += new System.EventHandler(this.bn_scan_Click);
             // 
             // treeView1
             // 
@@ -4703,8 +4703,8 @@
             this.Controls.Add(this.m);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.tb_dir);
-            this.Controls.Add(this.button1);
-            this.Controls.Add(this.bnt_scan);
+            this.Controls.Add(this.bn_dir_select);
+            this.Controls.Add(this.bn_scan);
             this.Controls.Add(this.treeView1);
             this.Controls.Add(this.tab_presets);
             this.MainMenuStrip = this.m;

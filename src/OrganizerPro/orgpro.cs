@@ -19,7 +19,7 @@ namespace OrganizerPro
     /// These control fields are only references. A control placed in the form's Controls collection
     /// is disposed by base.Dispose along with the form, so none of them needs its own Dispose call.
     /// </summary>
-    private Button button1;
+    private Button bn_dir_select;
     private TextBox tb_dir;
     private StatusStrip statusStrip1;
     private MenuStrip m;
@@ -464,7 +464,7 @@ namespace OrganizerPro
     private ToolStripMenuItem cms_del_sty;
     private ToolStripMenuItem m_help_doc;
     private ToolStripSeparator toolStripSeparator6;
-    private Button bnt_scan;
+    private Button bn_scan;
     private Button btn_sgp_save;
     private ComboBox cb_style;
     private GroupBox gb_beat;

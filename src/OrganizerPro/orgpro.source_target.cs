@@ -161,14 +161,14 @@ namespace OrganizerPro
         private void tab_presets_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
-        private void endeToolStripMenuItem_Click(object sender, EventArgs e)
+        private void m_cfg_end_Click(object sender, EventArgs e)
         {
             // Environment.Exit ends the process at once with code 0. FormClosing handlers of open
             // forms do not run.
             Environment.Exit(0);
         }
 
-        private void infoToolStripMenuItem_Click(object sender, EventArgs e)
+        private void m_help_info_Click(object sender, EventArgs e)
         {
             help_info info_box = new help_info(b_vers);
             info_box.ShowDialog();
@@ -200,13 +200,13 @@ namespace OrganizerPro
             }
         }
 
-        private void lizenzToolStripMenuItem_Click(object sender, EventArgs e)
+        private void m_help_lic_Click(object sender, EventArgs e)
         {
             lic m_lic = new lic(ref swlic);
             m_lic.ShowDialog();
         }
 
-        private void optionToolStripMenuItem_Click(object sender, EventArgs e)
+        private void m_cfg_opt_Click(object sender, EventArgs e)
         {
             options m_options= new options() ;
             m_options.ShowDialog();

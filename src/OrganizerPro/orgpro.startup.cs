@@ -198,7 +198,7 @@ namespace OrganizerPro
                 curr_dir = startdir;
                 folderBrowserDialog1.SelectedPath = startdir;
                 refresh_sourcedir();
-                bnt_scan.Enabled = true;
+                bn_scan.Enabled = true;
             }
 
             // Target names are built after curr_dir may have been set from the stored folder. If
@@ -467,7 +467,7 @@ namespace OrganizerPro
        /// This lets the user pick a source folder, stores it, scans it and points all target file
        /// names at it.
        /// </summary>
-       private void button1_Click(object sender, EventArgs e)
+       private void bn_dir_select_Click(object sender, EventArgs e)
        {
            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
            {
@@ -476,7 +476,7 @@ namespace OrganizerPro
                // The chosen folder is saved to the environment so that the next start restores it
                // through OP_CURRSOURCEDIR and scans it right away.
                GlobFileIO.sw_environment.set_param(1, "OP_CURRSOURCEDIR", curr_dir);
-               bnt_scan.Enabled = true;
+               bn_scan.Enabled = true;
                // The scan reads tb_dir.Text, so that text must be set before this call.
                refresh_sourcedir();
                // The target paths are rebuilt so that new files default into the newly chosen
@@ -496,7 +496,7 @@ namespace OrganizerPro
        /// This rescans the current tb_dir.Text folder without changing the stored folder or the
        /// target names.
        /// </summary>
-       private void bnt_scan_Click(object sender, EventArgs e)
+       private void bn_scan_Click(object sender, EventArgs e)
        {
            refresh_sourcedir();
        }

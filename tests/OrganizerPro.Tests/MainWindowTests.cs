@@ -25,7 +25,7 @@ namespace OrganizerPro.Tests
             {
                 Assert.Same(ui.field<TabPage>(f, "tab_start"), ui.field<TabControl>(f, "tab_presets").SelectedTab);
                 Assert.Equal(0, ui.field<TreeView>(f, "treeView1").Nodes.Count);
-                Assert.False(ui.field<Button>(f, "bnt_scan").Enabled);
+                Assert.False(ui.field<Button>(f, "bn_scan").Enabled);
                 Assert.False(ui.field<Button>(f, "bn_trtgt_store").Enabled);
                 Assert.False(ui.field<Button>(f, "btn_sgp_save").Enabled);
                 Assert.True(Calsaza_Styles.get_styles_present());
@@ -51,7 +51,7 @@ namespace OrganizerPro.Tests
                 Assert.Equal(7, tree.Nodes.Count);
                 Assert.Equal("a.pre", tree.Nodes[0].Nodes[0].Text);
                 Assert.Equal("b.mix", tree.Nodes[1].Nodes[0].Text);
-                Assert.True(ui.field<Button>(f, "bnt_scan").Enabled);
+                Assert.True(ui.field<Button>(f, "bn_scan").Enabled);
                 Assert.Equal(dir + "\\new_tr.pre", ui.field<TextBox>(f, "tb_tr_target").Text);
             }
             finally
@@ -124,7 +124,7 @@ namespace OrganizerPro.Tests
         {
             orgpro f = data.main_window();
             ui.field<TextBox>(f, "tb_dir").Text = dir;
-            ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+            ui.call(f, "bn_scan_Click", null, EventArgs.Empty);
             TreeView tree = ui.field<TreeView>(f, "treeView1");
             Assert.Empty(ui.modal(() => tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == name)));
             return f;
@@ -140,20 +140,20 @@ namespace OrganizerPro.Tests
             orgpro f = data.main_window();
             try
             {
-                Assert.Single(ui.modal(() => ui.call(f, "button1_Click", null, EventArgs.Empty), on_dialog: folder(dir)));
+                Assert.Single(ui.modal(() => ui.call(f, "bn_dir_select_Click", null, EventArgs.Empty), on_dialog: folder(dir)));
                 Assert.Equal(dir, ui.field<TextBox>(f, "tb_dir").Text);
                 Assert.Equal(dir, GlobFileIO.sw_environment.get_param(1, "OP_CURRSOURCEDIR"));
                 Assert.Equal("a.pre|b.mix|||c.set||d.all", listing(f));
-                Assert.True(ui.field<Button>(f, "bnt_scan").Enabled);
+                Assert.True(ui.field<Button>(f, "bn_scan").Enabled);
                 Assert.Equal(dir + "\\new.set", ui.field<TextBox>(f, "tb_gsp_target").Text);
 
                 File.WriteAllBytes(Path.Combine(dir, "e.pre"), new byte[0]);
                 File.Delete(Path.Combine(dir, "b.mix"));
-                ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+                ui.call(f, "bn_scan_Click", null, EventArgs.Empty);
                 Assert.Equal("a.pre,e.pre||||c.set||d.all", listing(f));
 
                 Directory.Delete(dir, true);
-                ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+                ui.call(f, "bn_scan_Click", null, EventArgs.Empty);
                 Assert.Equal("", listing(f));
                 Assert.EndsWith(Properties.Resources.m_notpresent, ui.field<ToolStripStatusLabel>(f, "toolStripStatusLabel1").Text);
             }
@@ -261,7 +261,7 @@ namespace OrganizerPro.Tests
             try
             {
                 // A rescan walks the listed names; the file to save stays dir\a.pre.
-                ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+                ui.call(f, "bn_scan_Click", null, EventArgs.Empty);
 
                 TrackBar bass = ui.field<TrackBar>(f, "trb_bass");
                 bass.Value = 77;
@@ -313,7 +313,7 @@ namespace OrganizerPro.Tests
             try
             {
                 ui.field<TextBox>(f, "tb_dir").Text = dir;
-                ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+                ui.call(f, "bn_scan_Click", null, EventArgs.Empty);
                 // Windows lists X.ALL under "*.all"; Mono's file search is case-sensitive, so the
                 // node is put where that scan puts it.
                 TreeView tree = ui.field<TreeView>(f, "treeView1");

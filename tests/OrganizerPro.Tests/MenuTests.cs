@@ -48,11 +48,11 @@ namespace OrganizerPro.Tests
         [Fact]
         public void settings_and_help_menus_open_options_info_with_the_version_and_licence()
         {
-            Assert.IsType<options>(open("optionToolStripMenuItem_Click"));
-            Form info = open("infoToolStripMenuItem_Click");
+            Assert.IsType<options>(open("m_cfg_opt_Click"));
+            Form info = open("m_help_info_Click");
             Assert.IsType<help_info>(info);
             Assert.Equal("Version: " + orgpro.b_vers, ui.field<Label>(info, "lb_vers").Text);
-            Assert.IsType<lic>(open("lizenzToolStripMenuItem_Click"));
+            Assert.IsType<lic>(open("m_help_lic_Click"));
         }
 
         [Fact]
