@@ -17,7 +17,7 @@
             this.m_cfg_end = new System.Windows.Forms.ToolStripMenuItem();
             this.m_help = new System.Windows.Forms.ToolStripMenuItem();
             this.m_help_info = new System.Windows.Forms.ToolStripMenuItem();
-            this.treeView1 = new System.Windows.Forms.TreeView();
+            this.tv_files = new System.Windows.Forms.TreeView();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
@@ -843,11 +843,11 @@
             this.bn_scan.Enabled = false;
             this.bn_scan.Click += new System.EventHandler(this.bn_scan_Click);
             // 
-            // treeView1
+            // tv_files
             // 
-            resources.ApplyResources(this.treeView1, "treeView1");
-            this.treeView1.Name = "treeView1";
-            this.treeView1.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
+            resources.ApplyResources(this.tv_files, "tv_files");
+            this.tv_files.Name = "tv_files";
+            this.tv_files.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tv_files_AfterSelect);
             // 
             // tab_presets
             // 
@@ -4705,7 +4705,7 @@
             this.Controls.Add(this.tb_dir);
             this.Controls.Add(this.bn_dir_select);
             this.Controls.Add(this.bn_scan);
-            this.Controls.Add(this.treeView1);
+            this.Controls.Add(this.tv_files);
             this.Controls.Add(this.tab_presets);
             this.MainMenuStrip = this.m;
             this.Name = "orgpro";

@@ -28,7 +28,7 @@ namespace OrganizerPro
     private ToolStripMenuItem m_cfg_end;
     private ToolStripMenuItem m_help;
     private ToolStripMenuItem m_help_info;
-    private TreeView treeView1;
+    private TreeView tv_files;
     private ToolStripStatusLabel toolStripStatusLabel1;
     private ToolTip toolTip1;
     private FolderBrowserDialog folderBrowserDialog1;

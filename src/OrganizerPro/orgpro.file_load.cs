@@ -12,11 +12,11 @@ namespace OrganizerPro
 		/// Loads the file chosen in the tree, fills one source grid for each preset category it
 		/// contains, and shows only the tabs that received data.
 		/// </summary>
-		void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
+		void tv_files_AfterSelect(object sender, TreeViewEventArgs e)
 		{
 			int blen = 0;
 			int nMode = 0;
-			string path = treeView1.SelectedNode.FullPath;
+			string path = tv_files.SelectedNode.FullPath;
 			string tsel = gen.sel_tcat(path);
 			// An empty category means the node is not a file. Only the status line changes, and
 			// the previously loaded data stays on screen.

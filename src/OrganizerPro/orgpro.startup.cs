@@ -267,7 +267,7 @@ namespace OrganizerPro
             // The same eight TreeNode fields are reused on every scan. They must be detached from
             // the tree before they are added again, because adding a node that already has a
             // parent makes WinForms throw.
-            treeView1.Nodes.Clear();    // clear all nodes
+            tv_files.Nodes.Clear();    // clear all nodes
 
             try
             {
@@ -291,161 +291,161 @@ namespace OrganizerPro
 
                  if(dirs.Length > 0)            // Only fill something if there is something
                  {
-                     treeView1.Nodes.Add(GP_node);
-                     treeView1.SelectedNode = GP_node;
+                     tv_files.Nodes.Add(GP_node);
+                     tv_files.SelectedNode = GP_node;
                      // The child list is cleared because the category node object survives between
                      // scans. Without this, file names from an earlier folder would pile up under
                      // it.
-                     treeView1.SelectedNode.Nodes.Clear();
+                     tv_files.SelectedNode.Nodes.Clear();
 
                      foreach (string dir in dirs)
                      {
                          // Only the name part of the full path becomes the node text, so the
                          // folder must be taken from tb_dir when a file is opened again.
                          curr_fn = base_lib.gen.select_filename(dir);
-                         treeView1.SelectedNode.Nodes.Add(curr_fn);
+                         tv_files.SelectedNode.Nodes.Add(curr_fn);
                      }
                  }
                  else
                  {
                      // The category node is still added when no files match, so every category
                      // stays visible even if it is empty.
-                     treeView1.Nodes.Add(GP_node);
-                     treeView1.SelectedNode = GP_node;
-                     treeView1.SelectedNode.Nodes.Clear();
+                     tv_files.Nodes.Add(GP_node);
+                     tv_files.SelectedNode = GP_node;
+                     tv_files.SelectedNode.Nodes.Clear();
                  }
 
             dirs = Directory.GetFiles(tb_dir.Text, "*.mix");
             if (dirs.Length > 0)            // Only fill something if there is something
             {
-                treeView1.Nodes.Add(MIX_node);
-                treeView1.SelectedNode = MIX_node;
-                treeView1.SelectedNode.Nodes.Clear();
+                tv_files.Nodes.Add(MIX_node);
+                tv_files.SelectedNode = MIX_node;
+                tv_files.SelectedNode.Nodes.Clear();
 
                 foreach (string dir in dirs)
                 {
                     curr_fn = base_lib.gen.select_filename(dir);
-                    treeView1.SelectedNode.Nodes.Add(curr_fn);
+                    tv_files.SelectedNode.Nodes.Add(curr_fn);
                 }
             }
             else
             {
-                treeView1.Nodes.Add(MIX_node);
-                treeView1.SelectedNode = MIX_node;
-                treeView1.SelectedNode.Nodes.Clear();
+                tv_files.Nodes.Add(MIX_node);
+                tv_files.SelectedNode = MIX_node;
+                tv_files.SelectedNode.Nodes.Clear();
             }
 
             dirs = Directory.GetFiles(tb_dir.Text, "*.eff");
             if (dirs.Length > 0)            // Only fill something if there is something
             {
-                treeView1.Nodes.Add(EFF_node);
-                treeView1.SelectedNode = EFF_node;
-                treeView1.SelectedNode.Nodes.Clear();
+                tv_files.Nodes.Add(EFF_node);
+                tv_files.SelectedNode = EFF_node;
+                tv_files.SelectedNode.Nodes.Clear();
 
                 foreach (string dir in dirs)
                 {
                     curr_fn = base_lib.gen.select_filename(dir);
-                    treeView1.SelectedNode.Nodes.Add(curr_fn);
+                    tv_files.SelectedNode.Nodes.Add(curr_fn);
                 }
             }
             else
             {
-                treeView1.Nodes.Add(EFF_node);
-                treeView1.SelectedNode = EFF_node;
-                treeView1.SelectedNode.Nodes.Clear();
+                tv_files.Nodes.Add(EFF_node);
+                tv_files.SelectedNode = EFF_node;
+                tv_files.SelectedNode.Nodes.Clear();
             }
 
             dirs = Directory.GetFiles(tb_dir.Text, "*.map");
             if (dirs.Length > 0)            // Only fill something if there is something
             {
-                treeView1.Nodes.Add(MAP_node);
-                treeView1.SelectedNode = MAP_node;
-                treeView1.SelectedNode.Nodes.Clear();
+                tv_files.Nodes.Add(MAP_node);
+                tv_files.SelectedNode = MAP_node;
+                tv_files.SelectedNode.Nodes.Clear();
 
                 foreach (string dir in dirs)
                 {
                     curr_fn = base_lib.gen.select_filename(dir);
-                    treeView1.SelectedNode.Nodes.Add(curr_fn);
+                    tv_files.SelectedNode.Nodes.Add(curr_fn);
                 }
             }
             else
             {
-                treeView1.Nodes.Add(MAP_node);
-                treeView1.SelectedNode = MAP_node;
-                treeView1.SelectedNode.Nodes.Clear();
+                tv_files.Nodes.Add(MAP_node);
+                tv_files.SelectedNode = MAP_node;
+                tv_files.SelectedNode.Nodes.Clear();
             }
 
             dirs = Directory.GetFiles(tb_dir.Text, "*.set");
             if (dirs.Length > 0)            // Only fill something if there is something
             {
-                treeView1.Nodes.Add(SET_node);
-                treeView1.SelectedNode = SET_node;
-                treeView1.SelectedNode.Nodes.Clear();
+                tv_files.Nodes.Add(SET_node);
+                tv_files.SelectedNode = SET_node;
+                tv_files.SelectedNode.Nodes.Clear();
 
                 foreach (string dir in dirs)
                 {
                     curr_fn = base_lib.gen.select_filename(dir);
-                    treeView1.SelectedNode.Nodes.Add(curr_fn);
+                    tv_files.SelectedNode.Nodes.Add(curr_fn);
                 }
             }
             else
             {
-                treeView1.Nodes.Add(SET_node);
-                treeView1.SelectedNode = SET_node;
-                treeView1.SelectedNode.Nodes.Clear();
+                tv_files.Nodes.Add(SET_node);
+                tv_files.SelectedNode = SET_node;
+                tv_files.SelectedNode.Nodes.Clear();
             }
 
             dirs = Directory.GetFiles(tb_dir.Text, "*.sty");
             if (dirs.Length > 0)            // Only fill something if there is something
             {
-                treeView1.Nodes.Add(STY_node);
-                treeView1.SelectedNode = STY_node;
-                treeView1.SelectedNode.Nodes.Clear();
+                tv_files.Nodes.Add(STY_node);
+                tv_files.SelectedNode = STY_node;
+                tv_files.SelectedNode.Nodes.Clear();
 
                 foreach (string dir in dirs)
                 {
                     curr_fn = base_lib.gen.select_filename(dir);
-                    treeView1.SelectedNode.Nodes.Add(curr_fn);
+                    tv_files.SelectedNode.Nodes.Add(curr_fn);
                 }
             }
             else
             {
-                treeView1.Nodes.Add(STY_node);
-                treeView1.SelectedNode = STY_node;
-                treeView1.SelectedNode.Nodes.Clear();
+                tv_files.Nodes.Add(STY_node);
+                tv_files.SelectedNode = STY_node;
+                tv_files.SelectedNode.Nodes.Clear();
             }
 
             dirs = Directory.GetFiles(tb_dir.Text, "*.all");
             if (dirs.Length > 0)            // Only fill something if there is something
             {
-                treeView1.Nodes.Add(ALL_node);
-                treeView1.SelectedNode = ALL_node;
-                treeView1.SelectedNode.Nodes.Clear();
+                tv_files.Nodes.Add(ALL_node);
+                tv_files.SelectedNode = ALL_node;
+                tv_files.SelectedNode.Nodes.Clear();
 
                 foreach (string dir in dirs)
                 {
                     curr_fn = base_lib.gen.select_filename(dir);
-                    treeView1.SelectedNode.Nodes.Add(curr_fn);
+                    tv_files.SelectedNode.Nodes.Add(curr_fn);
                 }
             }
             else
             {
-                treeView1.Nodes.Add(ALL_node);
-                treeView1.SelectedNode = ALL_node;
-                treeView1.SelectedNode.Nodes.Clear();
+                tv_files.Nodes.Add(ALL_node);
+                tv_files.SelectedNode = ALL_node;
+                tv_files.SelectedNode.Nodes.Clear();
             }
 
                 // The tree is collapsed first and then only GP_node is expanded. This relies on
                 // GP_node always being added whenever the folder exists.
                 if(tree_gponly)
                 {
-                    treeView1.CollapseAll();
-                    treeView1.SelectedNode = GP_node;
-                    treeView1.SelectedNode.ExpandAll();
+                    tv_files.CollapseAll();
+                    tv_files.SelectedNode = GP_node;
+                    tv_files.SelectedNode.ExpandAll();
                 }
                 else
                 {
-                treeView1.ExpandAll();
+                tv_files.ExpandAll();
                 }   
 
               toolStripStatusLabel1.ForeColor = Color.Black;

@@ -24,7 +24,7 @@ namespace OrganizerPro.Tests
             try
             {
                 Assert.Same(ui.field<TabPage>(f, "tab_start"), ui.field<TabControl>(f, "tab_presets").SelectedTab);
-                Assert.Equal(0, ui.field<TreeView>(f, "treeView1").Nodes.Count);
+                Assert.Equal(0, ui.field<TreeView>(f, "tv_files").Nodes.Count);
                 Assert.False(ui.field<Button>(f, "bn_scan").Enabled);
                 Assert.False(ui.field<Button>(f, "bn_trtgt_store").Enabled);
                 Assert.False(ui.field<Button>(f, "btn_sgp_save").Enabled);
@@ -47,7 +47,7 @@ namespace OrganizerPro.Tests
             try
             {
                 f = data.main_window();
-                TreeView tree = ui.field<TreeView>(f, "treeView1");
+                TreeView tree = ui.field<TreeView>(f, "tv_files");
                 Assert.Equal(7, tree.Nodes.Count);
                 Assert.Equal("a.pre", tree.Nodes[0].Nodes[0].Text);
                 Assert.Equal("b.mix", tree.Nodes[1].Nodes[0].Text);
@@ -79,7 +79,7 @@ namespace OrganizerPro.Tests
         /// <summary>The file names under each category node of the tree (sorted), category by category.</summary>
         static string listing(orgpro f)
         {
-            return string.Join("|", ui.field<TreeView>(f, "treeView1").Nodes.Cast<TreeNode>()
+            return string.Join("|", ui.field<TreeView>(f, "tv_files").Nodes.Cast<TreeNode>()
                 .Select(n => string.Join(",", n.Nodes.Cast<TreeNode>().Select(c => c.Text).OrderBy(t => t))));
         }
 
@@ -125,7 +125,7 @@ namespace OrganizerPro.Tests
             orgpro f = data.main_window();
             ui.field<TextBox>(f, "tb_dir").Text = dir;
             ui.call(f, "bn_scan_Click", null, EventArgs.Empty);
-            TreeView tree = ui.field<TreeView>(f, "treeView1");
+            TreeView tree = ui.field<TreeView>(f, "tv_files");
             Assert.Empty(ui.modal(() => tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == name)));
             return f;
         }
@@ -194,7 +194,7 @@ namespace OrganizerPro.Tests
                 Assert.False(ui.field<TabPage>(f, "tab_map").Enabled);
 
                 // A category node is no file: only the status line tells so.
-                TreeView tree = ui.field<TreeView>(f, "treeView1");
+                TreeView tree = ui.field<TreeView>(f, "tv_files");
                 tree.SelectedNode = tree.Nodes[0];
                 Assert.Equal(Properties.Resources.m_fileselect, ui.field<ToolStripStatusLabel>(f, "toolStripStatusLabel1").Text);
                 Assert.Equal(2, data.rows(ui.field<DataGridView>(f, "dg_gp"), "Nr.").Count);
@@ -316,7 +316,7 @@ namespace OrganizerPro.Tests
                 ui.call(f, "bn_scan_Click", null, EventArgs.Empty);
                 // Windows lists X.ALL under "*.all"; Mono's file search is case-sensitive, so the
                 // node is put where that scan puts it.
-                TreeView tree = ui.field<TreeView>(f, "treeView1");
+                TreeView tree = ui.field<TreeView>(f, "tv_files");
                 tree.SelectedNode = tree.Nodes[6].Nodes.Add("X.ALL");
                 TrackBar bass = ui.field<TrackBar>(f, "trb_bass");
                 bass.Value = 77;

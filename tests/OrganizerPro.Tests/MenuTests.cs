@@ -72,7 +72,7 @@ namespace OrganizerPro.Tests
         [Fact]
         public void organize_opens_the_organizer_with_the_current_folder_and_open_file()
         {
-            TreeView tree = ui.field<TreeView>(f, "treeView1");
+            TreeView tree = ui.field<TreeView>(f, "tv_files");
             ui.modal(() => tree.SelectedNode = tree.Nodes[0].Nodes[0]);
             Form org = open("bn_organize_Click");
             Assert.IsType<org_context>(org);
