@@ -49,15 +49,15 @@
             this.label55 = new System.Windows.Forms.Label();
             this.cb_hall_b = new System.Windows.Forms.ComboBox();
             this.cb_hall_a = new System.Windows.Forms.ComboBox();
-            this.label56 = new System.Windows.Forms.Label();
-            this.label60 = new System.Windows.Forms.Label();
+            this.lb_hall_a = new System.Windows.Forms.Label();
+            this.lb_hall_b = new System.Windows.Forms.Label();
             this.cb_hall_curr = new System.Windows.Forms.ComboBox();
             this.groupBox31 = new System.Windows.Forms.GroupBox();
             this.label59 = new System.Windows.Forms.Label();
             this.cb_mix_b = new System.Windows.Forms.ComboBox();
             this.cb_mix_a = new System.Windows.Forms.ComboBox();
-            this.label57 = new System.Windows.Forms.Label();
-            this.label58 = new System.Windows.Forms.Label();
+            this.lb_mix_a = new System.Windows.Forms.Label();
+            this.lb_mix_b = new System.Windows.Forms.Label();
             this.cb_mix_curr = new System.Windows.Forms.ComboBox();
             this.groupBox30 = new System.Windows.Forms.GroupBox();
             this.label40 = new System.Windows.Forms.Label();
@@ -65,28 +65,28 @@
             this.cb_eff_b = new System.Windows.Forms.ComboBox();
             this.cb_eff_c = new System.Windows.Forms.ComboBox();
             this.cb_eff_a = new System.Windows.Forms.ComboBox();
-            this.label52 = new System.Windows.Forms.Label();
-            this.label49 = new System.Windows.Forms.Label();
+            this.lb_eff_d = new System.Windows.Forms.Label();
+            this.lb_eff_c = new System.Windows.Forms.Label();
             this.label46 = new System.Windows.Forms.Label();
             this.label43 = new System.Windows.Forms.Label();
             this.cb_eff_curr = new System.Windows.Forms.ComboBox();
             this.tb_gp_nr = new System.Windows.Forms.TextBox();
             this.groupBox18 = new System.Windows.Forms.GroupBox();
-            this.groupBox19 = new System.Windows.Forms.GroupBox();
+            this.gb_subm_seq = new System.Windows.Forms.GroupBox();
             this.groupBox20 = new System.Windows.Forms.GroupBox();
             this.checkBox2 = new System.Windows.Forms.CheckBox();
             this.label41 = new System.Windows.Forms.Label();
             this.trackBar11 = new System.Windows.Forms.TrackBar();
             this.lb_submix_seq = new System.Windows.Forms.Label();
             this.trb_subm_seq = new System.Windows.Forms.TrackBar();
-            this.groupBox21 = new System.Windows.Forms.GroupBox();
+            this.gb_subm_ped = new System.Windows.Forms.GroupBox();
             this.groupBox22 = new System.Windows.Forms.GroupBox();
             this.checkBox5 = new System.Windows.Forms.CheckBox();
             this.label44 = new System.Windows.Forms.Label();
             this.trackBar13 = new System.Windows.Forms.TrackBar();
             this.lb_submix_ped = new System.Windows.Forms.Label();
             this.trb_subm_ped = new System.Windows.Forms.TrackBar();
-            this.groupBox23 = new System.Windows.Forms.GroupBox();
+            this.gb_subm_um = new System.Windows.Forms.GroupBox();
             this.groupBox24 = new System.Windows.Forms.GroupBox();
             this.checkBox7 = new System.Windows.Forms.CheckBox();
             this.label47 = new System.Windows.Forms.Label();
@@ -100,7 +100,7 @@
             this.trackBar17 = new System.Windows.Forms.TrackBar();
             this.lb_submix_mm = new System.Windows.Forms.Label();
             this.trb_subm_mm = new System.Windows.Forms.TrackBar();
-            this.groupBox27 = new System.Windows.Forms.GroupBox();
+            this.gb_subm_om = new System.Windows.Forms.GroupBox();
             this.groupBox28 = new System.Windows.Forms.GroupBox();
             this.checkBox11 = new System.Windows.Forms.CheckBox();
             this.label53 = new System.Windows.Forms.Label();
@@ -112,7 +112,7 @@
             this.groupBox41 = new System.Windows.Forms.GroupBox();
             this.tb_part_trans = new System.Windows.Forms.TextBox();
             this.cb_part_globtrans = new System.Windows.Forms.CheckBox();
-            this.label89 = new System.Windows.Forms.Label();
+            this.lb_part_trans = new System.Windows.Forms.Label();
             this.tb_snr = new System.Windows.Forms.TextBox();
             this.tb_sbank = new System.Windows.Forms.TextBox();
             this.label84 = new System.Windows.Forms.Label();
@@ -133,7 +133,7 @@
             this.cb_part_pitch = new System.Windows.Forms.CheckBox();
             this.cb_part_aftertouch = new System.Windows.Forms.ComboBox();
             this.cb_part_split = new System.Windows.Forms.ComboBox();
-            this.label88 = new System.Windows.Forms.Label();
+            this.lb_part_submix = new System.Windows.Forms.Label();
             this.label87 = new System.Windows.Forms.Label();
             this.label86 = new System.Windows.Forms.Label();
             this.label85 = new System.Windows.Forms.Label();
@@ -148,10 +148,10 @@
             this.tb_part_dyn_off = new System.Windows.Forms.TextBox();
             this.label78 = new System.Windows.Forms.Label();
             this.label77 = new System.Windows.Forms.Label();
-            this.groupBox43 = new System.Windows.Forms.GroupBox();
+            this.gb_panorama = new System.Windows.Forms.GroupBox();
             this.panorama = new System.Windows.Forms.PictureBox();
             this.pictureBox26 = new System.Windows.Forms.PictureBox();
-            this.groupBox42 = new System.Windows.Forms.GroupBox();
+            this.gb_keyrange = new System.Windows.Forms.GroupBox();
             this.keyrange = new System.Windows.Forms.PictureBox();
             this.tb_tkey = new System.Windows.Forms.TextBox();
             this.tb_tpres = new System.Windows.Forms.TextBox();
@@ -164,17 +164,17 @@
             this.label72 = new System.Windows.Forms.Label();
             this.pictureBox25 = new System.Windows.Forms.PictureBox();
             this.label71 = new System.Windows.Forms.Label();
-            this.groupBox38 = new System.Windows.Forms.GroupBox();
+            this.gb_part_reverb = new System.Windows.Forms.GroupBox();
             this.groupBox39 = new System.Windows.Forms.GroupBox();
             this.checkBox14 = new System.Windows.Forms.CheckBox();
             this.label67 = new System.Windows.Forms.Label();
             this.trackBar23 = new System.Windows.Forms.TrackBar();
             this.lb_part_reverb = new System.Windows.Forms.Label();
             this.trb_part_reverb = new System.Windows.Forms.TrackBar();
-            this.groupBox40 = new System.Windows.Forms.GroupBox();
+            this.gb_part_chor = new System.Windows.Forms.GroupBox();
             this.lb_part_chor = new System.Windows.Forms.Label();
             this.trb_part_chor = new System.Windows.Forms.TrackBar();
-            this.groupBox36 = new System.Windows.Forms.GroupBox();
+            this.gb_part_vol = new System.Windows.Forms.GroupBox();
             this.groupBox37 = new System.Windows.Forms.GroupBox();
             this.checkBox13 = new System.Windows.Forms.CheckBox();
             this.label65 = new System.Windows.Forms.Label();
@@ -184,27 +184,27 @@
             this.tabgpc_style = new System.Windows.Forms.TabPage();
             this.groupBox17 = new System.Windows.Forms.GroupBox();
             this.cb_solochord = new System.Windows.Forms.ComboBox();
-            this.label26 = new System.Windows.Forms.Label();
+            this.lb_solochord = new System.Windows.Forms.Label();
             this.pb_solochord = new System.Windows.Forms.PictureBox();
             this.groupBox16 = new System.Windows.Forms.GroupBox();
             this.cb_onefinger = new System.Windows.Forms.ComboBox();
-            this.label24 = new System.Windows.Forms.Label();
+            this.lb_onef = new System.Windows.Forms.Label();
             this.pb_onef = new System.Windows.Forms.PictureBox();
             this.groupBox15 = new System.Windows.Forms.GroupBox();
             this.pb_lbass = new System.Windows.Forms.PictureBox();
             this.pb_mbass = new System.Windows.Forms.PictureBox();
             this.pb_mem = new System.Windows.Forms.PictureBox();
             this.pb_acc = new System.Windows.Forms.PictureBox();
-            this.label25 = new System.Windows.Forms.Label();
-            this.label27 = new System.Windows.Forms.Label();
-            this.label32 = new System.Windows.Forms.Label();
-            this.label36 = new System.Windows.Forms.Label();
+            this.lb_mbass = new System.Windows.Forms.Label();
+            this.lb_lbass = new System.Windows.Forms.Label();
+            this.lb_mem = new System.Windows.Forms.Label();
+            this.lb_acc = new System.Windows.Forms.Label();
             this.groupBox14 = new System.Windows.Forms.GroupBox();
             this.pb_syncstop = new System.Windows.Forms.PictureBox();
             this.pb_syncstart = new System.Windows.Forms.PictureBox();
-            this.label33 = new System.Windows.Forms.Label();
-            this.label34 = new System.Windows.Forms.Label();
-            this.groupBox13 = new System.Windows.Forms.GroupBox();
+            this.lb_syncstop = new System.Windows.Forms.Label();
+            this.lb_syncstart = new System.Windows.Forms.Label();
+            this.gb_var = new System.Windows.Forms.GroupBox();
             this.label23 = new System.Windows.Forms.Label();
             this.pb_var34 = new System.Windows.Forms.PictureBox();
             this.label28 = new System.Windows.Forms.Label();
@@ -220,19 +220,19 @@
             this.pb_m_hihat = new System.Windows.Forms.PictureBox();
             this.pb_m_snare = new System.Windows.Forms.PictureBox();
             this.pb_m_bdrum = new System.Windows.Forms.PictureBox();
-            this.label22 = new System.Windows.Forms.Label();
-            this.label21 = new System.Windows.Forms.Label();
-            this.label20 = new System.Windows.Forms.Label();
-            this.label19 = new System.Windows.Forms.Label();
-            this.label18 = new System.Windows.Forms.Label();
-            this.label17 = new System.Windows.Forms.Label();
-            this.label16 = new System.Windows.Forms.Label();
-            this.label15 = new System.Windows.Forms.Label();
+            this.lb_m_crash = new System.Windows.Forms.Label();
+            this.lb_m_tom = new System.Windows.Forms.Label();
+            this.lb_m_tam = new System.Windows.Forms.Label();
+            this.lb_m_perc1 = new System.Windows.Forms.Label();
+            this.lb_m_perc2 = new System.Windows.Forms.Label();
+            this.lb_m_hihat = new System.Windows.Forms.Label();
+            this.lb_m_snare = new System.Windows.Forms.Label();
+            this.lb_m_bdrum = new System.Windows.Forms.Label();
             this.tb_beat = new System.Windows.Forms.TextBox();
             this.label13 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.groupBox10 = new System.Windows.Forms.GroupBox();
-            this.label39 = new System.Windows.Forms.Label();
+            this.gb_drums = new System.Windows.Forms.GroupBox();
+            this.lb_m_drums = new System.Windows.Forms.Label();
             this.pb_m_drums = new System.Windows.Forms.PictureBox();
             this.groupBox11 = new System.Windows.Forms.GroupBox();
             this.checkBox10 = new System.Windows.Forms.CheckBox();
@@ -240,8 +240,8 @@
             this.trackBar9 = new System.Windows.Forms.TrackBar();
             this.lb_drums = new System.Windows.Forms.Label();
             this.trb_drums = new System.Windows.Forms.TrackBar();
-            this.groupBox8 = new System.Windows.Forms.GroupBox();
-            this.label38 = new System.Windows.Forms.Label();
+            this.gb_combo3 = new System.Windows.Forms.GroupBox();
+            this.lb_m_combo3 = new System.Windows.Forms.Label();
             this.pb_m_combo3 = new System.Windows.Forms.PictureBox();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
             this.checkBox8 = new System.Windows.Forms.CheckBox();
@@ -249,8 +249,8 @@
             this.trackBar4 = new System.Windows.Forms.TrackBar();
             this.lb_combo3 = new System.Windows.Forms.Label();
             this.trb_combo3 = new System.Windows.Forms.TrackBar();
-            this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.label37 = new System.Windows.Forms.Label();
+            this.gb_combo2 = new System.Windows.Forms.GroupBox();
+            this.lb_m_combo2 = new System.Windows.Forms.Label();
             this.pb_m_combo2 = new System.Windows.Forms.PictureBox();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.checkBox6 = new System.Windows.Forms.CheckBox();
@@ -258,8 +258,8 @@
             this.trackBar2 = new System.Windows.Forms.TrackBar();
             this.lb_combo2 = new System.Windows.Forms.Label();
             this.trb_combo2 = new System.Windows.Forms.TrackBar();
-            this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.label35 = new System.Windows.Forms.Label();
+            this.gb_combo1 = new System.Windows.Forms.GroupBox();
+            this.lb_m_combo1 = new System.Windows.Forms.Label();
             this.pb_m_combo1 = new System.Windows.Forms.PictureBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.checkBox4 = new System.Windows.Forms.CheckBox();
@@ -267,8 +267,8 @@
             this.trackBar7 = new System.Windows.Forms.TrackBar();
             this.lb_combo1 = new System.Windows.Forms.Label();
             this.trb_combo1 = new System.Windows.Forms.TrackBar();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.label31 = new System.Windows.Forms.Label();
+            this.gb_bass = new System.Windows.Forms.GroupBox();
+            this.lb_m_bass = new System.Windows.Forms.Label();
             this.pb_m_bass = new System.Windows.Forms.PictureBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.checkBox3 = new System.Windows.Forms.CheckBox();
@@ -561,44 +561,44 @@
             this.groupBox31.SuspendLayout();
             this.groupBox30.SuspendLayout();
             this.groupBox18.SuspendLayout();
-            this.groupBox19.SuspendLayout();
+            this.gb_subm_seq.SuspendLayout();
             this.groupBox20.SuspendLayout();
-            this.groupBox21.SuspendLayout();
+            this.gb_subm_ped.SuspendLayout();
             this.groupBox22.SuspendLayout();
-            this.groupBox23.SuspendLayout();
+            this.gb_subm_um.SuspendLayout();
             this.groupBox24.SuspendLayout();
             this.gb_mm.SuspendLayout();
             this.groupBox26.SuspendLayout();
-            this.groupBox27.SuspendLayout();
+            this.gb_subm_om.SuspendLayout();
             this.groupBox28.SuspendLayout();
             this.tabgpc_part.SuspendLayout();
             this.groupBox41.SuspendLayout();
             this.groupBox45.SuspendLayout();
             this.groupBox44.SuspendLayout();
-            this.groupBox43.SuspendLayout();
-            this.groupBox42.SuspendLayout();
-            this.groupBox38.SuspendLayout();
+            this.gb_panorama.SuspendLayout();
+            this.gb_keyrange.SuspendLayout();
+            this.gb_part_reverb.SuspendLayout();
             this.groupBox39.SuspendLayout();
-            this.groupBox40.SuspendLayout();
-            this.groupBox36.SuspendLayout();
+            this.gb_part_chor.SuspendLayout();
+            this.gb_part_vol.SuspendLayout();
             this.groupBox37.SuspendLayout();
             this.tabgpc_style.SuspendLayout();
             this.groupBox17.SuspendLayout();
             this.groupBox16.SuspendLayout();
             this.groupBox15.SuspendLayout();
             this.groupBox14.SuspendLayout();
-            this.groupBox13.SuspendLayout();
+            this.gb_var.SuspendLayout();
             this.groupBox12.SuspendLayout();
             this.groupBox1.SuspendLayout();
-            this.groupBox10.SuspendLayout();
+            this.gb_drums.SuspendLayout();
             this.groupBox11.SuspendLayout();
-            this.groupBox8.SuspendLayout();
+            this.gb_combo3.SuspendLayout();
             this.groupBox9.SuspendLayout();
-            this.groupBox6.SuspendLayout();
+            this.gb_combo2.SuspendLayout();
             this.groupBox7.SuspendLayout();
-            this.groupBox4.SuspendLayout();
+            this.gb_combo1.SuspendLayout();
             this.groupBox5.SuspendLayout();
-            this.groupBox2.SuspendLayout();
+            this.gb_bass.SuspendLayout();
             this.groupBox3.SuspendLayout();
             this.tab_start.SuspendLayout();
             this.tab_presets.SuspendLayout();
@@ -1014,21 +1014,21 @@
             // 
             // groupBox18
             // 
-            this.groupBox18.Controls.Add(this.groupBox27);
+            this.groupBox18.Controls.Add(this.gb_subm_om);
             this.groupBox18.Controls.Add(this.gb_mm);
-            this.groupBox18.Controls.Add(this.groupBox23);
-            this.groupBox18.Controls.Add(this.groupBox21);
-            this.groupBox18.Controls.Add(this.groupBox19);
+            this.groupBox18.Controls.Add(this.gb_subm_um);
+            this.groupBox18.Controls.Add(this.gb_subm_ped);
+            this.groupBox18.Controls.Add(this.gb_subm_seq);
             resources.ApplyResources(this.groupBox18, "groupBox18");
             this.groupBox18.Name = "groupBox18";
             // 
-            // groupBox27
+            // gb_subm_om
             // 
-            this.groupBox27.Controls.Add(this.groupBox28);
-            this.groupBox27.Controls.Add(this.trb_subm_om);
-            this.groupBox27.Controls.Add(this.lb_submix_om);
-            resources.ApplyResources(this.groupBox27, "groupBox27");
-            this.groupBox27.Name = "groupBox27";
+            this.gb_subm_om.Controls.Add(this.groupBox28);
+            this.gb_subm_om.Controls.Add(this.trb_subm_om);
+            this.gb_subm_om.Controls.Add(this.lb_submix_om);
+            resources.ApplyResources(this.gb_subm_om, "gb_subm_om");
+            this.gb_subm_om.Name = "gb_subm_om";
             // 
             // groupBox28
             // 
@@ -1121,13 +1121,13 @@
             this.lb_submix_mm.Name = "lb_submix_mm";
             this.lb_submix_mm.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // groupBox23
+            // gb_subm_um
             // 
-            this.groupBox23.Controls.Add(this.groupBox24);
-            this.groupBox23.Controls.Add(this.trb_subm_um);
-            this.groupBox23.Controls.Add(this.lb_submix_um);
-            resources.ApplyResources(this.groupBox23, "groupBox23");
-            this.groupBox23.Name = "groupBox23";
+            this.gb_subm_um.Controls.Add(this.groupBox24);
+            this.gb_subm_um.Controls.Add(this.trb_subm_um);
+            this.gb_subm_um.Controls.Add(this.lb_submix_um);
+            resources.ApplyResources(this.gb_subm_um, "gb_subm_um");
+            this.gb_subm_um.Name = "gb_subm_um";
             // 
             // groupBox24
             // 
@@ -1170,13 +1170,13 @@
             this.lb_submix_um.Name = "lb_submix_um";
             this.lb_submix_um.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // groupBox21
+            // gb_subm_ped
             // 
-            this.groupBox21.Controls.Add(this.groupBox22);
-            this.groupBox21.Controls.Add(this.trb_subm_ped);
-            this.groupBox21.Controls.Add(this.lb_submix_ped);
-            resources.ApplyResources(this.groupBox21, "groupBox21");
-            this.groupBox21.Name = "groupBox21";
+            this.gb_subm_ped.Controls.Add(this.groupBox22);
+            this.gb_subm_ped.Controls.Add(this.trb_subm_ped);
+            this.gb_subm_ped.Controls.Add(this.lb_submix_ped);
+            resources.ApplyResources(this.gb_subm_ped, "gb_subm_ped");
+            this.gb_subm_ped.Name = "gb_subm_ped";
             // 
             // groupBox22
             // 
@@ -1219,13 +1219,13 @@
             this.lb_submix_ped.Name = "lb_submix_ped";
             this.lb_submix_ped.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // groupBox19
+            // gb_subm_seq
             // 
-            this.groupBox19.Controls.Add(this.groupBox20);
-            this.groupBox19.Controls.Add(this.trb_subm_seq);
-            this.groupBox19.Controls.Add(this.lb_submix_seq);
-            resources.ApplyResources(this.groupBox19, "groupBox19");
-            this.groupBox19.Name = "groupBox19";
+            this.gb_subm_seq.Controls.Add(this.groupBox20);
+            this.gb_subm_seq.Controls.Add(this.trb_subm_seq);
+            this.gb_subm_seq.Controls.Add(this.lb_submix_seq);
+            resources.ApplyResources(this.gb_subm_seq, "gb_subm_seq");
+            this.gb_subm_seq.Name = "gb_subm_seq";
             // 
             // groupBox20
             // 
@@ -1287,9 +1287,9 @@
             this.groupBox30.Controls.Add(this.cb_eff_a);
             this.groupBox30.Controls.Add(this.label46);
             this.groupBox30.Controls.Add(this.cb_eff_b);
-            this.groupBox30.Controls.Add(this.label49);
+            this.groupBox30.Controls.Add(this.lb_eff_c);
             this.groupBox30.Controls.Add(this.cb_eff_c);
-            this.groupBox30.Controls.Add(this.label52);
+            this.groupBox30.Controls.Add(this.lb_eff_d);
             this.groupBox30.Controls.Add(this.cb_eff_d);
             resources.ApplyResources(this.groupBox30, "groupBox30");
             this.groupBox30.Name = "groupBox30";
@@ -1327,10 +1327,10 @@
             this.cb_eff_b.Name = "cb_eff_b";
             this.cb_eff_b.SelectedIndexChanged += new System.EventHandler(this.cb_eff_b_SelectedIndexChanged);
             // 
-            // label49
+            // lb_eff_c
             // 
-            resources.ApplyResources(this.label49, "label49");
-            this.label49.Name = "label49";
+            resources.ApplyResources(this.lb_eff_c, "lb_eff_c");
+            this.lb_eff_c.Name = "lb_eff_c";
             // 
             // cb_eff_c
             // 
@@ -1338,10 +1338,10 @@
             this.cb_eff_c.Name = "cb_eff_c";
             this.cb_eff_c.SelectedIndexChanged += new System.EventHandler(this.cb_eff_c_SelectedIndexChanged);
             // 
-            // label52
+            // lb_eff_d
             // 
-            resources.ApplyResources(this.label52, "label52");
-            this.label52.Name = "label52";
+            resources.ApplyResources(this.lb_eff_d, "lb_eff_d");
+            this.lb_eff_d.Name = "lb_eff_d";
             // 
             // cb_eff_d
             // 
@@ -1353,9 +1353,9 @@
             // 
             this.groupBox31.Controls.Add(this.label59);
             this.groupBox31.Controls.Add(this.cb_mix_curr);
-            this.groupBox31.Controls.Add(this.label57);
+            this.groupBox31.Controls.Add(this.lb_mix_a);
             this.groupBox31.Controls.Add(this.cb_mix_a);
-            this.groupBox31.Controls.Add(this.label58);
+            this.groupBox31.Controls.Add(this.lb_mix_b);
             this.groupBox31.Controls.Add(this.cb_mix_b);
             resources.ApplyResources(this.groupBox31, "groupBox31");
             this.groupBox31.Name = "groupBox31";
@@ -1371,10 +1371,10 @@
             this.cb_mix_curr.Name = "cb_mix_curr";
             this.cb_mix_curr.SelectedIndexChanged += new System.EventHandler(this.cb_mix_curr_SelectedIndexChanged);
             // 
-            // label57
+            // lb_mix_a
             // 
-            resources.ApplyResources(this.label57, "label57");
-            this.label57.Name = "label57";
+            resources.ApplyResources(this.lb_mix_a, "lb_mix_a");
+            this.lb_mix_a.Name = "lb_mix_a";
             // 
             // cb_mix_a
             // 
@@ -1382,10 +1382,10 @@
             this.cb_mix_a.Name = "cb_mix_a";
             this.cb_mix_a.SelectedIndexChanged += new System.EventHandler(this.cb_mix_a_SelectedIndexChanged);
             // 
-            // label58
+            // lb_mix_b
             // 
-            resources.ApplyResources(this.label58, "label58");
-            this.label58.Name = "label58";
+            resources.ApplyResources(this.lb_mix_b, "lb_mix_b");
+            this.lb_mix_b.Name = "lb_mix_b";
             // 
             // cb_mix_b
             // 
@@ -1397,9 +1397,9 @@
             // 
             this.groupBox32.Controls.Add(this.label55);
             this.groupBox32.Controls.Add(this.cb_hall_curr);
-            this.groupBox32.Controls.Add(this.label56);
+            this.groupBox32.Controls.Add(this.lb_hall_a);
             this.groupBox32.Controls.Add(this.cb_hall_a);
-            this.groupBox32.Controls.Add(this.label60);
+            this.groupBox32.Controls.Add(this.lb_hall_b);
             this.groupBox32.Controls.Add(this.cb_hall_b);
             resources.ApplyResources(this.groupBox32, "groupBox32");
             this.groupBox32.Name = "groupBox32";
@@ -1415,10 +1415,10 @@
             this.cb_hall_curr.Name = "cb_hall_curr";
             this.cb_hall_curr.SelectedIndexChanged += new System.EventHandler(this.cb_hall_curr_SelectedIndexChanged);
             // 
-            // label56
+            // lb_hall_a
             // 
-            resources.ApplyResources(this.label56, "label56");
-            this.label56.Name = "label56";
+            resources.ApplyResources(this.lb_hall_a, "lb_hall_a");
+            this.lb_hall_a.Name = "lb_hall_a";
             // 
             // cb_hall_a
             // 
@@ -1426,10 +1426,10 @@
             this.cb_hall_a.Name = "cb_hall_a";
             this.cb_hall_a.SelectedIndexChanged += new System.EventHandler(this.cb_hall_a_SelectedIndexChanged);
             // 
-            // label60
+            // lb_hall_b
             // 
-            resources.ApplyResources(this.label60, "label60");
-            this.label60.Name = "label60";
+            resources.ApplyResources(this.lb_hall_b, "lb_hall_b");
+            this.lb_hall_b.Name = "lb_hall_b";
             // 
             // cb_hall_b
             // 
@@ -1500,11 +1500,11 @@
             // tabgpc_part
             // 
             this.tabgpc_part.Controls.Add(this.groupBox41);
-            this.tabgpc_part.Controls.Add(this.groupBox36);
-            this.tabgpc_part.Controls.Add(this.groupBox38);
-            this.tabgpc_part.Controls.Add(this.groupBox40);
-            this.tabgpc_part.Controls.Add(this.groupBox42);
-            this.tabgpc_part.Controls.Add(this.groupBox43);
+            this.tabgpc_part.Controls.Add(this.gb_part_vol);
+            this.tabgpc_part.Controls.Add(this.gb_part_reverb);
+            this.tabgpc_part.Controls.Add(this.gb_part_chor);
+            this.tabgpc_part.Controls.Add(this.gb_keyrange);
+            this.tabgpc_part.Controls.Add(this.gb_panorama);
             this.tabgpc_part.Controls.Add(this.groupBox44);
             this.tabgpc_part.Controls.Add(this.groupBox45);
             resources.ApplyResources(this.tabgpc_part, "tabgpc_part");
@@ -1522,7 +1522,7 @@
             this.groupBox41.Controls.Add(this.tb_sbank);
             this.groupBox41.Controls.Add(this.label82);
             this.groupBox41.Controls.Add(this.tb_snr);
-            this.groupBox41.Controls.Add(this.label89);
+            this.groupBox41.Controls.Add(this.lb_part_trans);
             this.groupBox41.Controls.Add(this.tb_part_trans);
             this.groupBox41.Controls.Add(this.lb_minus);
             this.groupBox41.Controls.Add(this.lb_plus);
@@ -1582,10 +1582,10 @@
             this.tb_snr.Name = "tb_snr";
             this.tb_snr.ReadOnly = true;
             // 
-            // label89
+            // lb_part_trans
             // 
-            resources.ApplyResources(this.label89, "label89");
-            this.label89.Name = "label89";
+            resources.ApplyResources(this.lb_part_trans, "lb_part_trans");
+            this.lb_part_trans.Name = "lb_part_trans";
             // 
             // tb_part_trans
             // 
@@ -1629,13 +1629,13 @@
             this.cb_part_globtrans.Name = "cb_part_globtrans";
             this.cb_part_globtrans.CheckedChanged += new System.EventHandler(this.cb_part_globtrans_CheckedChanged);
             // 
-            // groupBox36
+            // gb_part_vol
             // 
-            this.groupBox36.Controls.Add(this.groupBox37);
-            this.groupBox36.Controls.Add(this.trb_part_vol);
-            this.groupBox36.Controls.Add(this.lb_part_vol);
-            resources.ApplyResources(this.groupBox36, "groupBox36");
-            this.groupBox36.Name = "groupBox36";
+            this.gb_part_vol.Controls.Add(this.groupBox37);
+            this.gb_part_vol.Controls.Add(this.trb_part_vol);
+            this.gb_part_vol.Controls.Add(this.lb_part_vol);
+            resources.ApplyResources(this.gb_part_vol, "gb_part_vol");
+            this.gb_part_vol.Name = "gb_part_vol";
             // 
             // groupBox37
             // 
@@ -1676,13 +1676,13 @@
             resources.ApplyResources(this.lb_part_vol, "lb_part_vol");
             this.lb_part_vol.Name = "lb_part_vol";
             // 
-            // groupBox38
+            // gb_part_reverb
             // 
-            this.groupBox38.Controls.Add(this.groupBox39);
-            this.groupBox38.Controls.Add(this.trb_part_reverb);
-            this.groupBox38.Controls.Add(this.lb_part_reverb);
-            resources.ApplyResources(this.groupBox38, "groupBox38");
-            this.groupBox38.Name = "groupBox38";
+            this.gb_part_reverb.Controls.Add(this.groupBox39);
+            this.gb_part_reverb.Controls.Add(this.trb_part_reverb);
+            this.gb_part_reverb.Controls.Add(this.lb_part_reverb);
+            resources.ApplyResources(this.gb_part_reverb, "gb_part_reverb");
+            this.gb_part_reverb.Name = "gb_part_reverb";
             // 
             // groupBox39
             // 
@@ -1723,12 +1723,12 @@
             resources.ApplyResources(this.lb_part_reverb, "lb_part_reverb");
             this.lb_part_reverb.Name = "lb_part_reverb";
             // 
-            // groupBox40
+            // gb_part_chor
             // 
-            this.groupBox40.Controls.Add(this.trb_part_chor);
-            this.groupBox40.Controls.Add(this.lb_part_chor);
-            resources.ApplyResources(this.groupBox40, "groupBox40");
-            this.groupBox40.Name = "groupBox40";
+            this.gb_part_chor.Controls.Add(this.trb_part_chor);
+            this.gb_part_chor.Controls.Add(this.lb_part_chor);
+            resources.ApplyResources(this.gb_part_chor, "gb_part_chor");
+            this.gb_part_chor.Name = "gb_part_chor";
             // 
             // trb_part_chor
             // 
@@ -1743,24 +1743,24 @@
             resources.ApplyResources(this.lb_part_chor, "lb_part_chor");
             this.lb_part_chor.Name = "lb_part_chor";
             // 
-            // groupBox42
+            // gb_keyrange
             // 
-            this.groupBox42.Controls.Add(this.pb_from_min);
-            this.groupBox42.Controls.Add(this.pictureBox25);
-            this.groupBox42.Controls.Add(this.pb_to_max);
-            this.groupBox42.Controls.Add(this.keyrange);
-            this.groupBox42.Controls.Add(this.label71);
-            this.groupBox42.Controls.Add(this.label72);
-            this.groupBox42.Controls.Add(this.tb_fkey);
-            this.groupBox42.Controls.Add(this.label73);
-            this.groupBox42.Controls.Add(this.tb_tkey);
-            this.groupBox42.Controls.Add(this.label74);
-            this.groupBox42.Controls.Add(this.tb_fpres);
-            this.groupBox42.Controls.Add(this.label75);
-            this.groupBox42.Controls.Add(this.tb_tpres);
-            this.groupBox42.Controls.Add(this.label76);
-            resources.ApplyResources(this.groupBox42, "groupBox42");
-            this.groupBox42.Name = "groupBox42";
+            this.gb_keyrange.Controls.Add(this.pb_from_min);
+            this.gb_keyrange.Controls.Add(this.pictureBox25);
+            this.gb_keyrange.Controls.Add(this.pb_to_max);
+            this.gb_keyrange.Controls.Add(this.keyrange);
+            this.gb_keyrange.Controls.Add(this.label71);
+            this.gb_keyrange.Controls.Add(this.label72);
+            this.gb_keyrange.Controls.Add(this.tb_fkey);
+            this.gb_keyrange.Controls.Add(this.label73);
+            this.gb_keyrange.Controls.Add(this.tb_tkey);
+            this.gb_keyrange.Controls.Add(this.label74);
+            this.gb_keyrange.Controls.Add(this.tb_fpres);
+            this.gb_keyrange.Controls.Add(this.label75);
+            this.gb_keyrange.Controls.Add(this.tb_tpres);
+            this.gb_keyrange.Controls.Add(this.label76);
+            resources.ApplyResources(this.gb_keyrange, "gb_keyrange");
+            this.gb_keyrange.Name = "gb_keyrange";
             // 
             // pb_from_min
             // 
@@ -1854,12 +1854,12 @@
             resources.ApplyResources(this.label76, "label76");
             this.label76.Name = "label76";
             // 
-            // groupBox43
+            // gb_panorama
             // 
-            this.groupBox43.Controls.Add(this.pictureBox26);
-            this.groupBox43.Controls.Add(this.panorama);
-            resources.ApplyResources(this.groupBox43, "groupBox43");
-            this.groupBox43.Name = "groupBox43";
+            this.gb_panorama.Controls.Add(this.pictureBox26);
+            this.gb_panorama.Controls.Add(this.panorama);
+            resources.ApplyResources(this.gb_panorama, "gb_panorama");
+            this.gb_panorama.Name = "gb_panorama";
             // 
             // pictureBox26
             // 
@@ -2078,7 +2078,7 @@
             this.groupBox45.Controls.Add(this.cb_hawaii_part_int);
             this.groupBox45.Controls.Add(this.label87);
             this.groupBox45.Controls.Add(this.cb_hawaii_part_tempo);
-            this.groupBox45.Controls.Add(this.label88);
+            this.groupBox45.Controls.Add(this.lb_part_submix);
             this.groupBox45.Controls.Add(this.cb_part_submix);
             this.groupBox45.Controls.Add(this.label1);
             this.groupBox45.Controls.Add(this.cb_part_memorymode);
@@ -2140,10 +2140,10 @@
             resources.ApplyResources(this.cb_hawaii_part_tempo, "cb_hawaii_part_tempo");
             this.cb_hawaii_part_tempo.Name = "cb_hawaii_part_tempo";
             // 
-            // label88
+            // lb_part_submix
             // 
-            resources.ApplyResources(this.label88, "label88");
-            this.label88.Name = "label88";
+            resources.ApplyResources(this.lb_part_submix, "lb_part_submix");
+            this.lb_part_submix.Name = "lb_part_submix";
             // 
             // cb_part_submix
             // 
@@ -2202,7 +2202,7 @@
             this.tabgpc_style.Controls.Add(this.groupBox12);
             this.tabgpc_style.Controls.Add(this.groupBox15);
             this.tabgpc_style.Controls.Add(this.groupBox14);
-            this.tabgpc_style.Controls.Add(this.groupBox13);
+            this.tabgpc_style.Controls.Add(this.gb_var);
             this.tabgpc_style.Controls.Add(this.groupBox16);
             this.tabgpc_style.Controls.Add(this.groupBox17);
             resources.ApplyResources(this.tabgpc_style, "tabgpc_style");
@@ -2262,23 +2262,23 @@
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.groupBox2);
-            this.groupBox1.Controls.Add(this.groupBox4);
-            this.groupBox1.Controls.Add(this.groupBox6);
-            this.groupBox1.Controls.Add(this.groupBox8);
-            this.groupBox1.Controls.Add(this.groupBox10);
+            this.groupBox1.Controls.Add(this.gb_bass);
+            this.groupBox1.Controls.Add(this.gb_combo1);
+            this.groupBox1.Controls.Add(this.gb_combo2);
+            this.groupBox1.Controls.Add(this.gb_combo3);
+            this.groupBox1.Controls.Add(this.gb_drums);
             resources.ApplyResources(this.groupBox1, "groupBox1");
             this.groupBox1.Name = "groupBox1";
             // 
-            // groupBox2
+            // gb_bass
             // 
-            this.groupBox2.Controls.Add(this.groupBox3);
-            this.groupBox2.Controls.Add(this.trb_bass);
-            this.groupBox2.Controls.Add(this.lb_bass);
-            this.groupBox2.Controls.Add(this.label31);
-            this.groupBox2.Controls.Add(this.pb_m_bass);
-            resources.ApplyResources(this.groupBox2, "groupBox2");
-            this.groupBox2.Name = "groupBox2";
+            this.gb_bass.Controls.Add(this.groupBox3);
+            this.gb_bass.Controls.Add(this.trb_bass);
+            this.gb_bass.Controls.Add(this.lb_bass);
+            this.gb_bass.Controls.Add(this.lb_m_bass);
+            this.gb_bass.Controls.Add(this.pb_m_bass);
+            resources.ApplyResources(this.gb_bass, "gb_bass");
+            this.gb_bass.Name = "gb_bass";
             // 
             // groupBox3
             // 
@@ -2321,10 +2321,10 @@
             this.lb_bass.Name = "lb_bass";
             this.lb_bass.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // label31
+            // lb_m_bass
             // 
-            resources.ApplyResources(this.label31, "label31");
-            this.label31.Name = "label31";
+            resources.ApplyResources(this.lb_m_bass, "lb_m_bass");
+            this.lb_m_bass.Name = "lb_m_bass";
             // 
             // pb_m_bass
             // 
@@ -2335,15 +2335,15 @@
             this.pb_m_bass.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_bass.Click += new System.EventHandler(this.pb_m_bass_Click);
             // 
-            // groupBox4
+            // gb_combo1
             // 
-            this.groupBox4.Controls.Add(this.groupBox5);
-            this.groupBox4.Controls.Add(this.trb_combo1);
-            this.groupBox4.Controls.Add(this.lb_combo1);
-            this.groupBox4.Controls.Add(this.label35);
-            this.groupBox4.Controls.Add(this.pb_m_combo1);
-            resources.ApplyResources(this.groupBox4, "groupBox4");
-            this.groupBox4.Name = "groupBox4";
+            this.gb_combo1.Controls.Add(this.groupBox5);
+            this.gb_combo1.Controls.Add(this.trb_combo1);
+            this.gb_combo1.Controls.Add(this.lb_combo1);
+            this.gb_combo1.Controls.Add(this.lb_m_combo1);
+            this.gb_combo1.Controls.Add(this.pb_m_combo1);
+            resources.ApplyResources(this.gb_combo1, "gb_combo1");
+            this.gb_combo1.Name = "gb_combo1";
             // 
             // groupBox5
             // 
@@ -2386,10 +2386,10 @@
             this.lb_combo1.Name = "lb_combo1";
             this.lb_combo1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // label35
+            // lb_m_combo1
             // 
-            resources.ApplyResources(this.label35, "label35");
-            this.label35.Name = "label35";
+            resources.ApplyResources(this.lb_m_combo1, "lb_m_combo1");
+            this.lb_m_combo1.Name = "lb_m_combo1";
             // 
             // pb_m_combo1
             // 
@@ -2400,15 +2400,15 @@
             this.pb_m_combo1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_combo1.Click += new System.EventHandler(this.pb_m_combo1_Click);
             // 
-            // groupBox6
+            // gb_combo2
             // 
-            this.groupBox6.Controls.Add(this.groupBox7);
-            this.groupBox6.Controls.Add(this.trb_combo2);
-            this.groupBox6.Controls.Add(this.lb_combo2);
-            this.groupBox6.Controls.Add(this.label37);
-            this.groupBox6.Controls.Add(this.pb_m_combo2);
-            resources.ApplyResources(this.groupBox6, "groupBox6");
-            this.groupBox6.Name = "groupBox6";
+            this.gb_combo2.Controls.Add(this.groupBox7);
+            this.gb_combo2.Controls.Add(this.trb_combo2);
+            this.gb_combo2.Controls.Add(this.lb_combo2);
+            this.gb_combo2.Controls.Add(this.lb_m_combo2);
+            this.gb_combo2.Controls.Add(this.pb_m_combo2);
+            resources.ApplyResources(this.gb_combo2, "gb_combo2");
+            this.gb_combo2.Name = "gb_combo2";
             // 
             // groupBox7
             // 
@@ -2451,10 +2451,10 @@
             this.lb_combo2.Name = "lb_combo2";
             this.lb_combo2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // label37
+            // lb_m_combo2
             // 
-            resources.ApplyResources(this.label37, "label37");
-            this.label37.Name = "label37";
+            resources.ApplyResources(this.lb_m_combo2, "lb_m_combo2");
+            this.lb_m_combo2.Name = "lb_m_combo2";
             // 
             // pb_m_combo2
             // 
@@ -2465,15 +2465,15 @@
             this.pb_m_combo2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_combo2.Click += new System.EventHandler(this.pb_m_combo2_Click);
             // 
-            // groupBox8
+            // gb_combo3
             // 
-            this.groupBox8.Controls.Add(this.groupBox9);
-            this.groupBox8.Controls.Add(this.trb_combo3);
-            this.groupBox8.Controls.Add(this.lb_combo3);
-            this.groupBox8.Controls.Add(this.label38);
-            this.groupBox8.Controls.Add(this.pb_m_combo3);
-            resources.ApplyResources(this.groupBox8, "groupBox8");
-            this.groupBox8.Name = "groupBox8";
+            this.gb_combo3.Controls.Add(this.groupBox9);
+            this.gb_combo3.Controls.Add(this.trb_combo3);
+            this.gb_combo3.Controls.Add(this.lb_combo3);
+            this.gb_combo3.Controls.Add(this.lb_m_combo3);
+            this.gb_combo3.Controls.Add(this.pb_m_combo3);
+            resources.ApplyResources(this.gb_combo3, "gb_combo3");
+            this.gb_combo3.Name = "gb_combo3";
             // 
             // groupBox9
             // 
@@ -2516,10 +2516,10 @@
             this.lb_combo3.Name = "lb_combo3";
             this.lb_combo3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // label38
+            // lb_m_combo3
             // 
-            resources.ApplyResources(this.label38, "label38");
-            this.label38.Name = "label38";
+            resources.ApplyResources(this.lb_m_combo3, "lb_m_combo3");
+            this.lb_m_combo3.Name = "lb_m_combo3";
             // 
             // pb_m_combo3
             // 
@@ -2530,15 +2530,15 @@
             this.pb_m_combo3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_combo3.Click += new System.EventHandler(this.pb_m_combo3_Click);
             // 
-            // groupBox10
+            // gb_drums
             // 
-            this.groupBox10.Controls.Add(this.groupBox11);
-            this.groupBox10.Controls.Add(this.trb_drums);
-            this.groupBox10.Controls.Add(this.lb_drums);
-            this.groupBox10.Controls.Add(this.label39);
-            this.groupBox10.Controls.Add(this.pb_m_drums);
-            resources.ApplyResources(this.groupBox10, "groupBox10");
-            this.groupBox10.Name = "groupBox10";
+            this.gb_drums.Controls.Add(this.groupBox11);
+            this.gb_drums.Controls.Add(this.trb_drums);
+            this.gb_drums.Controls.Add(this.lb_drums);
+            this.gb_drums.Controls.Add(this.lb_m_drums);
+            this.gb_drums.Controls.Add(this.pb_m_drums);
+            resources.ApplyResources(this.gb_drums, "gb_drums");
+            this.gb_drums.Name = "gb_drums";
             // 
             // groupBox11
             // 
@@ -2581,10 +2581,10 @@
             this.lb_drums.Name = "lb_drums";
             this.lb_drums.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // label39
+            // lb_m_drums
             // 
-            resources.ApplyResources(this.label39, "label39");
-            this.label39.Name = "label39";
+            resources.ApplyResources(this.lb_m_drums, "lb_m_drums");
+            this.lb_m_drums.Name = "lb_m_drums";
             // 
             // pb_m_drums
             // 
@@ -2597,29 +2597,29 @@
             // 
             // groupBox12
             // 
-            this.groupBox12.Controls.Add(this.label15);
+            this.groupBox12.Controls.Add(this.lb_m_bdrum);
             this.groupBox12.Controls.Add(this.pb_m_bdrum);
-            this.groupBox12.Controls.Add(this.label16);
+            this.groupBox12.Controls.Add(this.lb_m_snare);
             this.groupBox12.Controls.Add(this.pb_m_snare);
-            this.groupBox12.Controls.Add(this.label17);
+            this.groupBox12.Controls.Add(this.lb_m_hihat);
             this.groupBox12.Controls.Add(this.pb_m_hihat);
-            this.groupBox12.Controls.Add(this.label22);
+            this.groupBox12.Controls.Add(this.lb_m_crash);
             this.groupBox12.Controls.Add(this.pb_m_crash);
-            this.groupBox12.Controls.Add(this.label21);
+            this.groupBox12.Controls.Add(this.lb_m_tom);
             this.groupBox12.Controls.Add(this.pb_m_tom);
-            this.groupBox12.Controls.Add(this.label20);
+            this.groupBox12.Controls.Add(this.lb_m_tam);
             this.groupBox12.Controls.Add(this.pb_m_tam);
-            this.groupBox12.Controls.Add(this.label19);
+            this.groupBox12.Controls.Add(this.lb_m_perc1);
             this.groupBox12.Controls.Add(this.pb_m_perc1);
-            this.groupBox12.Controls.Add(this.label18);
+            this.groupBox12.Controls.Add(this.lb_m_perc2);
             this.groupBox12.Controls.Add(this.pb_m_perc2);
             resources.ApplyResources(this.groupBox12, "groupBox12");
             this.groupBox12.Name = "groupBox12";
             // 
-            // label15
+            // lb_m_bdrum
             // 
-            resources.ApplyResources(this.label15, "label15");
-            this.label15.Name = "label15";
+            resources.ApplyResources(this.lb_m_bdrum, "lb_m_bdrum");
+            this.lb_m_bdrum.Name = "lb_m_bdrum";
             // 
             // pb_m_bdrum
             // 
@@ -2630,10 +2630,10 @@
             this.pb_m_bdrum.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_bdrum.Click += new System.EventHandler(this.pb_m_bdrum_Click);
             // 
-            // label16
+            // lb_m_snare
             // 
-            resources.ApplyResources(this.label16, "label16");
-            this.label16.Name = "label16";
+            resources.ApplyResources(this.lb_m_snare, "lb_m_snare");
+            this.lb_m_snare.Name = "lb_m_snare";
             // 
             // pb_m_snare
             // 
@@ -2644,10 +2644,10 @@
             this.pb_m_snare.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_snare.Click += new System.EventHandler(this.pb_m_snare_Click);
             // 
-            // label17
+            // lb_m_hihat
             // 
-            resources.ApplyResources(this.label17, "label17");
-            this.label17.Name = "label17";
+            resources.ApplyResources(this.lb_m_hihat, "lb_m_hihat");
+            this.lb_m_hihat.Name = "lb_m_hihat";
             // 
             // pb_m_hihat
             // 
@@ -2658,10 +2658,10 @@
             this.pb_m_hihat.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_hihat.Click += new System.EventHandler(this.pb_m_hihat_Click);
             // 
-            // label22
+            // lb_m_crash
             // 
-            resources.ApplyResources(this.label22, "label22");
-            this.label22.Name = "label22";
+            resources.ApplyResources(this.lb_m_crash, "lb_m_crash");
+            this.lb_m_crash.Name = "lb_m_crash";
             // 
             // pb_m_crash
             // 
@@ -2672,10 +2672,10 @@
             this.pb_m_crash.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_crash.Click += new System.EventHandler(this.pb_m_crash_Click);
             // 
-            // label21
+            // lb_m_tom
             // 
-            resources.ApplyResources(this.label21, "label21");
-            this.label21.Name = "label21";
+            resources.ApplyResources(this.lb_m_tom, "lb_m_tom");
+            this.lb_m_tom.Name = "lb_m_tom";
             // 
             // pb_m_tom
             // 
@@ -2686,10 +2686,10 @@
             this.pb_m_tom.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_tom.Click += new System.EventHandler(this.pb_m_tom_Click);
             // 
-            // label20
+            // lb_m_tam
             // 
-            resources.ApplyResources(this.label20, "label20");
-            this.label20.Name = "label20";
+            resources.ApplyResources(this.lb_m_tam, "lb_m_tam");
+            this.lb_m_tam.Name = "lb_m_tam";
             // 
             // pb_m_tam
             // 
@@ -2700,10 +2700,10 @@
             this.pb_m_tam.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_tam.Click += new System.EventHandler(this.pb_m_tam_Click);
             // 
-            // label19
+            // lb_m_perc1
             // 
-            resources.ApplyResources(this.label19, "label19");
-            this.label19.Name = "label19";
+            resources.ApplyResources(this.lb_m_perc1, "lb_m_perc1");
+            this.lb_m_perc1.Name = "lb_m_perc1";
             // 
             // pb_m_perc1
             // 
@@ -2714,10 +2714,10 @@
             this.pb_m_perc1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_perc1.Click += new System.EventHandler(this.pb_m_perc1_Click);
             // 
-            // label18
+            // lb_m_perc2
             // 
-            resources.ApplyResources(this.label18, "label18");
-            this.label18.Name = "label18";
+            resources.ApplyResources(this.lb_m_perc2, "lb_m_perc2");
+            this.lb_m_perc2.Name = "lb_m_perc2";
             // 
             // pb_m_perc2
             // 
@@ -2730,21 +2730,21 @@
             // 
             // groupBox15
             // 
-            this.groupBox15.Controls.Add(this.label36);
+            this.groupBox15.Controls.Add(this.lb_acc);
             this.groupBox15.Controls.Add(this.pb_acc);
-            this.groupBox15.Controls.Add(this.label32);
+            this.groupBox15.Controls.Add(this.lb_mem);
             this.groupBox15.Controls.Add(this.pb_mem);
-            this.groupBox15.Controls.Add(this.label25);
+            this.groupBox15.Controls.Add(this.lb_mbass);
             this.groupBox15.Controls.Add(this.pb_mbass);
-            this.groupBox15.Controls.Add(this.label27);
+            this.groupBox15.Controls.Add(this.lb_lbass);
             this.groupBox15.Controls.Add(this.pb_lbass);
             resources.ApplyResources(this.groupBox15, "groupBox15");
             this.groupBox15.Name = "groupBox15";
             // 
-            // label36
+            // lb_acc
             // 
-            resources.ApplyResources(this.label36, "label36");
-            this.label36.Name = "label36";
+            resources.ApplyResources(this.lb_acc, "lb_acc");
+            this.lb_acc.Name = "lb_acc";
             // 
             // pb_acc
             // 
@@ -2755,10 +2755,10 @@
             this.pb_acc.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_acc.Click += new System.EventHandler(this.pb_acc_Click);
             // 
-            // label32
+            // lb_mem
             // 
-            resources.ApplyResources(this.label32, "label32");
-            this.label32.Name = "label32";
+            resources.ApplyResources(this.lb_mem, "lb_mem");
+            this.lb_mem.Name = "lb_mem";
             // 
             // pb_mem
             // 
@@ -2769,10 +2769,10 @@
             this.pb_mem.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_mem.Click += new System.EventHandler(this.pb_mem_Click);
             // 
-            // label25
+            // lb_mbass
             // 
-            resources.ApplyResources(this.label25, "label25");
-            this.label25.Name = "label25";
+            resources.ApplyResources(this.lb_mbass, "lb_mbass");
+            this.lb_mbass.Name = "lb_mbass";
             // 
             // pb_mbass
             // 
@@ -2783,10 +2783,10 @@
             this.pb_mbass.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_mbass.Click += new System.EventHandler(this.pb_mbass_Click);
             // 
-            // label27
+            // lb_lbass
             // 
-            resources.ApplyResources(this.label27, "label27");
-            this.label27.Name = "label27";
+            resources.ApplyResources(this.lb_lbass, "lb_lbass");
+            this.lb_lbass.Name = "lb_lbass";
             // 
             // pb_lbass
             // 
@@ -2799,17 +2799,17 @@
             // 
             // groupBox14
             // 
-            this.groupBox14.Controls.Add(this.label34);
+            this.groupBox14.Controls.Add(this.lb_syncstart);
             this.groupBox14.Controls.Add(this.pb_syncstart);
-            this.groupBox14.Controls.Add(this.label33);
+            this.groupBox14.Controls.Add(this.lb_syncstop);
             this.groupBox14.Controls.Add(this.pb_syncstop);
             resources.ApplyResources(this.groupBox14, "groupBox14");
             this.groupBox14.Name = "groupBox14";
             // 
-            // label34
+            // lb_syncstart
             // 
-            resources.ApplyResources(this.label34, "label34");
-            this.label34.Name = "label34";
+            resources.ApplyResources(this.lb_syncstart, "lb_syncstart");
+            this.lb_syncstart.Name = "lb_syncstart";
             // 
             // pb_syncstart
             // 
@@ -2820,10 +2820,10 @@
             this.pb_syncstart.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_syncstart.Click += new System.EventHandler(this.pb_syncstart_Click);
             // 
-            // label33
+            // lb_syncstop
             // 
-            resources.ApplyResources(this.label33, "label33");
-            this.label33.Name = "label33";
+            resources.ApplyResources(this.lb_syncstop, "lb_syncstop");
+            this.lb_syncstop.Name = "lb_syncstop";
             // 
             // pb_syncstop
             // 
@@ -2834,16 +2834,16 @@
             this.pb_syncstop.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_syncstop.Click += new System.EventHandler(this.pb_syncstop_Click);
             // 
-            // groupBox13
+            // gb_var
             // 
-            this.groupBox13.Controls.Add(this.label29);
-            this.groupBox13.Controls.Add(this.label30);
-            this.groupBox13.Controls.Add(this.label23);
-            this.groupBox13.Controls.Add(this.pb_var12);
-            this.groupBox13.Controls.Add(this.label28);
-            this.groupBox13.Controls.Add(this.pb_var34);
-            resources.ApplyResources(this.groupBox13, "groupBox13");
-            this.groupBox13.Name = "groupBox13";
+            this.gb_var.Controls.Add(this.label29);
+            this.gb_var.Controls.Add(this.label30);
+            this.gb_var.Controls.Add(this.label23);
+            this.gb_var.Controls.Add(this.pb_var12);
+            this.gb_var.Controls.Add(this.label28);
+            this.gb_var.Controls.Add(this.pb_var34);
+            resources.ApplyResources(this.gb_var, "gb_var");
+            this.gb_var.Name = "gb_var";
             // 
             // label29
             // 
@@ -2885,16 +2885,16 @@
             // 
             // groupBox16
             // 
-            this.groupBox16.Controls.Add(this.label24);
+            this.groupBox16.Controls.Add(this.lb_onef);
             this.groupBox16.Controls.Add(this.pb_onef);
             this.groupBox16.Controls.Add(this.cb_onefinger);
             resources.ApplyResources(this.groupBox16, "groupBox16");
             this.groupBox16.Name = "groupBox16";
             // 
-            // label24
+            // lb_onef
             // 
-            resources.ApplyResources(this.label24, "label24");
-            this.label24.Name = "label24";
+            resources.ApplyResources(this.lb_onef, "lb_onef");
+            this.lb_onef.Name = "lb_onef";
             // 
             // pb_onef
             // 
@@ -2913,16 +2913,16 @@
             // 
             // groupBox17
             // 
-            this.groupBox17.Controls.Add(this.label26);
+            this.groupBox17.Controls.Add(this.lb_solochord);
             this.groupBox17.Controls.Add(this.pb_solochord);
             this.groupBox17.Controls.Add(this.cb_solochord);
             resources.ApplyResources(this.groupBox17, "groupBox17");
             this.groupBox17.Name = "groupBox17";
             // 
-            // label26
+            // lb_solochord
             // 
-            resources.ApplyResources(this.label26, "label26");
-            this.label26.Name = "label26";
+            resources.ApplyResources(this.lb_solochord, "lb_solochord");
+            this.lb_solochord.Name = "lb_solochord";
             // 
             // pb_solochord
             // 
@@ -4823,24 +4823,24 @@
             this.groupBox30.PerformLayout();
             this.groupBox18.ResumeLayout(false);
             this.groupBox18.PerformLayout();
-            this.groupBox19.ResumeLayout(false);
-            this.groupBox19.PerformLayout();
+            this.gb_subm_seq.ResumeLayout(false);
+            this.gb_subm_seq.PerformLayout();
             this.groupBox20.ResumeLayout(false);
             this.groupBox20.PerformLayout();
-            this.groupBox21.ResumeLayout(false);
-            this.groupBox21.PerformLayout();
+            this.gb_subm_ped.ResumeLayout(false);
+            this.gb_subm_ped.PerformLayout();
             this.groupBox22.ResumeLayout(false);
             this.groupBox22.PerformLayout();
-            this.groupBox23.ResumeLayout(false);
-            this.groupBox23.PerformLayout();
+            this.gb_subm_um.ResumeLayout(false);
+            this.gb_subm_um.PerformLayout();
             this.groupBox24.ResumeLayout(false);
             this.groupBox24.PerformLayout();
             this.gb_mm.ResumeLayout(false);
             this.gb_mm.PerformLayout();
             this.groupBox26.ResumeLayout(false);
             this.groupBox26.PerformLayout();
-            this.groupBox27.ResumeLayout(false);
-            this.groupBox27.PerformLayout();
+            this.gb_subm_om.ResumeLayout(false);
+            this.gb_subm_om.PerformLayout();
             this.groupBox28.ResumeLayout(false);
             this.groupBox28.PerformLayout();
             this.tabgpc_part.ResumeLayout(false);
@@ -4851,18 +4851,18 @@
             this.groupBox45.PerformLayout();
             this.groupBox44.ResumeLayout(false);
             this.groupBox44.PerformLayout();
-            this.groupBox43.ResumeLayout(false);
-            this.groupBox43.PerformLayout();
-            this.groupBox42.ResumeLayout(false);
-            this.groupBox42.PerformLayout();
-            this.groupBox38.ResumeLayout(false);
-            this.groupBox38.PerformLayout();
+            this.gb_panorama.ResumeLayout(false);
+            this.gb_panorama.PerformLayout();
+            this.gb_keyrange.ResumeLayout(false);
+            this.gb_keyrange.PerformLayout();
+            this.gb_part_reverb.ResumeLayout(false);
+            this.gb_part_reverb.PerformLayout();
             this.groupBox39.ResumeLayout(false);
             this.groupBox39.PerformLayout();
-            this.groupBox40.ResumeLayout(false);
-            this.groupBox40.PerformLayout();
-            this.groupBox36.ResumeLayout(false);
-            this.groupBox36.PerformLayout();
+            this.gb_part_chor.ResumeLayout(false);
+            this.gb_part_chor.PerformLayout();
+            this.gb_part_vol.ResumeLayout(false);
+            this.gb_part_vol.PerformLayout();
             this.groupBox37.ResumeLayout(false);
             this.groupBox37.PerformLayout();
             this.tabgpc_style.ResumeLayout(false);
@@ -4875,30 +4875,30 @@
             this.groupBox15.PerformLayout();
             this.groupBox14.ResumeLayout(false);
             this.groupBox14.PerformLayout();
-            this.groupBox13.ResumeLayout(false);
-            this.groupBox13.PerformLayout();
+            this.gb_var.ResumeLayout(false);
+            this.gb_var.PerformLayout();
             this.groupBox12.ResumeLayout(false);
             this.groupBox12.PerformLayout();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
-            this.groupBox10.ResumeLayout(false);
-            this.groupBox10.PerformLayout();
+            this.gb_drums.ResumeLayout(false);
+            this.gb_drums.PerformLayout();
             this.groupBox11.ResumeLayout(false);
             this.groupBox11.PerformLayout();
-            this.groupBox8.ResumeLayout(false);
-            this.groupBox8.PerformLayout();
+            this.gb_combo3.ResumeLayout(false);
+            this.gb_combo3.PerformLayout();
             this.groupBox9.ResumeLayout(false);
             this.groupBox9.PerformLayout();
-            this.groupBox6.ResumeLayout(false);
-            this.groupBox6.PerformLayout();
+            this.gb_combo2.ResumeLayout(false);
+            this.gb_combo2.PerformLayout();
             this.groupBox7.ResumeLayout(false);
             this.groupBox7.PerformLayout();
-            this.groupBox4.ResumeLayout(false);
-            this.groupBox4.PerformLayout();
+            this.gb_combo1.ResumeLayout(false);
+            this.gb_combo1.PerformLayout();
             this.groupBox5.ResumeLayout(false);
             this.groupBox5.PerformLayout();
-            this.groupBox2.ResumeLayout(false);
-            this.groupBox2.PerformLayout();
+            this.gb_bass.ResumeLayout(false);
+            this.gb_bass.PerformLayout();
             this.groupBox3.ResumeLayout(false);
             this.groupBox3.PerformLayout();
             this.tab_start.ResumeLayout(false);

@@ -363,7 +363,7 @@ namespace OrganizerPro {
         private void cb_part_submix_SelectedIndexChanged(object sender, EventArgs e) {
             // Only a real change of the index updates the part and enables saving.
             if (cb_part_submix.SelectedIndex != curr_part.submix) {
-                label88.ForeColor = Color.Red;
+                lb_part_submix.ForeColor = Color.Red;
 
                 curr_part.submix = cb_part_submix.SelectedIndex;
 

@@ -37,12 +37,12 @@ namespace OrganizerPro
 				this.sub_small = aa.inst_subpres_small();
 				if (this.sub_small)
 				{
-					label49.Visible = false;
-					label52.Visible = false;
-					label58.Visible = false;
-					label57.Visible = false;
-					label60.Visible = false;
-					label56.Visible = false;
+					lb_eff_c.Visible = false;
+					lb_eff_d.Visible = false;
+					lb_mix_b.Visible = false;
+					lb_mix_a.Visible = false;
+					lb_hall_b.Visible = false;
+					lb_hall_a.Visible = false;
 					cb_eff_c.Visible = false;
 					cb_eff_d.Visible = false;
 					cb_mix_a.Visible = false;
@@ -52,12 +52,12 @@ namespace OrganizerPro
 				}
 				else
 				{
-					label49.Visible = true;
-					label52.Visible = true;
-					label58.Visible = true;
-					label57.Visible = true;
-					label60.Visible = true;
-					label56.Visible = true;
+					lb_eff_c.Visible = true;
+					lb_eff_d.Visible = true;
+					lb_mix_b.Visible = true;
+					lb_mix_a.Visible = true;
+					lb_hall_b.Visible = true;
+					lb_hall_a.Visible = true;
 					cb_eff_c.Visible = true;
 					cb_eff_d.Visible = true;
 					cb_mix_a.Visible = true;
@@ -516,38 +516,38 @@ namespace OrganizerPro
 			statusStrip1.Refresh();
 			
 			// Green marks every control that now shows a value from the loaded preset.
-			groupBox27.ForeColor = Color.Green;
+			gb_subm_om.ForeColor = Color.Green;
 			gb_mm.ForeColor = Color.Green;
-			groupBox23.ForeColor = Color.Green;
-			groupBox21.ForeColor = Color.Green;
-			groupBox19.ForeColor = Color.Green;
-			groupBox2.ForeColor = Color.Green;
-			groupBox4.ForeColor = Color.Green;			
-			groupBox6.ForeColor = Color.Green;
-			groupBox8.ForeColor = Color.Green;
-			groupBox10.ForeColor = Color.Green;
-			label15.ForeColor = Color.Green;
-			label16.ForeColor = Color.Green;
-			label17.ForeColor = Color.Green;
-			label18.ForeColor = Color.Green;
-			label19.ForeColor = Color.Green;
-			label20.ForeColor = Color.Green;
-			label21.ForeColor = Color.Green;
-			label22.ForeColor = Color.Green;
-			label31.ForeColor = Color.Green;
-			label35.ForeColor = Color.Green;
-			label37.ForeColor = Color.Green;
-			label38.ForeColor = Color.Green;
-			label39.ForeColor = Color.Green;
-			label36.ForeColor = Color.Green;
-			label32.ForeColor = Color.Green;
-			label25.ForeColor = Color.Green;
-			label27.ForeColor = Color.Green;
-			groupBox13.ForeColor = Color.Green;
-			label34.ForeColor = Color.Green;
-			label33.ForeColor = Color.Green;
-			label24.ForeColor = Color.Green;
-			label26.ForeColor = Color.Green;
+			gb_subm_um.ForeColor = Color.Green;
+			gb_subm_ped.ForeColor = Color.Green;
+			gb_subm_seq.ForeColor = Color.Green;
+			gb_bass.ForeColor = Color.Green;
+			gb_combo1.ForeColor = Color.Green;			
+			gb_combo2.ForeColor = Color.Green;
+			gb_combo3.ForeColor = Color.Green;
+			gb_drums.ForeColor = Color.Green;
+			lb_m_bdrum.ForeColor = Color.Green;
+			lb_m_snare.ForeColor = Color.Green;
+			lb_m_hihat.ForeColor = Color.Green;
+			lb_m_perc2.ForeColor = Color.Green;
+			lb_m_perc1.ForeColor = Color.Green;
+			lb_m_tam.ForeColor = Color.Green;
+			lb_m_tom.ForeColor = Color.Green;
+			lb_m_crash.ForeColor = Color.Green;
+			lb_m_bass.ForeColor = Color.Green;
+			lb_m_combo1.ForeColor = Color.Green;
+			lb_m_combo2.ForeColor = Color.Green;
+			lb_m_combo3.ForeColor = Color.Green;
+			lb_m_drums.ForeColor = Color.Green;
+			lb_acc.ForeColor = Color.Green;
+			lb_mem.ForeColor = Color.Green;
+			lb_mbass.ForeColor = Color.Green;
+			lb_lbass.ForeColor = Color.Green;
+			gb_var.ForeColor = Color.Green;
+			lb_syncstart.ForeColor = Color.Green;
+			lb_syncstop.ForeColor = Color.Green;
+			lb_onef.ForeColor = Color.Green;
+			lb_solochord.ForeColor = Color.Green;
 			cb_sinus.ForeColor = Color.Green;
 			cb_eff_curr.ForeColor = Color.Green;
 			cb_eff_a.ForeColor = Color.Green;
@@ -563,17 +563,17 @@ namespace OrganizerPro
 			cb_taster.ForeColor = Color.Green;
 			cb_style.ForeColor = Color.Green;
 			gb_beat.ForeColor = Color.Green;
-			groupBox36.ForeColor = Color.Green;
-			groupBox38.ForeColor = Color.Green;
-			groupBox40.ForeColor = Color.Green;
-			groupBox43.ForeColor = Color.Green;
-			groupBox42.ForeColor = Color.Green;
+			gb_part_vol.ForeColor = Color.Green;
+			gb_part_reverb.ForeColor = Color.Green;
+			gb_part_chor.ForeColor = Color.Green;
+			gb_panorama.ForeColor = Color.Green;
+			gb_keyrange.ForeColor = Color.Green;
 			tb_fkey.ForeColor = Color.Green;
 			tb_tkey.ForeColor = Color.Green;
 			cb_part_globtrans.ForeColor = Color.Green;
-			label89.ForeColor = Color.Green;
+			lb_part_trans.ForeColor = Color.Green;
 			tb_part_trans.ForeColor = Color.Green;
-			label88.ForeColor = Color.Green;
+			lb_part_submix.ForeColor = Color.Green;
 			cb_part_muted.ForeColor = Color.Green;
 			
 			// The global preset is found by the number in column 0, not by row index. If several

@@ -20,7 +20,7 @@ public partial class orgpro : Form
         else
         { curr_gp.mute_crash = true; }
 
-        label22.ForeColor = Color.Red;
+        lb_m_crash.ForeColor = Color.Red;
 
         Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3,
             ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash,
@@ -41,7 +41,7 @@ public partial class orgpro : Form
         else
         { curr_gp.mute_toms = true; }
 
-        label21.ForeColor = Color.Red;
+        lb_m_tom.ForeColor = Color.Red;
 
         Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3,
             ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash,
@@ -60,7 +60,7 @@ public partial class orgpro : Form
         else
         { curr_gp.mute_tamb = true; }
 
-        label20.ForeColor = Color.Red;
+        lb_m_tam.ForeColor = Color.Red;
 
         Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3,
             ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash,
@@ -79,7 +79,7 @@ public partial class orgpro : Form
         else
         { curr_gp.mute_perc1 = true; }
 
-        label19.ForeColor = Color.Red;
+        lb_m_perc1.ForeColor = Color.Red;
 
         Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3,
             ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash,
@@ -98,7 +98,7 @@ public partial class orgpro : Form
         else
         { curr_gp.mute_perc2 = true; }
 
-        label18.ForeColor = Color.Red;
+        lb_m_perc2.ForeColor = Color.Red;
 
         Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3,
             ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash,
@@ -117,7 +117,7 @@ public partial class orgpro : Form
         else
         { curr_gp.mute_bass = true; }
 
-        label31.ForeColor = Color.Red;
+        lb_m_bass.ForeColor = Color.Red;
 
         Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3,
             ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash,
@@ -136,7 +136,7 @@ public partial class orgpro : Form
         else
         { curr_gp.mute_combo1 = true; }
 
-        label35.ForeColor = Color.Red;
+        lb_m_combo1.ForeColor = Color.Red;
 
         Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3,
             ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash,
@@ -155,7 +155,7 @@ public partial class orgpro : Form
         else
         { curr_gp.mute_combo2 = true; }
 
-        label37.ForeColor = Color.Red;
+        lb_m_combo2.ForeColor = Color.Red;
 
         Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3,
             ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash,
@@ -174,7 +174,7 @@ public partial class orgpro : Form
         else
         { curr_gp.mute_combo3 = true; }
 
-        label38.ForeColor = Color.Red;
+        lb_m_combo3.ForeColor = Color.Red;
 
         Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3,
             ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash,
@@ -193,7 +193,7 @@ public partial class orgpro : Form
         else
         { curr_gp.mute_drums = true; }
 
-        label39.ForeColor = Color.Red;
+        lb_m_drums.ForeColor = Color.Red;
 
         Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3,
             ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash,
@@ -212,7 +212,7 @@ public partial class orgpro : Form
         else
         { curr_gp.acc = true; }
 
-        label36.ForeColor = Color.Red;
+        lb_acc.ForeColor = Color.Red;
 
         Calsaza_Display.acc(ref curr_gp, ref pb_acc);
 
@@ -229,7 +229,7 @@ public partial class orgpro : Form
         else
         { curr_gp.memory = true; }
 
-        label32.ForeColor = Color.Red;
+        lb_mem.ForeColor = Color.Red;
 
         Calsaza_Display.memory(ref curr_gp, ref pb_mem);
 
@@ -246,7 +246,7 @@ public partial class orgpro : Form
         else
         { curr_gp.manbass = true; }
 
-        label25.ForeColor = Color.Red;
+        lb_mbass.ForeColor = Color.Red;
 
         Calsaza_Display.manbass(ref curr_gp, ref pb_mbass);
 
@@ -263,7 +263,7 @@ public partial class orgpro : Form
         else
         { curr_gp.lowbass = true; }
 
-        label27.ForeColor = Color.Red;
+        lb_lbass.ForeColor = Color.Red;
 
         Calsaza_Display.lowbass(ref curr_gp, ref pb_lbass);
 
@@ -283,7 +283,7 @@ public partial class orgpro : Form
         else
         { curr_gp.style_var = 0; }
 
-        groupBox13.ForeColor = Color.Red;
+        gb_var.ForeColor = Color.Red;
 
         Calsaza_Display.style_var(ref curr_gp, ref pb_var12, ref pb_var34);
 
@@ -302,7 +302,7 @@ public partial class orgpro : Form
         else
         { curr_gp.style_var = 2; }
 
-        groupBox13.ForeColor = Color.Red;
+        gb_var.ForeColor = Color.Red;
 
         Calsaza_Display.style_var(ref curr_gp, ref pb_var12, ref pb_var34);
 
@@ -326,7 +326,7 @@ public partial class orgpro : Form
         else
         { curr_gp.single = true; }
 
-        label24.ForeColor = Color.Red;
+        lb_onef.ForeColor = Color.Red;
 
         Calsaza_Display.single(ref curr_gp, ref pb_onef, ref cb_onefinger);
 
@@ -365,7 +365,7 @@ public partial class orgpro : Form
         else
         { curr_gp.solochord = true; }
 
-        label26.ForeColor = Color.Red;
+        lb_solochord.ForeColor = Color.Red;
 
         Calsaza_Display.solochord(ref curr_gp, ref pb_solochord, ref cb_solochord);
 
@@ -397,7 +397,7 @@ public partial class orgpro : Form
         else
         { curr_gp.sync_start = true; }
 
-        label34.ForeColor = Color.Red;
+        lb_syncstart.ForeColor = Color.Red;
 
         Calsaza_Display.sync_start(ref curr_gp, ref pb_syncstart);
 
@@ -414,7 +414,7 @@ public partial class orgpro : Form
         else
         { curr_gp.sync_stop = true; }
 
-        label33.ForeColor = Color.Red;
+        lb_syncstop.ForeColor = Color.Red;
 
         Calsaza_Display.sync_stop(ref curr_gp, ref pb_syncstop);
 
@@ -440,7 +440,7 @@ public partial class orgpro : Form
 
         curr_part.panorama = pvalue;
 
-        groupBox43.ForeColor = Color.Red;
+        gb_panorama.ForeColor = Color.Red;
         
 
         Calsaza_Display.panorama_layer(ref curr_part, ref panorama);
@@ -464,7 +464,7 @@ public partial class orgpro : Form
         curr_part.from_key = keynr;
 
         tb_fkey.ForeColor = Color.Red;
-        groupBox42.ForeColor = Color.Red;
+        gb_keyrange.ForeColor = Color.Red;
 
         Calsaza_Display.from_key(ref curr_part, ref tb_fkey);
         Calsaza_Display.keyboard_layer(ref curr_part, ref keyrange);
@@ -487,7 +487,7 @@ public partial class orgpro : Form
         curr_part.to_key = keynr;
 
         tb_tkey.ForeColor = Color.Red;
-        groupBox42.ForeColor = Color.Red;
+        gb_keyrange.ForeColor = Color.Red;
 
         Calsaza_Display.to_key(ref curr_part, ref tb_tkey);
         Calsaza_Display.keyboard_layer(ref curr_part, ref keyrange);
@@ -550,7 +550,7 @@ public partial class orgpro : Form
         if (keynr > 0)
         {
 
-            groupBox42.ForeColor = Color.Red;
+            gb_keyrange.ForeColor = Color.Red;
 
             if (y < 19)
             {
@@ -613,7 +613,7 @@ public partial class orgpro : Form
         {
             pvalue = false;
 
-            label89.ForeColor = Color.Red;
+            lb_part_trans.ForeColor = Color.Red;
             tb_part_trans.ForeColor = Color.Red;
 
             curr_part.transpose = tvalue;
@@ -647,7 +647,7 @@ public partial class orgpro : Form
         {
             pvalue = false;
 
-            label89.ForeColor = Color.Red;
+            lb_part_trans.ForeColor = Color.Red;
             tb_part_trans.ForeColor = Color.Red;
 
             curr_part.transpose = tvalue;
@@ -682,7 +682,7 @@ public partial class orgpro : Form
         {
             pvalue = false;
 
-            label89.ForeColor = Color.Red;
+            lb_part_trans.ForeColor = Color.Red;
             tb_part_trans.ForeColor = Color.Red;
 
             curr_part.transpose = ivalue;

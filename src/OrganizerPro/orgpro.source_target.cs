@@ -22,17 +22,17 @@ namespace OrganizerPro
         {
             // Reset these labels and controls to green on every click, before any part is loaded,
             // so colours set elsewhere do not carry over to the newly selected part.
-            groupBox36.ForeColor = Color.Green;
-            groupBox38.ForeColor = Color.Green;
-            groupBox40.ForeColor = Color.Green;
-            groupBox43.ForeColor = Color.Green;
-            groupBox42.ForeColor = Color.Green;
+            gb_part_vol.ForeColor = Color.Green;
+            gb_part_reverb.ForeColor = Color.Green;
+            gb_part_chor.ForeColor = Color.Green;
+            gb_panorama.ForeColor = Color.Green;
+            gb_keyrange.ForeColor = Color.Green;
             tb_fkey.ForeColor = Color.Green;
             tb_tkey.ForeColor = Color.Green;
             cb_part_globtrans.ForeColor = Color.Green;
-            label89.ForeColor = Color.Green;
+            lb_part_trans.ForeColor = Color.Green;
             tb_part_trans.ForeColor = Color.Green;
-            label88.ForeColor = Color.Green;
+            lb_part_submix.ForeColor = Color.Green;
             cb_part_muted.ForeColor = Color.Green;
             // Both counts must be checked: with a single grid row (the new-row placeholder when
             // AllowUserToAddRows is on) there is no part row to select. A selected placeholder

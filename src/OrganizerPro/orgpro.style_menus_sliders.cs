@@ -615,7 +615,7 @@ namespace OrganizerPro
         /// </summary>
         private void trb_subm_om_Scroll(object sender, EventArgs e)
         {
-            groupBox27.ForeColor = Color.Red;
+            gb_subm_om.ForeColor = Color.Red;
             curr_gp.submix_om = trb_subm_om.Value;
             // curr_gp must already hold the new value, because the display helper reads it from
             // curr_gp.
@@ -643,7 +643,7 @@ namespace OrganizerPro
 
         private void trb_subm_um_Scroll(object sender, EventArgs e)
         {
-            groupBox23.ForeColor = Color.Red;
+            gb_subm_um.ForeColor = Color.Red;
             curr_gp.submix_um = trb_subm_um.Value;
             int_calsaza.Calsaza_Display.submix_um(ref curr_gp, ref trb_subm_um, ref lb_submix_um);
 
@@ -656,7 +656,7 @@ namespace OrganizerPro
 
         private void trb_subm_ped_Scroll(object sender, EventArgs e)
         {
-            groupBox21.ForeColor = Color.Red;
+            gb_subm_ped.ForeColor = Color.Red;
             curr_gp.submix_ped = trb_subm_ped.Value;
             int_calsaza.Calsaza_Display.submix_ped(ref curr_gp, ref trb_subm_ped, ref lb_submix_ped);
 
@@ -669,7 +669,7 @@ namespace OrganizerPro
 
         private void trb_subm_seq_Scroll(object sender, EventArgs e)
         {
-            groupBox19.ForeColor = Color.Red;
+            gb_subm_seq.ForeColor = Color.Red;
             curr_gp.submix_seq = trb_subm_seq.Value;
             int_calsaza.Calsaza_Display.submix_seq(ref curr_gp, ref trb_subm_seq, ref lb_submix_seq);
 
@@ -686,7 +686,7 @@ namespace OrganizerPro
         /// </summary>
         private void trb_part_vol_Scroll(object sender, EventArgs e)
         {
-            groupBox36.ForeColor = Color.Red;
+            gb_part_vol.ForeColor = Color.Red;
             curr_part.volume = trb_part_vol.Value;
             int_calsaza.Calsaza_Display.part_vol(ref curr_part, ref trb_part_vol, ref lb_part_vol);
 
@@ -709,7 +709,7 @@ namespace OrganizerPro
         /// </summary>
         private void trb_part_reverb_Scroll(object sender, EventArgs e)
         {
-            groupBox38.ForeColor = Color.Red;
+            gb_part_reverb.ForeColor = Color.Red;
             curr_part.reverb = trb_part_reverb.Value;
             int_calsaza.Calsaza_Display.part_rev(ref curr_part, ref trb_part_reverb, ref lb_part_reverb);
 
@@ -722,7 +722,7 @@ namespace OrganizerPro
 
         private void trb_part_chor_Scroll(object sender, EventArgs e)
         {
-            groupBox40.ForeColor = Color.Red;
+            gb_part_chor.ForeColor = Color.Red;
             curr_part.chorus = trb_part_chor.Value;
             int_calsaza.Calsaza_Display.part_chor(ref curr_part, ref trb_part_chor, ref lb_part_chor);
 
@@ -739,7 +739,7 @@ namespace OrganizerPro
         /// </summary>
         private void trb_bass_Scroll(object sender, EventArgs e)
         {
-            groupBox2.ForeColor = Color.Red;
+            gb_bass.ForeColor = Color.Red;
             curr_gp.vol_bass = trb_bass.Value;
             int_calsaza.Calsaza_Display.vol_bass(ref curr_gp, ref trb_bass, ref lb_bass);
 
@@ -752,7 +752,7 @@ namespace OrganizerPro
 
         private void trb_combo1_Scroll(object sender, EventArgs e)
         {
-            groupBox4.ForeColor = Color.Red;
+            gb_combo1.ForeColor = Color.Red;
             curr_gp.vol_combo1 = trb_combo1.Value;
             int_calsaza.Calsaza_Display.vol_combo1(ref curr_gp, ref trb_combo1, ref lb_combo1);
 
@@ -765,7 +765,7 @@ namespace OrganizerPro
 
         private void trb_combo2_Scroll(object sender, EventArgs e)
         {
-            groupBox6.ForeColor = Color.Red;
+            gb_combo2.ForeColor = Color.Red;
             curr_gp.vol_combo2 = trb_combo2.Value;
             int_calsaza.Calsaza_Display.vol_combo2(ref curr_gp, ref trb_combo2, ref lb_combo2);
 
@@ -778,7 +778,7 @@ namespace OrganizerPro
 
         private void trb_combo3_Scroll(object sender, EventArgs e)
         {
-            groupBox8.ForeColor = Color.Red;
+            gb_combo3.ForeColor = Color.Red;
             curr_gp.vol_combo3 = trb_combo3.Value;
             int_calsaza.Calsaza_Display.vol_combo3(ref curr_gp, ref trb_combo3, ref lb_combo3);
 
@@ -791,7 +791,7 @@ namespace OrganizerPro
 
         private void trb_drums_Scroll(object sender, EventArgs e)
         {
-            groupBox10.ForeColor = Color.Red;
+            gb_drums.ForeColor = Color.Red;
             curr_gp.vol_drums = trb_drums.Value;
             int_calsaza.Calsaza_Display.vol_drums(ref curr_gp, ref trb_drums, ref lb_drums);
 
@@ -859,7 +859,7 @@ namespace OrganizerPro
                 curr_gp.mute_bassdrums = true;
             }
 
-            label15.ForeColor = Color.Red;
+            lb_m_bdrum.ForeColor = Color.Red;
 
             int_calsaza.Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3, ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash, ref pb_m_tom, ref pb_m_tam, ref pb_m_perc1, ref pb_m_perc2);
 
@@ -883,7 +883,7 @@ namespace OrganizerPro
             {
                 curr_gp.mute_snare = true;
             }
-            label16.ForeColor = Color.Red;
+            lb_m_snare.ForeColor = Color.Red;
 
             int_calsaza.Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3, ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash, ref pb_m_tom, ref pb_m_tam, ref pb_m_perc1, ref pb_m_perc2);
 
@@ -907,7 +907,7 @@ namespace OrganizerPro
             {
                 curr_gp.mute_hihat = true;
             }
-            label17.ForeColor = Color.Red;
+            lb_m_hihat.ForeColor = Color.Red;
 
             int_calsaza.Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3, ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash, ref pb_m_tom, ref pb_m_tam, ref pb_m_perc1, ref pb_m_perc2);
 

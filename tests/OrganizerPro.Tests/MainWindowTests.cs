@@ -225,7 +225,7 @@ namespace OrganizerPro.Tests
                 Assert.Equal(60, ui.field<TrackBar>(f, "trb_bass").Value);
                 Assert.Equal("60", ui.field<Label>(f, "lb_bass").Text);
                 Assert.Equal("1", ui.field<ComboBox>(f, "cb_taster").Text);
-                Assert.Equal(Color.Green, ui.field<GroupBox>(f, "groupBox2").ForeColor);
+                Assert.Equal(Color.Green, ui.field<GroupBox>(f, "gb_bass").ForeColor);
                 // The muted third part is listed only on request.
                 Assert.Equal(2, data.rows(parts, "Part").Count);
                 ui.field<CheckBox>(f, "cb_show_muted").Checked = true;
@@ -279,7 +279,7 @@ namespace OrganizerPro.Tests
                 Assert.Equal("45", ui.field<TextBox>(f, "tb_fkey").Text);
                 Assert.Equal("96", ui.field<TextBox>(f, "tb_tkey").Text);
                 Assert.Equal("12", ui.field<TextBox>(f, "tb_part_trans").Text);
-                foreach (string c in new[] { "groupBox2", "label22", "cb_taster", "groupBox42", "groupBox43", "label89" })
+                foreach (string c in new[] { "gb_bass", "lb_m_crash", "cb_taster", "gb_keyrange", "gb_panorama", "lb_part_trans" })
                     Assert.Equal(Color.Red, ui.field<Control>(f, c).ForeColor);
                 Assert.Equal(Color.LightGray, ui.field<DataGridView>(f, "dg_gp").SelectedRows[0].DefaultCellStyle.BackColor);
                 Assert.Equal(Color.LightGray, ui.field<DataGridView>(f, "dg_parts").SelectedRows[0].DefaultCellStyle.BackColor);
