@@ -459,9 +459,7 @@ public partial class orgpro : Form
     {
         // Sets the lowest possible key without checking to_key, since 0 can never exceed any upper
         // bound.
-        int keynr = 0;
-
-        curr_part.from_key = keynr;
+        curr_part.from_key = 0;
 
         tb_fkey.ForeColor = Color.Red;
         gb_keyrange.ForeColor = Color.Red;
@@ -482,9 +480,7 @@ public partial class orgpro : Form
     private void pb_to_max_MouseDown(object sender, MouseEventArgs e)
     {
         // Sets the highest possible key, 127, which can never fall below any lower bound.
-        int keynr = 127;
-
-        curr_part.to_key = keynr;
+        curr_part.to_key = 127;
 
         tb_tkey.ForeColor = Color.Red;
         gb_keyrange.ForeColor = Color.Red;

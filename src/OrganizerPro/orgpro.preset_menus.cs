@@ -1009,8 +1009,7 @@ namespace OrganizerPro
                         {
                             if(mp.sound_bank == bnk_nr && mp.sound_nr == snd_nr)
                             {
-                                int_calsaza.Calsaza_MapPreset t_mp = mp;
-                                target_bf.map.Add(t_mp);
+                                target_bf.map.Add(mp);
                                 // Red is set for each preset that is kept as well.
                                 tb_map_target.ForeColor = Color.Red;
                             }

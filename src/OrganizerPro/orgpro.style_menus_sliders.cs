@@ -298,128 +298,112 @@ namespace OrganizerPro
                         {
                             if (style0.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style0 style00 = style0;
-                                target_bf.sty0.Add(style00);
+                                target_bf.sty0.Add(style0);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style1 style1 in minestylsty1)
                         {
                             if (style1.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style1 style11 = style1;
-                                target_bf.sty1.Add(style11);
+                                target_bf.sty1.Add(style1);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style2 style2 in minestylsty2)
                         {
                             if (style2.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style2 style22 = style2;
-                                target_bf.sty2.Add(style22);
+                                target_bf.sty2.Add(style2);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style3 style3 in minestylsty3)
                         {
                             if (style3.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style3 style33 = style3;
-                                target_bf.sty3.Add(style33);
+                                target_bf.sty3.Add(style3);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style4 style4 in minestylsty4)
                         {
                             if (style4.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style4 style44 = style4;
-                                target_bf.sty4.Add(style44);
+                                target_bf.sty4.Add(style4);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style5 style5 in minestylsty5)
                         {
                             if (style5.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style5 style55 = style5;
-                                target_bf.sty5.Add(style55);
+                                target_bf.sty5.Add(style5);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style6 style6 in minestylsty6)
                         {
                             if (style6.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style6 style66 = style6;
-                                target_bf.sty6.Add(style66);
+                                target_bf.sty6.Add(style6);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style7 style7 in minestylsty7)
                         {
                             if (style7.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style7 style77 = style7;
-                                target_bf.sty7.Add(style77);
+                                target_bf.sty7.Add(style7);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style8 style8 in minestylsty8)
                         {
                             if (style8.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style8 style88 = style8;
-                                target_bf.sty8.Add(style88);
+                                target_bf.sty8.Add(style8);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style9 style9 in minestylsty9)
                         {
                             if (style9.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style9 style99 = style9;
-                                target_bf.sty9.Add(style99);
+                                target_bf.sty9.Add(style9);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Stylea stylea in minestylstya)
                         {
                             if (stylea.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Stylea styleaa = stylea;
-                                target_bf.stya.Add(styleaa);
+                                target_bf.stya.Add(stylea);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Styleb styleb in minestylstyb)
                         {
                             if (styleb.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Styleb stylebb = styleb;
-                                target_bf.styb.Add(stylebb);
+                                target_bf.styb.Add(styleb);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Stylec stylec in minestylstyc)
                         {
                             if (stylec.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Stylec stylecc = stylec;
-                                target_bf.styc.Add(stylecc);
+                                target_bf.styc.Add(stylec);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Styled styled in minestylstyd)
                         {
                             if (styled.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Styled styledd = styled;
-                                target_bf.styd.Add(styledd);
+                                target_bf.styd.Add(styled);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Stylee stylee in minestylstye)
                         {
                             if (stylee.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Stylee styleee = stylee;
-                                target_bf.stye.Add(styleee);
+                                target_bf.stye.Add(stylee);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Stylef stylef in minestylstyf)
                         {
                             if (stylef.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Stylef stylefg = stylef;
-                                target_bf.styf.Add(stylefg);
+                                target_bf.styf.Add(stylef);
                             }
                         }
                     }
