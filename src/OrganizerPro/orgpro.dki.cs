@@ -299,9 +299,9 @@ namespace OrganizerPro {
                     sw = true;
                     // The kit is dropped when its number matches any selected row. Every kit
                     // sharing that number goes, too.
-                    foreach (DataGridViewRow dkio in dg_dki_target.Rows) {
-                        if (dkio.Selected) {
-                            tgt_nr = Convert.ToInt32(dkio.Cells["Nr."].Value.ToString());
+                    foreach (DataGridViewRow dr in dg_dki_target.Rows) {
+                        if (dr.Selected) {
+                            tgt_nr = Convert.ToInt32(dr.Cells["Nr."].Value.ToString());
                             if (tgt_nr == item.nr) {
                                 sw = false;
                                 tgt_filled[tgt_nr] = false;

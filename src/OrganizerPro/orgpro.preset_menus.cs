@@ -813,12 +813,12 @@ namespace OrganizerPro
                 string[] row = new string[2];
                 if (ops.inst_eff() == "ep")
                 {
-                    foreach (int_calsaza.Calsaza_EffectPreset efect_p in target_bf.ep)
+                    foreach (int_calsaza.Calsaza_EffectPreset ep in target_bf.ep)
                     {
-                        row[0] = efect_p.nr.ToString("D2");
-                        row[1] = efect_p.name;
+                        row[0] = ep.nr.ToString("D2");
+                        row[1] = ep.name;
                         dg_eff_target.Rows.Add(row);
-                        tgt_filled[efect_p.nr] = true;
+                        tgt_filled[ep.nr] = true;
                     }
                 }
                 else

@@ -13,11 +13,11 @@ namespace OrganizerPro
     {
         private void move_map_Click(object sender, EventArgs e)
         {
-            List<int_calsaza.Calsaza_MapPreset> mines = new List<int_calsaza.Calsaza_MapPreset>();
+            List<int_calsaza.Calsaza_MapPreset> map_list = new List<int_calsaza.Calsaza_MapPreset>();
             if (dg_map_target.SelectedRows.Count > 0)
             {
                 tb_map_target.ForeColor = Color.Red;
-                mines.Clear();
+                map_list.Clear();
                 int bank, number;
                 foreach (DataGridViewRow row in dg_map_target.Rows)
                 {
@@ -35,7 +35,7 @@ namespace OrganizerPro
                             // map holds duplicates, the dialog receives each of them.
                             if (bank == entry.sound_bank && number == entry.sound_nr)
                             {
-                                mines.Add(entry);
+                                map_list.Add(entry);
                             }
                         }
                     }
@@ -43,7 +43,7 @@ namespace OrganizerPro
                 // The dialog works on the collected entries and on this form. target_bf.map is
                 // read again only after ShowDialog returns, so the refill below sees whatever the
                 // dialog changed.
-                org_move_map maps_form = new org_move_map(mines, this);
+                org_move_map maps_form = new org_move_map(map_list, this);
                 maps_form.ShowDialog();  //show the dialog
 
                 // tgt_filled is indexed by bank * 128 + nr, so it must hold at least 17001 slots.
@@ -93,11 +93,11 @@ namespace OrganizerPro
 
         private void edit_map_Click(object sender, EventArgs e)
         {
-            List<int_calsaza.Calsaza_MapPreset> mines = new List<int_calsaza.Calsaza_MapPreset>();
+            List<int_calsaza.Calsaza_MapPreset> map_list = new List<int_calsaza.Calsaza_MapPreset>();
             if (dg_map_target.SelectedRows.Count > 0)
             {
                 tb_map_target.ForeColor = Color.Red;
-                mines.Clear();
+                map_list.Clear();
                 int bank, number;
                 foreach (DataGridViewRow row in dg_map_target.Rows)
                 {
@@ -109,12 +109,12 @@ namespace OrganizerPro
                             number = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
                             if (bank == entry.sound_bank && number == entry.sound_nr)
                             {
-                                mines.Add(entry);
+                                map_list.Add(entry);
                             }
                         }
                     }
                 }
-                org_edit_map maps_form = new org_edit_map(mines, this);
+                org_edit_map maps_form = new org_edit_map(map_list, this);
                 maps_form.ShowDialog();  //show the dialog
 
                 // The same reset and rebuild of tgt_filled as after the move dialog. The array
