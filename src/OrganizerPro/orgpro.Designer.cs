@@ -430,7 +430,7 @@
             this.btn_sgp_save = new System.Windows.Forms.Button();
             this.cb_style = new System.Windows.Forms.ComboBox();
             this.gb_beat = new System.Windows.Forms.GroupBox();
-            this.tbr_beat = new System.Windows.Forms.TrackBar();
+            this.trb_beat = new System.Windows.Forms.TrackBar();
             this.pb_from_min = new System.Windows.Forms.PictureBox();
             this.pb_to_max = new System.Windows.Forms.PictureBox();
             this.lb_val = new System.Windows.Forms.Label();
@@ -705,7 +705,7 @@
             ((System.ComponentModel.ISupportInitialize)(this.dg_sty_target)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_map_source)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_map_target)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tbr_beat)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trb_beat)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_from_min)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_to_max)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_gsp_target)).BeginInit();
@@ -2237,7 +2237,7 @@
             // 
             this.gb_beat.Controls.Add(this.label13);
             this.gb_beat.Controls.Add(this.tb_beat);
-            this.gb_beat.Controls.Add(this.tbr_beat);
+            this.gb_beat.Controls.Add(this.trb_beat);
             resources.ApplyResources(this.gb_beat, "gb_beat");
             this.gb_beat.Name = "gb_beat";
             // 
@@ -2252,13 +2252,13 @@
             this.tb_beat.Name = "tb_beat";
             this.tb_beat.ReadOnly = true;
             // 
-            // tbr_beat
+            // trb_beat
             // 
-            this.tbr_beat.Maximum = 255;
-            this.tbr_beat.TickFrequency = 16;
-            resources.ApplyResources(this.tbr_beat, "tbr_beat");
-            this.tbr_beat.Name = "tbr_beat";
-            this.tbr_beat.Scroll += new System.EventHandler(this.tbr_beat_Scroll);
+            this.trb_beat.Maximum = 255;
+            this.trb_beat.TickFrequency = 16;
+            resources.ApplyResources(this.trb_beat, "trb_beat");
+            this.trb_beat.Name = "trb_beat";
+            this.trb_beat.Scroll += new System.EventHandler(this.trb_beat_Scroll);
             // 
             // groupBox1
             // 
@@ -4791,7 +4791,7 @@
             ((System.ComponentModel.ISupportInitialize)(this.dg_sty_target)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_map_source)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_map_target)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tbr_beat)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trb_beat)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_from_min)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_to_max)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_gsp_target)).EndInit();

@@ -468,7 +468,7 @@ namespace OrganizerPro
     private Button btn_sgp_save;
     private ComboBox cb_style;
     private GroupBox gb_beat;
-    private TrackBar tbr_beat;
+    private TrackBar trb_beat;
     private PictureBox pb_from_min;
     private PictureBox pb_to_max;
     private Label lb_val;

@@ -652,7 +652,7 @@ namespace OrganizerPro
 			}	
 
 				Calsaza_Display.stylename(ref curr_gp, ref cb_style);
-				Calsaza_Display.tempo(ref curr_gp, ref tb_beat, ref tbr_beat);
+				Calsaza_Display.tempo(ref curr_gp, ref tb_beat, ref trb_beat);
 				Calsaza_Display.vol_bass(ref curr_gp, ref trb_bass, ref lb_bass);
 				Calsaza_Display.vol_combo1(ref curr_gp, ref trb_combo1, ref lb_combo1);
 				Calsaza_Display.vol_combo2(ref curr_gp, ref trb_combo2, ref lb_combo2);

@@ -65,9 +65,9 @@ namespace OrganizerPro
                 dg_sty_source.Columns[5].Name = "GrName";
                 dg_sty_source.Columns[1].Name = "Name";
                 string[] row = new string[6];
-                int li;
+                int ibank;
                 int grp;
-                int pl;
+                int iposition;
                 foreach (Calsaza_Stylec c in source_bf.styc)
                 {
                     p += 1;
@@ -80,12 +80,12 @@ namespace OrganizerPro
                     // Style numbers are split into bank, group and position, with 128 styles per
                     // bank and 4 per group. Example: nr 300 gives bank 3 (300/128 + 1), group 12
                     // ((300 % 128)/4 + 1 = 44/4 + 1) and position 300 - 256 - 44 + 1 = 1.
-                    li = (c.nr / 128) + 1;
-                    row[2] = li.ToString();
+                    ibank = (c.nr / 128) + 1;
+                    row[2] = ibank.ToString();
                     grp = ((c.nr % 128) / 4) + 1;
                     row[3] = grp.ToString();
-                    pl = c.nr - ((li - 1) * 128) - ((grp - 1) * 4) + 1;
-                    row[4] = pl.ToString();
+                    iposition = c.nr - ((ibank - 1) * 128) - ((grp - 1) * 4) + 1;
+                    row[4] = iposition.ToString();
                     row[5] = Calsaza_Display.style_group(grp);
                     row[1] = c.name;
                     dg_sty_source.Rows.Add(row);
@@ -142,9 +142,9 @@ namespace OrganizerPro
                     dg_sty_target.Columns[5].Name = "GrName";
                     dg_sty_target.Columns[1].Name = "Name";
                     string[] row = new string[6];
-                    int li;
+                    int ibank;
                     int grp;
-                    int pl;
+                    int iposition;
                     foreach (Calsaza_Stylec c in target_bf.styc)
                     {
                         p += 1;
@@ -154,12 +154,12 @@ namespace OrganizerPro
                         row[1] = c.name;
                         // Same bank/group/position split as the source list: 128 styles per bank
                         // and 4 per group.
-                        li = (c.nr / 128) + 1;
-                        row[2] = li.ToString();
+                        ibank = (c.nr / 128) + 1;
+                        row[2] = ibank.ToString();
                         grp = ((c.nr % 128) / 4) + 1;
                         row[3] = grp.ToString();
-                        pl = c.nr - ((li - 1) * 128) - ((grp - 1) * 4) + 1;
-                        row[4] = pl.ToString();
+                        iposition = c.nr - ((ibank - 1) * 128) - ((grp - 1) * 4) + 1;
+                        row[4] = iposition.ToString();
                         row[5] = Calsaza_Display.style_group(grp);
                         row[1] = c.name;
                         dg_sty_target.Rows.Add(row);

@@ -814,10 +814,10 @@ namespace OrganizerPro
         /// The tempo goes to curr_gp, to the text box and to the Beat cell of each selected row, so
         /// all three show the same value.
         /// </summary>
-        private void tbr_beat_Scroll(object sender, EventArgs e)
+        private void trb_beat_Scroll(object sender, EventArgs e)
         {
             gb_beat.ForeColor = Color.Red;
-            curr_gp.tempo = tbr_beat.Value;
+            curr_gp.tempo = trb_beat.Value;
             tb_beat.Text = curr_gp.tempo.ToString();
 
             foreach (DataGridViewRow row in dg_gp.SelectedRows)
