@@ -24,8 +24,8 @@ namespace OrganizerPro.Tests
             try
             {
                 Assert.Same(ui.field<TabPage>(f, "tab_start"), ui.field<TabControl>(f, "tab_presets").SelectedTab);
-                Assert.Equal(0, ui.field<TreeView>(f, "treeView1").Nodes.Count);
-                Assert.False(ui.field<Button>(f, "bnt_scan").Enabled);
+                Assert.Equal(0, ui.field<TreeView>(f, "tv_files").Nodes.Count);
+                Assert.False(ui.field<Button>(f, "bn_scan").Enabled);
                 Assert.False(ui.field<Button>(f, "bn_trtgt_store").Enabled);
                 Assert.False(ui.field<Button>(f, "btn_sgp_save").Enabled);
                 Assert.True(Calsaza_Styles.get_styles_present());
@@ -47,11 +47,11 @@ namespace OrganizerPro.Tests
             try
             {
                 f = data.main_window();
-                TreeView tree = ui.field<TreeView>(f, "treeView1");
+                TreeView tree = ui.field<TreeView>(f, "tv_files");
                 Assert.Equal(7, tree.Nodes.Count);
                 Assert.Equal("a.pre", tree.Nodes[0].Nodes[0].Text);
                 Assert.Equal("b.mix", tree.Nodes[1].Nodes[0].Text);
-                Assert.True(ui.field<Button>(f, "bnt_scan").Enabled);
+                Assert.True(ui.field<Button>(f, "bn_scan").Enabled);
                 Assert.Equal(dir + "\\new_tr.pre", ui.field<TextBox>(f, "tb_tr_target").Text);
             }
             finally
@@ -79,7 +79,7 @@ namespace OrganizerPro.Tests
         /// <summary>The file names under each category node of the tree (sorted), category by category.</summary>
         static string listing(orgpro f)
         {
-            return string.Join("|", ui.field<TreeView>(f, "treeView1").Nodes.Cast<TreeNode>()
+            return string.Join("|", ui.field<TreeView>(f, "tv_files").Nodes.Cast<TreeNode>()
                 .Select(n => string.Join(",", n.Nodes.Cast<TreeNode>().Select(c => c.Text).OrderBy(t => t))));
         }
 
@@ -124,8 +124,8 @@ namespace OrganizerPro.Tests
         {
             orgpro f = data.main_window();
             ui.field<TextBox>(f, "tb_dir").Text = dir;
-            ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
-            TreeView tree = ui.field<TreeView>(f, "treeView1");
+            ui.call(f, "bn_scan_Click", null, EventArgs.Empty);
+            TreeView tree = ui.field<TreeView>(f, "tv_files");
             Assert.Empty(ui.modal(() => tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == name)));
             return f;
         }
@@ -140,20 +140,20 @@ namespace OrganizerPro.Tests
             orgpro f = data.main_window();
             try
             {
-                Assert.Single(ui.modal(() => ui.call(f, "button1_Click", null, EventArgs.Empty), on_dialog: folder(dir)));
+                Assert.Single(ui.modal(() => ui.call(f, "bn_dir_select_Click", null, EventArgs.Empty), on_dialog: folder(dir)));
                 Assert.Equal(dir, ui.field<TextBox>(f, "tb_dir").Text);
                 Assert.Equal(dir, GlobFileIO.sw_environment.get_param(1, "OP_CURRSOURCEDIR"));
                 Assert.Equal("a.pre|b.mix|||c.set||d.all", listing(f));
-                Assert.True(ui.field<Button>(f, "bnt_scan").Enabled);
+                Assert.True(ui.field<Button>(f, "bn_scan").Enabled);
                 Assert.Equal(dir + "\\new.set", ui.field<TextBox>(f, "tb_gsp_target").Text);
 
                 File.WriteAllBytes(Path.Combine(dir, "e.pre"), new byte[0]);
                 File.Delete(Path.Combine(dir, "b.mix"));
-                ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+                ui.call(f, "bn_scan_Click", null, EventArgs.Empty);
                 Assert.Equal("a.pre,e.pre||||c.set||d.all", listing(f));
 
                 Directory.Delete(dir, true);
-                ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+                ui.call(f, "bn_scan_Click", null, EventArgs.Empty);
                 Assert.Equal("", listing(f));
                 Assert.EndsWith(Properties.Resources.m_notpresent, ui.field<ToolStripStatusLabel>(f, "toolStripStatusLabel1").Text);
             }
@@ -194,7 +194,7 @@ namespace OrganizerPro.Tests
                 Assert.False(ui.field<TabPage>(f, "tab_map").Enabled);
 
                 // A category node is no file: only the status line tells so.
-                TreeView tree = ui.field<TreeView>(f, "treeView1");
+                TreeView tree = ui.field<TreeView>(f, "tv_files");
                 tree.SelectedNode = tree.Nodes[0];
                 Assert.Equal(Properties.Resources.m_fileselect, ui.field<ToolStripStatusLabel>(f, "toolStripStatusLabel1").Text);
                 Assert.Equal(2, data.rows(ui.field<DataGridView>(f, "dg_gp"), "Nr.").Count);
@@ -225,7 +225,7 @@ namespace OrganizerPro.Tests
                 Assert.Equal(60, ui.field<TrackBar>(f, "trb_bass").Value);
                 Assert.Equal("60", ui.field<Label>(f, "lb_bass").Text);
                 Assert.Equal("1", ui.field<ComboBox>(f, "cb_taster").Text);
-                Assert.Equal(Color.Green, ui.field<GroupBox>(f, "groupBox2").ForeColor);
+                Assert.Equal(Color.Green, ui.field<GroupBox>(f, "gb_bass").ForeColor);
                 // The muted third part is listed only on request.
                 Assert.Equal(2, data.rows(parts, "Part").Count);
                 ui.field<CheckBox>(f, "cb_show_muted").Checked = true;
@@ -261,7 +261,7 @@ namespace OrganizerPro.Tests
             try
             {
                 // A rescan walks the listed names; the file to save stays dir\a.pre.
-                ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+                ui.call(f, "bn_scan_Click", null, EventArgs.Empty);
 
                 TrackBar bass = ui.field<TrackBar>(f, "trb_bass");
                 bass.Value = 77;
@@ -279,7 +279,7 @@ namespace OrganizerPro.Tests
                 Assert.Equal("45", ui.field<TextBox>(f, "tb_fkey").Text);
                 Assert.Equal("96", ui.field<TextBox>(f, "tb_tkey").Text);
                 Assert.Equal("12", ui.field<TextBox>(f, "tb_part_trans").Text);
-                foreach (string c in new[] { "groupBox2", "label22", "cb_taster", "groupBox42", "groupBox43", "label89" })
+                foreach (string c in new[] { "gb_bass", "lb_m_crash", "cb_taster", "gb_keyrange", "gb_panorama", "lb_part_trans" })
                     Assert.Equal(Color.Red, ui.field<Control>(f, c).ForeColor);
                 Assert.Equal(Color.LightGray, ui.field<DataGridView>(f, "dg_gp").SelectedRows[0].DefaultCellStyle.BackColor);
                 Assert.Equal(Color.LightGray, ui.field<DataGridView>(f, "dg_parts").SelectedRows[0].DefaultCellStyle.BackColor);
@@ -313,10 +313,10 @@ namespace OrganizerPro.Tests
             try
             {
                 ui.field<TextBox>(f, "tb_dir").Text = dir;
-                ui.call(f, "bnt_scan_Click", null, EventArgs.Empty);
+                ui.call(f, "bn_scan_Click", null, EventArgs.Empty);
                 // Windows lists X.ALL under "*.all"; Mono's file search is case-sensitive, so the
                 // node is put where that scan puts it.
-                TreeView tree = ui.field<TreeView>(f, "treeView1");
+                TreeView tree = ui.field<TreeView>(f, "tv_files");
                 tree.SelectedNode = tree.Nodes[6].Nodes.Add("X.ALL");
                 TrackBar bass = ui.field<TrackBar>(f, "trb_bass");
                 bass.Value = 77;

@@ -13,11 +13,11 @@ namespace OrganizerPro
     {
         private void move_map_Click(object sender, EventArgs e)
         {
-            List<int_calsaza.Calsaza_MapPreset> mines = new List<int_calsaza.Calsaza_MapPreset>();
+            List<int_calsaza.Calsaza_MapPreset> map_list = new List<int_calsaza.Calsaza_MapPreset>();
             if (dg_map_target.SelectedRows.Count > 0)
             {
                 tb_map_target.ForeColor = Color.Red;
-                mines.Clear();
+                map_list.Clear();
                 int bank, number;
                 foreach (DataGridViewRow row in dg_map_target.Rows)
                 {
@@ -35,7 +35,7 @@ namespace OrganizerPro
                             // map holds duplicates, the dialog receives each of them.
                             if (bank == entry.sound_bank && number == entry.sound_nr)
                             {
-                                mines.Add(entry);
+                                map_list.Add(entry);
                             }
                         }
                     }
@@ -43,7 +43,7 @@ namespace OrganizerPro
                 // The dialog works on the collected entries and on this form. target_bf.map is
                 // read again only after ShowDialog returns, so the refill below sees whatever the
                 // dialog changed.
-                org_move_map maps_form = new org_move_map(mines, this);
+                org_move_map maps_form = new org_move_map(map_list, this);
                 maps_form.ShowDialog();  //show the dialog
 
                 // tgt_filled is indexed by bank * 128 + nr, so it must hold at least 17001 slots.
@@ -93,11 +93,11 @@ namespace OrganizerPro
 
         private void edit_map_Click(object sender, EventArgs e)
         {
-            List<int_calsaza.Calsaza_MapPreset> mines = new List<int_calsaza.Calsaza_MapPreset>();
+            List<int_calsaza.Calsaza_MapPreset> map_list = new List<int_calsaza.Calsaza_MapPreset>();
             if (dg_map_target.SelectedRows.Count > 0)
             {
                 tb_map_target.ForeColor = Color.Red;
-                mines.Clear();
+                map_list.Clear();
                 int bank, number;
                 foreach (DataGridViewRow row in dg_map_target.Rows)
                 {
@@ -109,12 +109,12 @@ namespace OrganizerPro
                             number = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
                             if (bank == entry.sound_bank && number == entry.sound_nr)
                             {
-                                mines.Add(entry);
+                                map_list.Add(entry);
                             }
                         }
                     }
                 }
-                org_edit_map maps_form = new org_edit_map(mines, this);
+                org_edit_map maps_form = new org_edit_map(map_list, this);
                 maps_form.ShowDialog();  //show the dialog
 
                 // The same reset and rebuild of tgt_filled as after the move dialog. The array
@@ -298,128 +298,112 @@ namespace OrganizerPro
                         {
                             if (style0.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style0 style00 = style0;
-                                target_bf.sty0.Add(style00);
+                                target_bf.sty0.Add(style0);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style1 style1 in minestylsty1)
                         {
                             if (style1.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style1 style11 = style1;
-                                target_bf.sty1.Add(style11);
+                                target_bf.sty1.Add(style1);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style2 style2 in minestylsty2)
                         {
                             if (style2.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style2 style22 = style2;
-                                target_bf.sty2.Add(style22);
+                                target_bf.sty2.Add(style2);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style3 style3 in minestylsty3)
                         {
                             if (style3.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style3 style33 = style3;
-                                target_bf.sty3.Add(style33);
+                                target_bf.sty3.Add(style3);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style4 style4 in minestylsty4)
                         {
                             if (style4.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style4 style44 = style4;
-                                target_bf.sty4.Add(style44);
+                                target_bf.sty4.Add(style4);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style5 style5 in minestylsty5)
                         {
                             if (style5.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style5 style55 = style5;
-                                target_bf.sty5.Add(style55);
+                                target_bf.sty5.Add(style5);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style6 style6 in minestylsty6)
                         {
                             if (style6.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style6 style66 = style6;
-                                target_bf.sty6.Add(style66);
+                                target_bf.sty6.Add(style6);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style7 style7 in minestylsty7)
                         {
                             if (style7.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style7 style77 = style7;
-                                target_bf.sty7.Add(style77);
+                                target_bf.sty7.Add(style7);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style8 style8 in minestylsty8)
                         {
                             if (style8.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style8 style88 = style8;
-                                target_bf.sty8.Add(style88);
+                                target_bf.sty8.Add(style8);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style9 style9 in minestylsty9)
                         {
                             if (style9.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Style9 style99 = style9;
-                                target_bf.sty9.Add(style99);
+                                target_bf.sty9.Add(style9);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Stylea stylea in minestylstya)
                         {
                             if (stylea.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Stylea styleaa = stylea;
-                                target_bf.stya.Add(styleaa);
+                                target_bf.stya.Add(stylea);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Styleb styleb in minestylstyb)
                         {
                             if (styleb.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Styleb stylebb = styleb;
-                                target_bf.styb.Add(stylebb);
+                                target_bf.styb.Add(styleb);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Stylec stylec in minestylstyc)
                         {
                             if (stylec.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Stylec stylecc = stylec;
-                                target_bf.styc.Add(stylecc);
+                                target_bf.styc.Add(stylec);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Styled styled in minestylstyd)
                         {
                             if (styled.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Styled styledd = styled;
-                                target_bf.styd.Add(styledd);
+                                target_bf.styd.Add(styled);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Stylee stylee in minestylstye)
                         {
                             if (stylee.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Stylee styleee = stylee;
-                                target_bf.stye.Add(styleee);
+                                target_bf.stye.Add(stylee);
                             }
                         }
                         foreach (int_calsaza.Calsaza_Stylef stylef in minestylstyf)
                         {
                             if (stylef.nr == checksrow)
                             {
-                                int_calsaza.Calsaza_Stylef stylefg = stylef;
-                                target_bf.styf.Add(stylefg);
+                                target_bf.styf.Add(stylef);
                             }
                         }
                     }
@@ -615,7 +599,7 @@ namespace OrganizerPro
         /// </summary>
         private void trb_subm_om_Scroll(object sender, EventArgs e)
         {
-            groupBox27.ForeColor = Color.Red;
+            gb_subm_om.ForeColor = Color.Red;
             curr_gp.submix_om = trb_subm_om.Value;
             // curr_gp must already hold the new value, because the display helper reads it from
             // curr_gp.
@@ -643,7 +627,7 @@ namespace OrganizerPro
 
         private void trb_subm_um_Scroll(object sender, EventArgs e)
         {
-            groupBox23.ForeColor = Color.Red;
+            gb_subm_um.ForeColor = Color.Red;
             curr_gp.submix_um = trb_subm_um.Value;
             int_calsaza.Calsaza_Display.submix_um(ref curr_gp, ref trb_subm_um, ref lb_submix_um);
 
@@ -656,7 +640,7 @@ namespace OrganizerPro
 
         private void trb_subm_ped_Scroll(object sender, EventArgs e)
         {
-            groupBox21.ForeColor = Color.Red;
+            gb_subm_ped.ForeColor = Color.Red;
             curr_gp.submix_ped = trb_subm_ped.Value;
             int_calsaza.Calsaza_Display.submix_ped(ref curr_gp, ref trb_subm_ped, ref lb_submix_ped);
 
@@ -669,7 +653,7 @@ namespace OrganizerPro
 
         private void trb_subm_seq_Scroll(object sender, EventArgs e)
         {
-            groupBox19.ForeColor = Color.Red;
+            gb_subm_seq.ForeColor = Color.Red;
             curr_gp.submix_seq = trb_subm_seq.Value;
             int_calsaza.Calsaza_Display.submix_seq(ref curr_gp, ref trb_subm_seq, ref lb_submix_seq);
 
@@ -686,7 +670,7 @@ namespace OrganizerPro
         /// </summary>
         private void trb_part_vol_Scroll(object sender, EventArgs e)
         {
-            groupBox36.ForeColor = Color.Red;
+            gb_part_vol.ForeColor = Color.Red;
             curr_part.volume = trb_part_vol.Value;
             int_calsaza.Calsaza_Display.part_vol(ref curr_part, ref trb_part_vol, ref lb_part_vol);
 
@@ -709,7 +693,7 @@ namespace OrganizerPro
         /// </summary>
         private void trb_part_reverb_Scroll(object sender, EventArgs e)
         {
-            groupBox38.ForeColor = Color.Red;
+            gb_part_reverb.ForeColor = Color.Red;
             curr_part.reverb = trb_part_reverb.Value;
             int_calsaza.Calsaza_Display.part_rev(ref curr_part, ref trb_part_reverb, ref lb_part_reverb);
 
@@ -722,7 +706,7 @@ namespace OrganizerPro
 
         private void trb_part_chor_Scroll(object sender, EventArgs e)
         {
-            groupBox40.ForeColor = Color.Red;
+            gb_part_chor.ForeColor = Color.Red;
             curr_part.chorus = trb_part_chor.Value;
             int_calsaza.Calsaza_Display.part_chor(ref curr_part, ref trb_part_chor, ref lb_part_chor);
 
@@ -739,7 +723,7 @@ namespace OrganizerPro
         /// </summary>
         private void trb_bass_Scroll(object sender, EventArgs e)
         {
-            groupBox2.ForeColor = Color.Red;
+            gb_bass.ForeColor = Color.Red;
             curr_gp.vol_bass = trb_bass.Value;
             int_calsaza.Calsaza_Display.vol_bass(ref curr_gp, ref trb_bass, ref lb_bass);
 
@@ -752,7 +736,7 @@ namespace OrganizerPro
 
         private void trb_combo1_Scroll(object sender, EventArgs e)
         {
-            groupBox4.ForeColor = Color.Red;
+            gb_combo1.ForeColor = Color.Red;
             curr_gp.vol_combo1 = trb_combo1.Value;
             int_calsaza.Calsaza_Display.vol_combo1(ref curr_gp, ref trb_combo1, ref lb_combo1);
 
@@ -765,7 +749,7 @@ namespace OrganizerPro
 
         private void trb_combo2_Scroll(object sender, EventArgs e)
         {
-            groupBox6.ForeColor = Color.Red;
+            gb_combo2.ForeColor = Color.Red;
             curr_gp.vol_combo2 = trb_combo2.Value;
             int_calsaza.Calsaza_Display.vol_combo2(ref curr_gp, ref trb_combo2, ref lb_combo2);
 
@@ -778,7 +762,7 @@ namespace OrganizerPro
 
         private void trb_combo3_Scroll(object sender, EventArgs e)
         {
-            groupBox8.ForeColor = Color.Red;
+            gb_combo3.ForeColor = Color.Red;
             curr_gp.vol_combo3 = trb_combo3.Value;
             int_calsaza.Calsaza_Display.vol_combo3(ref curr_gp, ref trb_combo3, ref lb_combo3);
 
@@ -791,7 +775,7 @@ namespace OrganizerPro
 
         private void trb_drums_Scroll(object sender, EventArgs e)
         {
-            groupBox10.ForeColor = Color.Red;
+            gb_drums.ForeColor = Color.Red;
             curr_gp.vol_drums = trb_drums.Value;
             int_calsaza.Calsaza_Display.vol_drums(ref curr_gp, ref trb_drums, ref lb_drums);
 
@@ -830,10 +814,10 @@ namespace OrganizerPro
         /// The tempo goes to curr_gp, to the text box and to the Beat cell of each selected row, so
         /// all three show the same value.
         /// </summary>
-        private void tbr_beat_Scroll(object sender, EventArgs e)
+        private void trb_beat_Scroll(object sender, EventArgs e)
         {
             gb_beat.ForeColor = Color.Red;
-            curr_gp.tempo = tbr_beat.Value;
+            curr_gp.tempo = trb_beat.Value;
             tb_beat.Text = curr_gp.tempo.ToString();
 
             foreach (DataGridViewRow row in dg_gp.SelectedRows)
@@ -859,7 +843,7 @@ namespace OrganizerPro
                 curr_gp.mute_bassdrums = true;
             }
 
-            label15.ForeColor = Color.Red;
+            lb_m_bdrum.ForeColor = Color.Red;
 
             int_calsaza.Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3, ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash, ref pb_m_tom, ref pb_m_tam, ref pb_m_perc1, ref pb_m_perc2);
 
@@ -883,7 +867,7 @@ namespace OrganizerPro
             {
                 curr_gp.mute_snare = true;
             }
-            label16.ForeColor = Color.Red;
+            lb_m_snare.ForeColor = Color.Red;
 
             int_calsaza.Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3, ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash, ref pb_m_tom, ref pb_m_tam, ref pb_m_perc1, ref pb_m_perc2);
 
@@ -907,7 +891,7 @@ namespace OrganizerPro
             {
                 curr_gp.mute_hihat = true;
             }
-            label17.ForeColor = Color.Red;
+            lb_m_hihat.ForeColor = Color.Red;
 
             int_calsaza.Calsaza_Display.mutes(ref curr_gp, ref pb_m_bass, ref pb_m_combo1, ref pb_m_combo2, ref pb_m_combo3, ref pb_m_drums, ref pb_m_bdrum, ref pb_m_snare, ref pb_m_hihat, ref pb_m_crash, ref pb_m_tom, ref pb_m_tam, ref pb_m_perc1, ref pb_m_perc2);
 

@@ -299,9 +299,9 @@ namespace OrganizerPro {
                     sw = true;
                     // The kit is dropped when its number matches any selected row. Every kit
                     // sharing that number goes, too.
-                    foreach (DataGridViewRow dkio in dg_dki_target.Rows) {
-                        if (dkio.Selected) {
-                            tgt_nr = Convert.ToInt32(dkio.Cells["Nr."].Value.ToString());
+                    foreach (DataGridViewRow dr in dg_dki_target.Rows) {
+                        if (dr.Selected) {
+                            tgt_nr = Convert.ToInt32(dr.Cells["Nr."].Value.ToString());
                             if (tgt_nr == item.nr) {
                                 sw = false;
                                 tgt_filled[tgt_nr] = false;
@@ -363,7 +363,7 @@ namespace OrganizerPro {
         private void cb_part_submix_SelectedIndexChanged(object sender, EventArgs e) {
             // Only a real change of the index updates the part and enables saving.
             if (cb_part_submix.SelectedIndex != curr_part.submix) {
-                label88.ForeColor = Color.Red;
+                lb_part_submix.ForeColor = Color.Red;
 
                 curr_part.submix = cb_part_submix.SelectedIndex;
 
