@@ -956,7 +956,7 @@ namespace OrganizerPro
             {
                 // Percent to page units, e.g. width 627 and position 25 give 100 + 156.75 with a
                 // left margin of 100.
-                float str_x = xpos_left + ((float)wdt * header_pos.ElementAt(so_pos) / 100);
+                float str_x = xpos_left + (wdt * header_pos.ElementAt(so_pos) / 100);
                 g.DrawString(item, font2, Brushes.Black, str_x, xpos, new StringFormat());
                 so_pos++;
             }
@@ -966,8 +966,6 @@ namespace OrganizerPro
             xpos = xpos + 3;
             g.DrawLine(myline, xpos_left, xpos, xpos_left + wdt, xpos);
             xpos = xpos + 3;
-
-            string myheader;
 
             // Rows stop two font2 lines above the bottom of the area, which leaves room for the
             // footer.
@@ -997,10 +995,8 @@ namespace OrganizerPro
                         so_pos = 0;
                         foreach (string myh in header1)
                         {
-                            float str_x = xpos_left + ((float)wdt * header_pos.ElementAt(so_pos) / 100);
-                            myheader = myh;
-
-                            switch (myheader)
+                            float str_x = xpos_left + (wdt * header_pos.ElementAt(so_pos) / 100);
+                            switch (myh)
                             {
                                 case ("Nr."):
                                     g.DrawString(myitem.nr.ToString(), font2, Brushes.Black, str_x, xpos, new StringFormat());
@@ -1041,14 +1037,14 @@ namespace OrganizerPro
                             so_pos = 0;
                             myline.Width = 1;
                             xpos = xpos + 5;
-                            float str_x = xpos_left + ((float)wdt * header2_pos.ElementAt(so_pos) / 100);
+                            float str_x = xpos_left + (wdt * header2_pos.ElementAt(so_pos) / 100);
                             g.DrawLine(myline, str_x, xpos, xpos_left + wdt, xpos);
                             xpos = xpos + 3;
                             so_pos = 0;
 
                             foreach (string myh in header2)
                             {
-                                str_x = xpos_left + ((float)wdt * header2_pos.ElementAt(so_pos) / 100);
+                                str_x = xpos_left + (wdt * header2_pos.ElementAt(so_pos) / 100);
                                 g.DrawString(myh, font3, Brushes.Black, str_x, xpos, new StringFormat());
                                 so_pos++;
                             }
@@ -1056,7 +1052,7 @@ namespace OrganizerPro
                             so_pos = 0;
                             myline.Width = 1;
                             xpos = xpos + 1;
-                            str_x = xpos_left + ((float)wdt * header2_pos.ElementAt(so_pos) / 100);
+                            str_x = xpos_left + (wdt * header2_pos.ElementAt(so_pos) / 100);
                             g.DrawLine(myline, str_x, xpos, xpos_left + wdt, xpos);
                             xpos = xpos + 3;
 
@@ -1065,7 +1061,7 @@ namespace OrganizerPro
                                 so_pos = 0;
                                 foreach (string myh in header2)
                                 {
-                                    str_x = xpos_left + ((float)wdt * header2_pos.ElementAt(so_pos) / 100);
+                                    str_x = xpos_left + (wdt * header2_pos.ElementAt(so_pos) / 100);
                                     switch (myh)
                                     {
                                         case ("Part"):
@@ -1131,13 +1127,13 @@ namespace OrganizerPro
 
             if (print_dt_xpos > 0)
             {
-                str_xpos = xpos_left + ((float)wdt * print_dt_xpos / 100);
+                str_xpos = xpos_left + (wdt * print_dt_xpos / 100);
                 g.DrawString(print_dt, font4, Brushes.Black, str_xpos, xpos, new StringFormat());
             }
 
             if (page_count_xpos > 9)
             {
-                str_xpos = xpos_left + ((float)wdt * page_count_xpos / 100);
+                str_xpos = xpos_left + (wdt * page_count_xpos / 100);
                 g.DrawString(page_count.ToString(), font4, Brushes.Black, str_xpos, xpos, new StringFormat());
             }
             myline.Dispose();
@@ -1196,7 +1192,7 @@ namespace OrganizerPro
             int so_pos = 0;
             foreach (string item in header1)
             {
-                float str_x = xpos_left + ((float)wdt * header_pos.ElementAt(so_pos) / 100);
+                float str_x = xpos_left + (wdt * header_pos.ElementAt(so_pos) / 100);
                 g.DrawString(item, font5, Brushes.Black, str_x, xpos, new StringFormat());
                 so_pos++;
             }
@@ -1204,7 +1200,7 @@ namespace OrganizerPro
             foreach (string item in header1)
             {
                 // Second column: same headers shifted right by half the width.
-                float str_x = xpos_left + (wdt / 2) + ((float)wdt * header_pos.ElementAt(so_pos) / 100);
+                float str_x = xpos_left + (wdt / 2) + (wdt * header_pos.ElementAt(so_pos) / 100);
                 g.DrawString(item, font5, Brushes.Black, str_x, xpos, new StringFormat());
                 so_pos++;
             }
@@ -1219,14 +1215,14 @@ namespace OrganizerPro
 
             // Page 1 covers 1..64 on the left and 65..128 on the right; page 2 covers 129..192 and
             // 193..256.
-            int no = (page_count - 1) * (128) + 1;
-            int pan = no + 63;
-            int paa = pan + 1;
+            int left_first = (page_count - 1) * (128) + 1;
+            int left_last = left_first + 63;
+            int right_first = left_last + 1;
 
-            int ntt = paa + 63;
+            int right_last = right_first + 63;
             data mydata = new data();
 
-            for (int gpp = no; gpp <= pan; gpp++)
+            for (int gpp = left_first; gpp <= left_last; gpp++)
             {
                 int pick = pick_gpp(gpp, ref pdata);
                 // A number with no row still gets its bank/position, calculated as in data_select.
@@ -1256,7 +1252,7 @@ namespace OrganizerPro
                 so_pos = 0;
                 foreach (string myh in header1)
                 {
-                    float str_x = xpos_left + ((float)wdt * header_pos.ElementAt(so_pos) / 100);
+                    float str_x = xpos_left + (wdt * header_pos.ElementAt(so_pos) / 100);
                     switch (myh)
                     {
                         case ("Nr."):
@@ -1277,7 +1273,7 @@ namespace OrganizerPro
             // The right column starts again at the top of the list area.
             ypos_line = xpos;
 
-            for (int gpp = paa; gpp <= ntt; gpp++)
+            for (int gpp = right_first; gpp <= right_last; gpp++)
             {
                 int pick = pick_gpp(gpp, ref pdata);
 
@@ -1307,7 +1303,7 @@ namespace OrganizerPro
                 so_pos = 0;
                 foreach (string myh in header1)
                 {
-                    float str_x = xpos_left + (wdt / 2) + ((float)wdt * header_pos.ElementAt(so_pos) / 100);
+                    float str_x = xpos_left + (wdt / 2) + (wdt * header_pos.ElementAt(so_pos) / 100);
                     switch (myh)
                     {
                         case ("Nr."):
@@ -1347,13 +1343,13 @@ namespace OrganizerPro
 
             if (print_dt_xpos > 0)
             {
-                str_xpos = xpos_left + ((float)wdt * print_dt_xpos / 100);
+                str_xpos = xpos_left + (wdt * print_dt_xpos / 100);
                 g.DrawString(print_dt, font4, Brushes.Black, str_xpos, ypos_line, new StringFormat());
             }
 
             if (page_count_xpos > 9)
             {
-                str_xpos = xpos_left + ((float)wdt * page_count_xpos / 100);
+                str_xpos = xpos_left + (wdt * page_count_xpos / 100);
                 g.DrawString(page_count.ToString(), font4, Brushes.Black, str_xpos, ypos_line, new StringFormat());
             }
             myline.Dispose();
