@@ -287,20 +287,20 @@ namespace OrganizerPro
                                 // Numbers are counted from 1, so a remainder of 0 is the last slot
                                 // of the previous bank. With max_ppb = 8: nr 16 gives "02/008", nr
                                 // 17 gives "03/001". max_ppb must not be 0, or the modulo throws.
-                                int l_msb = item.nr % max_ppb;
+                                int l_pos = item.nr % max_ppb;
 
-                                if(l_msb == 0)
+                                if(l_pos == 0)
                                 {
-                                    l_msb = max_ppb;
-                                    int l_lsb = item.nr / max_ppb;
+                                    l_pos = max_ppb;
+                                    int l_bank = item.nr / max_ppb;
 
-                                    row[1] = l_lsb.ToString("D2") + "/" + l_msb.ToString("D3");
+                                    row[1] = l_bank.ToString("D2") + "/" + l_pos.ToString("D3");
                                 }
                                 else
                                 {
-                                    int l_lsb = (item.nr / max_ppb) + 1;
+                                    int l_bank = (item.nr / max_ppb) + 1;
 
-                                    row[1] = l_lsb.ToString("D2") + "/" + l_msb.ToString("D3");
+                                    row[1] = l_bank.ToString("D2") + "/" + l_pos.ToString("D3");
                                 }
                             }
 
