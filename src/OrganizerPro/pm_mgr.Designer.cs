@@ -61,8 +61,8 @@ namespace OrganizerPro
             this.cb_submix_t = new System.Windows.Forms.CheckBox();
             this.cb_submix_s = new System.Windows.Forms.CheckBox();
             this.lb_submix = new System.Windows.Forms.Label();
-            this.lb2 = new System.Windows.Forms.Label();
-            this.lb1 = new System.Windows.Forms.Label();
+            this.lb_template = new System.Windows.Forms.Label();
+            this.lb_source = new System.Windows.Forms.Label();
             this.dg_source_gp = new System.Windows.Forms.DataGridView();
             this.gb_targetselection = new System.Windows.Forms.GroupBox();
             this.cb_part_source = new System.Windows.Forms.ComboBox();
@@ -200,8 +200,8 @@ namespace OrganizerPro
             this.gb_takeover.Controls.Add(this.cb_submix_t);
             this.gb_takeover.Controls.Add(this.cb_submix_s);
             this.gb_takeover.Controls.Add(this.lb_submix);
-            this.gb_takeover.Controls.Add(this.lb2);
-            this.gb_takeover.Controls.Add(this.lb1);
+            this.gb_takeover.Controls.Add(this.lb_template);
+            this.gb_takeover.Controls.Add(this.lb_source);
             resources.ApplyResources(this.gb_takeover, "gb_takeover");
             this.gb_takeover.Name = "gb_takeover";
             this.gb_takeover.TabStop = false;
@@ -320,15 +320,15 @@ namespace OrganizerPro
             resources.ApplyResources(this.lb_submix, "lb_submix");
             this.lb_submix.Name = "lb_submix";
             // 
-            // lb2
+            // lb_template
             // 
-            resources.ApplyResources(this.lb2, "lb2");
-            this.lb2.Name = "lb2";
+            resources.ApplyResources(this.lb_template, "lb_template");
+            this.lb_template.Name = "lb_template";
             // 
-            // lb1
+            // lb_source
             // 
-            resources.ApplyResources(this.lb1, "lb1");
-            this.lb1.Name = "lb1";
+            resources.ApplyResources(this.lb_source, "lb_source");
+            this.lb_source.Name = "lb_source";
             // 
             // dg_source_gp
             // 
@@ -574,8 +574,8 @@ namespace OrganizerPro
         private System.Windows.Forms.CheckBox cb_submix_t;
         private System.Windows.Forms.CheckBox cb_submix_s;
         private System.Windows.Forms.Label lb_submix;
-        private System.Windows.Forms.Label lb2;
-        private System.Windows.Forms.Label lb1;
+        private System.Windows.Forms.Label lb_template;
+        private System.Windows.Forms.Label lb_source;
         private System.Windows.Forms.Label lb_rev_pre;
         private System.Windows.Forms.Label lb_tr_pre;
         private System.Windows.Forms.Label lb_eff_pre;

@@ -325,7 +325,7 @@ namespace OrganizerPro
         /*------------------------------------------------------------------*/
         private void fill_pm_tab()
         {
-            string tstg = GlobFileIO.sw_environment.get_param(1, "OP_INSTRUMENT");
+            string curr_inst = GlobFileIO.sw_environment.get_param(1, "OP_INSTRUMENT");
 
             if (cb_instrument.SelectedIndex > 0)
             {
@@ -333,7 +333,7 @@ namespace OrganizerPro
                 dg_pm_table.Rows.Clear();
 
                 dg_pm_table.ColumnCount = 3;
-                dg_pm_table.Columns[0].Name = tstg;
+                dg_pm_table.Columns[0].Name = curr_inst;
                 dg_pm_table.Columns[1].Name = "=> " + d;
                 dg_pm_table.Columns[2].Name = Properties.Resources.m_transtitel;
 
@@ -512,13 +512,13 @@ namespace OrganizerPro
         /*------------------------------------------------------------------*/
         public int pmcfg_load()
         {
-            string ckt = tb_pm_cfgfn.Text;
+            string cfg_fn = tb_pm_cfgfn.Text;
             int ret = 0;
             char[] delimit = new Char[] { '=' };
 
 
             List<String> fl = new List<string>();
-            ret = GlobFileIO.FileIO.read_file(ckt, ref fl);
+            ret = GlobFileIO.FileIO.read_file(cfg_fn, ref fl);
             if (ret == 0)
             {
                 if (fl.Count > 0)
@@ -550,14 +550,14 @@ namespace OrganizerPro
         /*------------------------------------------------------------------*/
         public void pmcfg_save()
         {
-            string ckt = tb_pm_cfgfn.Text;
+            string cfg_fn = tb_pm_cfgfn.Text;
             
             List<String> fl = new List<string>();
             foreach (var kvp in pm_cfg)
             {
                 fl.Add(kvp.Key + @"=" + kvp.Value);
             }
-            GlobFileIO.FileIO.write_file(ckt, fl);
+            GlobFileIO.FileIO.write_file(cfg_fn, fl);
         }
 
         /*------------------------------------------------------------------*/
