@@ -30,41 +30,41 @@ namespace OrganizerPro
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PrintSettings));
             this.gb_fonts = new System.Windows.Forms.GroupBox();
-            this.label5 = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
-            this.label7 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lb_font = new System.Windows.Forms.Label();
+            this.lb_fontstyle = new System.Windows.Forms.Label();
+            this.lb_fontsize = new System.Windows.Forms.Label();
+            this.lb_title = new System.Windows.Forms.Label();
             this.tb_font1 = new System.Windows.Forms.TextBox();
             this.cb_fontstyle1 = new System.Windows.Forms.ComboBox();
             this.nud_fontsize1 = new System.Windows.Forms.NumericUpDown();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lb_lines = new System.Windows.Forms.Label();
             this.tb_font2 = new System.Windows.Forms.TextBox();
             this.cb_fontstyle2 = new System.Windows.Forms.ComboBox();
             this.nud_fontsize2 = new System.Windows.Forms.NumericUpDown();
-            this.label3 = new System.Windows.Forms.Label();
+            this.lb_parts = new System.Windows.Forms.Label();
             this.tb_font3 = new System.Windows.Forms.TextBox();
             this.cb_fontstyle3 = new System.Windows.Forms.ComboBox();
             this.nud_fontsize3 = new System.Windows.Forms.NumericUpDown();
-            this.label4 = new System.Windows.Forms.Label();
+            this.lb_footer = new System.Windows.Forms.Label();
             this.tb_font4 = new System.Windows.Forms.TextBox();
             this.cb_fontstyle4 = new System.Windows.Forms.ComboBox();
             this.nud_fontsize4 = new System.Windows.Forms.NumericUpDown();
             this.gb_page = new System.Windows.Forms.GroupBox();
-            this.label8 = new System.Windows.Forms.Label();
+            this.lb_ld = new System.Windows.Forms.Label();
             this.nud_ld = new System.Windows.Forms.NumericUpDown();
-            this.label9 = new System.Windows.Forms.Label();
+            this.lb_dtfmt = new System.Windows.Forms.Label();
             this.tb_dtfmt = new System.Windows.Forms.TextBox();
-            this.label10 = new System.Windows.Forms.Label();
+            this.lb_dtxpos = new System.Windows.Forms.Label();
             this.nud_dtxpos = new System.Windows.Forms.NumericUpDown();
-            this.label11 = new System.Windows.Forms.Label();
+            this.lb_pcxpos = new System.Windows.Forms.Label();
             this.nud_pcxpos = new System.Windows.Forms.NumericUpDown();
-            this.label12 = new System.Windows.Forms.Label();
+            this.lb_lm = new System.Windows.Forms.Label();
             this.nud_lm = new System.Windows.Forms.NumericUpDown();
-            this.label13 = new System.Windows.Forms.Label();
+            this.lb_tm = new System.Windows.Forms.Label();
             this.nud_tm = new System.Windows.Forms.NumericUpDown();
-            this.label14 = new System.Windows.Forms.Label();
+            this.lb_aw = new System.Windows.Forms.Label();
             this.nud_aw = new System.Windows.Forms.NumericUpDown();
-            this.label15 = new System.Windows.Forms.Label();
+            this.lb_ah = new System.Windows.Forms.Label();
             this.nud_ah = new System.Windows.Forms.NumericUpDown();
             this.bn_ok = new System.Windows.Forms.Button();
             this.gb_fonts.SuspendLayout();
@@ -84,22 +84,22 @@ namespace OrganizerPro
             // 
             // gb_fonts
             // 
-            this.gb_fonts.Controls.Add(this.label5);
-            this.gb_fonts.Controls.Add(this.label6);
-            this.gb_fonts.Controls.Add(this.label7);
-            this.gb_fonts.Controls.Add(this.label1);
+            this.gb_fonts.Controls.Add(this.lb_font);
+            this.gb_fonts.Controls.Add(this.lb_fontstyle);
+            this.gb_fonts.Controls.Add(this.lb_fontsize);
+            this.gb_fonts.Controls.Add(this.lb_title);
             this.gb_fonts.Controls.Add(this.tb_font1);
             this.gb_fonts.Controls.Add(this.cb_fontstyle1);
             this.gb_fonts.Controls.Add(this.nud_fontsize1);
-            this.gb_fonts.Controls.Add(this.label2);
+            this.gb_fonts.Controls.Add(this.lb_lines);
             this.gb_fonts.Controls.Add(this.tb_font2);
             this.gb_fonts.Controls.Add(this.cb_fontstyle2);
             this.gb_fonts.Controls.Add(this.nud_fontsize2);
-            this.gb_fonts.Controls.Add(this.label3);
+            this.gb_fonts.Controls.Add(this.lb_parts);
             this.gb_fonts.Controls.Add(this.tb_font3);
             this.gb_fonts.Controls.Add(this.cb_fontstyle3);
             this.gb_fonts.Controls.Add(this.nud_fontsize3);
-            this.gb_fonts.Controls.Add(this.label4);
+            this.gb_fonts.Controls.Add(this.lb_footer);
             this.gb_fonts.Controls.Add(this.tb_font4);
             this.gb_fonts.Controls.Add(this.cb_fontstyle4);
             this.gb_fonts.Controls.Add(this.nud_fontsize4);
@@ -107,25 +107,25 @@ namespace OrganizerPro
             this.gb_fonts.TabStop = false;
             this.gb_fonts.Name = "gb_fonts";
             // 
-            // label5
+            // lb_font
             // 
-            resources.ApplyResources(this.label5, "label5");
-            this.label5.Name = "label5";
+            resources.ApplyResources(this.lb_font, "lb_font");
+            this.lb_font.Name = "lb_font";
             // 
-            // label6
+            // lb_fontstyle
             // 
-            resources.ApplyResources(this.label6, "label6");
-            this.label6.Name = "label6";
+            resources.ApplyResources(this.lb_fontstyle, "lb_fontstyle");
+            this.lb_fontstyle.Name = "lb_fontstyle";
             // 
-            // label7
+            // lb_fontsize
             // 
-            resources.ApplyResources(this.label7, "label7");
-            this.label7.Name = "label7";
+            resources.ApplyResources(this.lb_fontsize, "lb_fontsize");
+            this.lb_fontsize.Name = "lb_fontsize";
             // 
-            // label1
+            // lb_title
             // 
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            resources.ApplyResources(this.lb_title, "lb_title");
+            this.lb_title.Name = "lb_title";
             // 
             // tb_font1
             // 
@@ -152,10 +152,10 @@ namespace OrganizerPro
             this.nud_fontsize1.Name = "nud_fontsize1";
             this.nud_fontsize1.ValueChanged += new System.EventHandler(this.nud_fontsize1_ValueChanged);
             // 
-            // label2
+            // lb_lines
             // 
-            resources.ApplyResources(this.label2, "label2");
-            this.label2.Name = "label2";
+            resources.ApplyResources(this.lb_lines, "lb_lines");
+            this.lb_lines.Name = "lb_lines";
             // 
             // tb_font2
             // 
@@ -182,10 +182,10 @@ namespace OrganizerPro
             this.nud_fontsize2.Name = "nud_fontsize2";
             this.nud_fontsize2.ValueChanged += new System.EventHandler(this.nud_fontsize2_ValueChanged);
             // 
-            // label3
+            // lb_parts
             // 
-            resources.ApplyResources(this.label3, "label3");
-            this.label3.Name = "label3";
+            resources.ApplyResources(this.lb_parts, "lb_parts");
+            this.lb_parts.Name = "lb_parts";
             // 
             // tb_font3
             // 
@@ -212,10 +212,10 @@ namespace OrganizerPro
             this.nud_fontsize3.Name = "nud_fontsize3";
             this.nud_fontsize3.ValueChanged += new System.EventHandler(this.nud_fontsize3_ValueChanged);
             // 
-            // label4
+            // lb_footer
             // 
-            resources.ApplyResources(this.label4, "label4");
-            this.label4.Name = "label4";
+            resources.ApplyResources(this.lb_footer, "lb_footer");
+            this.lb_footer.Name = "lb_footer";
             // 
             // tb_font4
             // 
@@ -244,30 +244,30 @@ namespace OrganizerPro
             // 
             // gb_page
             // 
-            this.gb_page.Controls.Add(this.label8);
+            this.gb_page.Controls.Add(this.lb_ld);
             this.gb_page.Controls.Add(this.nud_ld);
-            this.gb_page.Controls.Add(this.label9);
+            this.gb_page.Controls.Add(this.lb_dtfmt);
             this.gb_page.Controls.Add(this.tb_dtfmt);
-            this.gb_page.Controls.Add(this.label10);
+            this.gb_page.Controls.Add(this.lb_dtxpos);
             this.gb_page.Controls.Add(this.nud_dtxpos);
-            this.gb_page.Controls.Add(this.label11);
+            this.gb_page.Controls.Add(this.lb_pcxpos);
             this.gb_page.Controls.Add(this.nud_pcxpos);
-            this.gb_page.Controls.Add(this.label12);
+            this.gb_page.Controls.Add(this.lb_lm);
             this.gb_page.Controls.Add(this.nud_lm);
-            this.gb_page.Controls.Add(this.label13);
+            this.gb_page.Controls.Add(this.lb_tm);
             this.gb_page.Controls.Add(this.nud_tm);
-            this.gb_page.Controls.Add(this.label14);
+            this.gb_page.Controls.Add(this.lb_aw);
             this.gb_page.Controls.Add(this.nud_aw);
-            this.gb_page.Controls.Add(this.label15);
+            this.gb_page.Controls.Add(this.lb_ah);
             this.gb_page.Controls.Add(this.nud_ah);
             resources.ApplyResources(this.gb_page, "gb_page");
             this.gb_page.TabStop = false;
             this.gb_page.Name = "gb_page";
             // 
-            // label8
+            // lb_ld
             // 
-            resources.ApplyResources(this.label8, "label8");
-            this.label8.Name = "label8";
+            resources.ApplyResources(this.lb_ld, "lb_ld");
+            this.lb_ld.Name = "lb_ld";
             // 
             // nud_ld
             // 
@@ -280,10 +280,10 @@ namespace OrganizerPro
             this.nud_ld.Name = "nud_ld";
             this.nud_ld.ValueChanged += new System.EventHandler(this.nud_ld_ValueChanged);
             // 
-            // label9
+            // lb_dtfmt
             // 
-            resources.ApplyResources(this.label9, "label9");
-            this.label9.Name = "label9";
+            resources.ApplyResources(this.lb_dtfmt, "lb_dtfmt");
+            this.lb_dtfmt.Name = "lb_dtfmt";
             // 
             // tb_dtfmt
             // 
@@ -291,10 +291,10 @@ namespace OrganizerPro
             this.tb_dtfmt.Name = "tb_dtfmt";
             this.tb_dtfmt.TextChanged += new System.EventHandler(this.tb_dtfmt_TextChanged);
             // 
-            // label10
+            // lb_dtxpos
             // 
-            resources.ApplyResources(this.label10, "label10");
-            this.label10.Name = "label10";
+            resources.ApplyResources(this.lb_dtxpos, "lb_dtxpos");
+            this.lb_dtxpos.Name = "lb_dtxpos";
             // 
             // nud_dtxpos
             // 
@@ -307,10 +307,10 @@ namespace OrganizerPro
             this.nud_dtxpos.Name = "nud_dtxpos";
             this.nud_dtxpos.ValueChanged += new System.EventHandler(this.nud_dtxpos_ValueChanged);
             // 
-            // label11
+            // lb_pcxpos
             // 
-            resources.ApplyResources(this.label11, "label11");
-            this.label11.Name = "label11";
+            resources.ApplyResources(this.lb_pcxpos, "lb_pcxpos");
+            this.lb_pcxpos.Name = "lb_pcxpos";
             // 
             // nud_pcxpos
             // 
@@ -323,10 +323,10 @@ namespace OrganizerPro
             this.nud_pcxpos.Name = "nud_pcxpos";
             this.nud_pcxpos.ValueChanged += new System.EventHandler(this.nud_pcxpos_ValueChanged);
             // 
-            // label12
+            // lb_lm
             // 
-            resources.ApplyResources(this.label12, "label12");
-            this.label12.Name = "label12";
+            resources.ApplyResources(this.lb_lm, "lb_lm");
+            this.lb_lm.Name = "lb_lm";
             // 
             // nud_lm
             // 
@@ -339,10 +339,10 @@ namespace OrganizerPro
             this.nud_lm.Name = "nud_lm";
             this.nud_lm.ValueChanged += new System.EventHandler(this.nud_lm_ValueChanged);
             // 
-            // label13
+            // lb_tm
             // 
-            resources.ApplyResources(this.label13, "label13");
-            this.label13.Name = "label13";
+            resources.ApplyResources(this.lb_tm, "lb_tm");
+            this.lb_tm.Name = "lb_tm";
             // 
             // nud_tm
             // 
@@ -355,10 +355,10 @@ namespace OrganizerPro
             this.nud_tm.Name = "nud_tm";
             this.nud_tm.ValueChanged += new System.EventHandler(this.nud_tm_ValueChanged);
             // 
-            // label14
+            // lb_aw
             // 
-            resources.ApplyResources(this.label14, "label14");
-            this.label14.Name = "label14";
+            resources.ApplyResources(this.lb_aw, "lb_aw");
+            this.lb_aw.Name = "lb_aw";
             // 
             // nud_aw
             // 
@@ -371,10 +371,10 @@ namespace OrganizerPro
             this.nud_aw.Name = "nud_aw";
             this.nud_aw.ValueChanged += new System.EventHandler(this.nud_aw_ValueChanged);
             // 
-            // label15
+            // lb_ah
             // 
-            resources.ApplyResources(this.label15, "label15");
-            this.label15.Name = "label15";
+            resources.ApplyResources(this.lb_ah, "lb_ah");
+            this.lb_ah.Name = "lb_ah";
             // 
             // nud_ah
             // 
@@ -427,41 +427,41 @@ namespace OrganizerPro
         #endregion
 
         private System.Windows.Forms.GroupBox gb_fonts;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lb_font;
+        private System.Windows.Forms.Label lb_fontstyle;
+        private System.Windows.Forms.Label lb_fontsize;
+        private System.Windows.Forms.Label lb_title;
         private System.Windows.Forms.TextBox tb_font1;
         private System.Windows.Forms.ComboBox cb_fontstyle1;
         private System.Windows.Forms.NumericUpDown nud_fontsize1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lb_lines;
         private System.Windows.Forms.TextBox tb_font2;
         private System.Windows.Forms.ComboBox cb_fontstyle2;
         private System.Windows.Forms.NumericUpDown nud_fontsize2;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label lb_parts;
         private System.Windows.Forms.TextBox tb_font3;
         private System.Windows.Forms.ComboBox cb_fontstyle3;
         private System.Windows.Forms.NumericUpDown nud_fontsize3;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label lb_footer;
         private System.Windows.Forms.TextBox tb_font4;
         private System.Windows.Forms.ComboBox cb_fontstyle4;
         private System.Windows.Forms.NumericUpDown nud_fontsize4;
         private System.Windows.Forms.GroupBox gb_page;
-        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label lb_ld;
         private System.Windows.Forms.NumericUpDown nud_ld;
-        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lb_dtfmt;
         private System.Windows.Forms.TextBox tb_dtfmt;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label lb_dtxpos;
         private System.Windows.Forms.NumericUpDown nud_dtxpos;
-        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label lb_pcxpos;
         private System.Windows.Forms.NumericUpDown nud_pcxpos;
-        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label lb_lm;
         private System.Windows.Forms.NumericUpDown nud_lm;
-        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label lb_tm;
         private System.Windows.Forms.NumericUpDown nud_tm;
-        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label lb_aw;
         private System.Windows.Forms.NumericUpDown nud_aw;
-        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label lb_ah;
         private System.Windows.Forms.NumericUpDown nud_ah;
         private System.Windows.Forms.Button bn_ok;
     }
