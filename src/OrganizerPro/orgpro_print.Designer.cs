@@ -29,15 +29,15 @@ namespace OrganizerPro
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(orgpro_print));
-            this.label1 = new System.Windows.Forms.Label();
+            this.lb_list = new System.Windows.Forms.Label();
             this.bn_preview = new System.Windows.Forms.Button();
             this.bn_settings = new System.Windows.Forms.Button();
             this.gb_sort = new System.Windows.Forms.GroupBox();
             this.cb_sortfield = new System.Windows.Forms.ComboBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lb_sortfield = new System.Windows.Forms.Label();
             this.rb_desc = new System.Windows.Forms.RadioButton();
             this.rb_asc = new System.Windows.Forms.RadioButton();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gb_scope = new System.Windows.Forms.GroupBox();
             this.rb_select = new System.Windows.Forms.RadioButton();
             this.rb_all = new System.Windows.Forms.RadioButton();
             this.cb_beat = new System.Windows.Forms.CheckBox();
@@ -47,13 +47,13 @@ namespace OrganizerPro
             this.bn_print = new System.Windows.Forms.Button();
             this.lb_report = new System.Windows.Forms.Label();
             this.gb_sort.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.gb_scope.SuspendLayout();
             this.SuspendLayout();
             // 
-            // label1
+            // lb_list
             // 
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            resources.ApplyResources(this.lb_list, "lb_list");
+            this.lb_list.Name = "lb_list";
             // 
             // bn_preview
             // 
@@ -72,7 +72,7 @@ namespace OrganizerPro
             // gb_sort
             // 
             this.gb_sort.Controls.Add(this.cb_sortfield);
-            this.gb_sort.Controls.Add(this.label2);
+            this.gb_sort.Controls.Add(this.lb_sortfield);
             this.gb_sort.Controls.Add(this.rb_desc);
             this.gb_sort.Controls.Add(this.rb_asc);
             resources.ApplyResources(this.gb_sort, "gb_sort");
@@ -86,10 +86,10 @@ namespace OrganizerPro
             this.cb_sortfield.FormattingEnabled = true;
             this.cb_sortfield.Name = "cb_sortfield";
             // 
-            // label2
+            // lb_sortfield
             // 
-            resources.ApplyResources(this.label2, "label2");
-            this.label2.Name = "label2";
+            resources.ApplyResources(this.lb_sortfield, "lb_sortfield");
+            this.lb_sortfield.Name = "lb_sortfield";
             // 
             // rb_desc
             // 
@@ -105,17 +105,17 @@ namespace OrganizerPro
             this.rb_asc.TabStop = true;
             this.rb_asc.UseVisualStyleBackColor = true;
             // 
-            // groupBox1
+            // gb_scope
             // 
-            this.groupBox1.Controls.Add(this.rb_select);
-            this.groupBox1.Controls.Add(this.rb_all);
-            this.groupBox1.Controls.Add(this.cb_beat);
-            this.groupBox1.Controls.Add(this.cb_style);
-            this.groupBox1.Controls.Add(this.cb_bank);
-            this.groupBox1.Controls.Add(this.cb_partinfo);
-            resources.ApplyResources(this.groupBox1, "groupBox1");
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.TabStop = false;
+            this.gb_scope.Controls.Add(this.rb_select);
+            this.gb_scope.Controls.Add(this.rb_all);
+            this.gb_scope.Controls.Add(this.cb_beat);
+            this.gb_scope.Controls.Add(this.cb_style);
+            this.gb_scope.Controls.Add(this.cb_bank);
+            this.gb_scope.Controls.Add(this.cb_partinfo);
+            resources.ApplyResources(this.gb_scope, "gb_scope");
+            this.gb_scope.Name = "gb_scope";
+            this.gb_scope.TabStop = false;
             // 
             // rb_select
             // 
@@ -180,16 +180,16 @@ namespace OrganizerPro
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.lb_report);
             this.Controls.Add(this.bn_print);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.gb_scope);
             this.Controls.Add(this.gb_sort);
             this.Controls.Add(this.bn_settings);
             this.Controls.Add(this.bn_preview);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lb_list);
             this.Name = "orgpro_print";
             this.gb_sort.ResumeLayout(false);
             this.gb_sort.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.gb_scope.ResumeLayout(false);
+            this.gb_scope.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -197,15 +197,15 @@ namespace OrganizerPro
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lb_list;
         private System.Windows.Forms.Button bn_preview;
         private System.Windows.Forms.Button bn_settings;
         private System.Windows.Forms.GroupBox gb_sort;
         private System.Windows.Forms.ComboBox cb_sortfield;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lb_sortfield;
         private System.Windows.Forms.RadioButton rb_desc;
         private System.Windows.Forms.RadioButton rb_asc;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox gb_scope;
         private System.Windows.Forms.CheckBox cb_beat;
         private System.Windows.Forms.CheckBox cb_style;
         private System.Windows.Forms.CheckBox cb_bank;

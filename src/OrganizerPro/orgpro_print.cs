@@ -240,7 +240,7 @@ namespace OrganizerPro
                     // and column options are hidden.
                     rb_select.Visible = false;
                     gb_sort.Visible = false;
-                    groupBox1.Visible = false;
+                    gb_scope.Visible = false;
                     break;
             }
 
