@@ -21,26 +21,26 @@ namespace OrganizerPro
             this.lb_bparam = new System.Windows.Forms.Label();
             this.gb_op = new System.Windows.Forms.GroupBox();
             this.lb_val2 = new System.Windows.Forms.Label();
-            this.label10 = new System.Windows.Forms.Label();
+            this.lb_bop2 = new System.Windows.Forms.Label();
             this.lb_op1 = new System.Windows.Forms.Label();
             this.lb_val1 = new System.Windows.Forms.Label();
             this.lb_op2 = new System.Windows.Forms.Label();
             this.lb_part = new System.Windows.Forms.Label();
             this.lb_val_after = new System.Windows.Forms.Label();
             this.lb_bpart = new System.Windows.Forms.Label();
-            this.label15 = new System.Windows.Forms.Label();
-            this.label16 = new System.Windows.Forms.Label();
+            this.lb_bval_before = new System.Windows.Forms.Label();
+            this.lb_bval_after = new System.Windows.Forms.Label();
             this.lb_val_before = new System.Windows.Forms.Label();
             this.gb_gp = new System.Windows.Forms.GroupBox();
             this.bn_go = new System.Windows.Forms.Button();
             this.lb_gpname = new System.Windows.Forms.Label();
             this.bn_skip = new System.Windows.Forms.Button();
-            this.label18 = new System.Windows.Forms.Label();
+            this.lb_bgpname = new System.Windows.Forms.Label();
             this.lb_gpnr = new System.Windows.Forms.Label();
-            this.label20 = new System.Windows.Forms.Label();
+            this.lb_bgpnr = new System.Windows.Forms.Label();
             this.cb_submit = new System.Windows.Forms.CheckBox();
             this.bn_ok = new System.Windows.Forms.Button();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.tb_hint = new System.Windows.Forms.TextBox();
             this.gb_param.SuspendLayout();
             this.gb_op.SuspendLayout();
             this.gb_gp.SuspendLayout();
@@ -54,8 +54,8 @@ namespace OrganizerPro
             this.gb_param.Controls.Add(this.lb_part);
             this.gb_param.Controls.Add(this.lb_val_after);
             this.gb_param.Controls.Add(this.lb_bpart);
-            this.gb_param.Controls.Add(this.label15);
-            this.gb_param.Controls.Add(this.label16);
+            this.gb_param.Controls.Add(this.lb_bval_before);
+            this.gb_param.Controls.Add(this.lb_bval_after);
             this.gb_param.Controls.Add(this.lb_val_before);
             resources.ApplyResources(this.gb_param, "gb_param");
             this.gb_param.Name = "gb_param";
@@ -76,7 +76,7 @@ namespace OrganizerPro
             // gb_op
             // 
             this.gb_op.Controls.Add(this.lb_val2);
-            this.gb_op.Controls.Add(this.label10);
+            this.gb_op.Controls.Add(this.lb_bop2);
             this.gb_op.Controls.Add(this.lb_op1);
             this.gb_op.Controls.Add(this.lb_val1);
             this.gb_op.Controls.Add(this.lb_op2);
@@ -91,10 +91,10 @@ namespace OrganizerPro
             resources.ApplyResources(this.lb_val2, "lb_val2");
             this.lb_val2.Name = "lb_val2";
             // 
-            // label10
+            // lb_bop2
             // 
-            resources.ApplyResources(this.label10, "label10");
-            this.label10.Name = "label10";
+            resources.ApplyResources(this.lb_bop2, "lb_bop2");
+            this.lb_bop2.Name = "lb_bop2";
             // 
             // lb_op1
             // 
@@ -136,15 +136,15 @@ namespace OrganizerPro
             resources.ApplyResources(this.lb_bpart, "lb_bpart");
             this.lb_bpart.Name = "lb_bpart";
             // 
-            // label15
+            // lb_bval_before
             // 
-            resources.ApplyResources(this.label15, "label15");
-            this.label15.Name = "label15";
+            resources.ApplyResources(this.lb_bval_before, "lb_bval_before");
+            this.lb_bval_before.Name = "lb_bval_before";
             // 
-            // label16
+            // lb_bval_after
             // 
-            resources.ApplyResources(this.label16, "label16");
-            this.label16.Name = "label16";
+            resources.ApplyResources(this.lb_bval_after, "lb_bval_after");
+            this.lb_bval_after.Name = "lb_bval_after";
             // 
             // lb_val_before
             // 
@@ -159,9 +159,9 @@ namespace OrganizerPro
             this.gb_gp.Controls.Add(this.bn_go);
             this.gb_gp.Controls.Add(this.lb_gpname);
             this.gb_gp.Controls.Add(this.bn_skip);
-            this.gb_gp.Controls.Add(this.label18);
+            this.gb_gp.Controls.Add(this.lb_bgpname);
             this.gb_gp.Controls.Add(this.lb_gpnr);
-            this.gb_gp.Controls.Add(this.label20);
+            this.gb_gp.Controls.Add(this.lb_bgpnr);
             resources.ApplyResources(this.gb_gp, "gb_gp");
             this.gb_gp.Name = "gb_gp";
             this.gb_gp.TabStop = false;
@@ -188,10 +188,10 @@ namespace OrganizerPro
             this.bn_skip.UseVisualStyleBackColor = true;
             this.bn_skip.Click += new System.EventHandler(this.bn_skip_Click);
             // 
-            // label18
+            // lb_bgpname
             // 
-            resources.ApplyResources(this.label18, "label18");
-            this.label18.Name = "label18";
+            resources.ApplyResources(this.lb_bgpname, "lb_bgpname");
+            this.lb_bgpname.Name = "lb_bgpname";
             // 
             // lb_gpnr
             // 
@@ -200,10 +200,10 @@ namespace OrganizerPro
             resources.ApplyResources(this.lb_gpnr, "lb_gpnr");
             this.lb_gpnr.Name = "lb_gpnr";
             // 
-            // label20
+            // lb_bgpnr
             // 
-            resources.ApplyResources(this.label20, "label20");
-            this.label20.Name = "label20";
+            resources.ApplyResources(this.lb_bgpnr, "lb_bgpnr");
+            this.lb_bgpnr.Name = "lb_bgpnr";
             // 
             // cb_submit
             // 
@@ -218,18 +218,18 @@ namespace OrganizerPro
             this.bn_ok.UseVisualStyleBackColor = true;
             this.bn_ok.Click += new System.EventHandler(this.bn_ok_Click);
             // 
-            // textBox1
+            // tb_hint
             // 
-            this.textBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            resources.ApplyResources(this.textBox1, "textBox1");
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
+            this.tb_hint.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            resources.ApplyResources(this.tb_hint, "tb_hint");
+            this.tb_hint.Name = "tb_hint";
+            this.tb_hint.ReadOnly = true;
             // 
             // gpc_do
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.tb_hint);
             this.Controls.Add(this.bn_ok);
             this.Controls.Add(this.cb_submit);
             this.Controls.Add(this.gb_gp);
@@ -253,21 +253,21 @@ namespace OrganizerPro
         private System.Windows.Forms.Label lb_val1;
         private System.Windows.Forms.Label lb_op2;
         private System.Windows.Forms.Label lb_val2;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label lb_bop2;
         private System.Windows.Forms.GroupBox gb_op;
         private System.Windows.Forms.GroupBox gb_gp;
         private System.Windows.Forms.Button bn_go;
         private System.Windows.Forms.Button bn_skip;
         private System.Windows.Forms.CheckBox cb_submit;
         private System.Windows.Forms.Label lb_val_after;
-        private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label lb_bval_after;
+        private System.Windows.Forms.Label lb_bval_before;
         private System.Windows.Forms.Label lb_val_before;
         private System.Windows.Forms.Label lb_gpname;
-        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label lb_bgpname;
         private System.Windows.Forms.Label lb_gpnr;
-        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label lb_bgpnr;
         private System.Windows.Forms.Button bn_ok;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox tb_hint;
     }
 }
