@@ -182,21 +182,21 @@ namespace OrganizerPro
 
 		private System.Windows.Forms.Label lb_file;
 		private System.Windows.Forms.Button bn_gpc_fileselect;
-		private System.Windows.Forms.GroupBox groupBox2;
+		private System.Windows.Forms.GroupBox gb_op;
 		private System.Windows.Forms.Label lb_op2;
-		private System.Windows.Forms.Label label6;
+		private System.Windows.Forms.Label lb_bop1;
 		private System.Windows.Forms.ComboBox cb_op2;
 		private System.Windows.Forms.ComboBox cb_val1;
 		private System.Windows.Forms.ComboBox cb_op1;
-		private System.Windows.Forms.GroupBox groupBox1;
-		private System.Windows.Forms.Label label4;
-		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.GroupBox gb_param;
+		private System.Windows.Forms.Label lb_bpart;
+		private System.Windows.Forms.Label lb_bparam;
 		private System.Windows.Forms.ComboBox cb_param;
 		private System.Windows.Forms.ComboBox cb_part;
-		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label lb_btarget_fn;
 		private System.Windows.Forms.Label lb_val2;
 		private System.Windows.Forms.ComboBox cb_val2;
-		private System.Windows.Forms.GroupBox groupBox3;
+		private System.Windows.Forms.GroupBox gb_target;
 		private System.Windows.Forms.Button bn_go;
 		public System.Windows.Forms.DataGridView dg_gpc_source;
 		public System.Windows.Forms.TextBox tb_target_fn;
@@ -841,27 +841,27 @@ namespace OrganizerPro
             this.dg_gpc_source = new System.Windows.Forms.DataGridView();
             this.lb_file = new System.Windows.Forms.Label();
             this.bn_gpc_fileselect = new System.Windows.Forms.Button();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.gb_op = new System.Windows.Forms.GroupBox();
             this.lb_val2 = new System.Windows.Forms.Label();
             this.cb_val2 = new System.Windows.Forms.ComboBox();
             this.lb_op2 = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
+            this.lb_bop1 = new System.Windows.Forms.Label();
             this.cb_op2 = new System.Windows.Forms.ComboBox();
             this.cb_val1 = new System.Windows.Forms.ComboBox();
             this.cb_op1 = new System.Windows.Forms.ComboBox();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.label4 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
+            this.gb_param = new System.Windows.Forms.GroupBox();
+            this.lb_bpart = new System.Windows.Forms.Label();
+            this.lb_bparam = new System.Windows.Forms.Label();
             this.cb_param = new System.Windows.Forms.ComboBox();
             this.cb_part = new System.Windows.Forms.ComboBox();
             this.tb_target_fn = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.lb_btarget_fn = new System.Windows.Forms.Label();
+            this.gb_target = new System.Windows.Forms.GroupBox();
             this.bn_go = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dg_gpc_source)).BeginInit();
-            this.groupBox2.SuspendLayout();
-            this.groupBox1.SuspendLayout();
-            this.groupBox3.SuspendLayout();
+            this.gb_op.SuspendLayout();
+            this.gb_param.SuspendLayout();
+            this.gb_target.SuspendLayout();
             this.SuspendLayout();
             // 
             // dg_gpc_source
@@ -900,18 +900,18 @@ namespace OrganizerPro
             this.bn_gpc_fileselect.UseVisualStyleBackColor = true;
             this.bn_gpc_fileselect.Click += new System.EventHandler(this.bn_gpc_fileselect_Click);
             // 
-            // groupBox2
+            // gb_op
             // 
-            this.groupBox2.Controls.Add(this.lb_val2);
-            this.groupBox2.Controls.Add(this.cb_val2);
-            this.groupBox2.Controls.Add(this.lb_op2);
-            this.groupBox2.Controls.Add(this.label6);
-            this.groupBox2.Controls.Add(this.cb_op2);
-            this.groupBox2.Controls.Add(this.cb_val1);
-            this.groupBox2.Controls.Add(this.cb_op1);
-            resources.ApplyResources(this.groupBox2, "groupBox2");
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.TabStop = false;
+            this.gb_op.Controls.Add(this.lb_val2);
+            this.gb_op.Controls.Add(this.cb_val2);
+            this.gb_op.Controls.Add(this.lb_op2);
+            this.gb_op.Controls.Add(this.lb_bop1);
+            this.gb_op.Controls.Add(this.cb_op2);
+            this.gb_op.Controls.Add(this.cb_val1);
+            this.gb_op.Controls.Add(this.cb_op1);
+            resources.ApplyResources(this.gb_op, "gb_op");
+            this.gb_op.Name = "gb_op";
+            this.gb_op.TabStop = false;
             // 
             // lb_val2
             // 
@@ -931,10 +931,10 @@ namespace OrganizerPro
             resources.ApplyResources(this.lb_op2, "lb_op2");
             this.lb_op2.Name = "lb_op2";
             // 
-            // label6
+            // lb_bop1
             // 
-            resources.ApplyResources(this.label6, "label6");
-            this.label6.Name = "label6";
+            resources.ApplyResources(this.lb_bop1, "lb_bop1");
+            this.lb_bop1.Name = "lb_bop1";
             // 
             // cb_op2
             // 
@@ -960,25 +960,25 @@ namespace OrganizerPro
             this.cb_op1.Name = "cb_op1";
             this.cb_op1.SelectedIndexChanged += new System.EventHandler(this.cb_op1_SelectedIndexChanged);
             // 
-            // groupBox1
+            // gb_param
             // 
-            this.groupBox1.Controls.Add(this.label4);
-            this.groupBox1.Controls.Add(this.label3);
-            this.groupBox1.Controls.Add(this.cb_param);
-            this.groupBox1.Controls.Add(this.cb_part);
-            resources.ApplyResources(this.groupBox1, "groupBox1");
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.TabStop = false;
+            this.gb_param.Controls.Add(this.lb_bpart);
+            this.gb_param.Controls.Add(this.lb_bparam);
+            this.gb_param.Controls.Add(this.cb_param);
+            this.gb_param.Controls.Add(this.cb_part);
+            resources.ApplyResources(this.gb_param, "gb_param");
+            this.gb_param.Name = "gb_param";
+            this.gb_param.TabStop = false;
             // 
-            // label4
+            // lb_bpart
             // 
-            resources.ApplyResources(this.label4, "label4");
-            this.label4.Name = "label4";
+            resources.ApplyResources(this.lb_bpart, "lb_bpart");
+            this.lb_bpart.Name = "lb_bpart";
             // 
-            // label3
+            // lb_bparam
             // 
-            resources.ApplyResources(this.label3, "label3");
-            this.label3.Name = "label3";
+            resources.ApplyResources(this.lb_bparam, "lb_bparam");
+            this.lb_bparam.Name = "lb_bparam";
             // 
             // cb_param
             // 
@@ -1001,19 +1001,19 @@ namespace OrganizerPro
             resources.ApplyResources(this.tb_target_fn, "tb_target_fn");
             this.tb_target_fn.Name = "tb_target_fn";
             // 
-            // label2
+            // lb_btarget_fn
             // 
-            resources.ApplyResources(this.label2, "label2");
-            this.label2.Name = "label2";
+            resources.ApplyResources(this.lb_btarget_fn, "lb_btarget_fn");
+            this.lb_btarget_fn.Name = "lb_btarget_fn";
             // 
-            // groupBox3
+            // gb_target
             // 
-            this.groupBox3.Controls.Add(this.bn_go);
-            this.groupBox3.Controls.Add(this.label2);
-            this.groupBox3.Controls.Add(this.tb_target_fn);
-            resources.ApplyResources(this.groupBox3, "groupBox3");
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.TabStop = false;
+            this.gb_target.Controls.Add(this.bn_go);
+            this.gb_target.Controls.Add(this.lb_btarget_fn);
+            this.gb_target.Controls.Add(this.tb_target_fn);
+            resources.ApplyResources(this.gb_target, "gb_target");
+            this.gb_target.Name = "gb_target";
+            this.gb_target.TabStop = false;
             // 
             // bn_go
             // 
@@ -1026,20 +1026,20 @@ namespace OrganizerPro
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.groupBox3);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.gb_op);
+            this.Controls.Add(this.gb_target);
+            this.Controls.Add(this.gb_param);
             this.Controls.Add(this.dg_gpc_source);
             this.Controls.Add(this.bn_gpc_fileselect);
             this.Controls.Add(this.lb_file);
             this.Name = "gpc_mgr";
             ((System.ComponentModel.ISupportInitialize)(this.dg_gpc_source)).EndInit();
-            this.groupBox2.ResumeLayout(false);
-            this.groupBox2.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
-            this.groupBox3.ResumeLayout(false);
-            this.groupBox3.PerformLayout();
+            this.gb_op.ResumeLayout(false);
+            this.gb_op.PerformLayout();
+            this.gb_param.ResumeLayout(false);
+            this.gb_param.PerformLayout();
+            this.gb_target.ResumeLayout(false);
+            this.gb_target.PerformLayout();
             this.ResumeLayout(false);
 
 		}
