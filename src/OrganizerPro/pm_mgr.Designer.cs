@@ -67,20 +67,20 @@ namespace OrganizerPro
             this.gb_targetselection = new System.Windows.Forms.GroupBox();
             this.cb_part_source = new System.Windows.Forms.ComboBox();
             this.cb_instrument = new System.Windows.Forms.ComboBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lb_instrument = new System.Windows.Forms.Label();
+            this.lb_part_source = new System.Windows.Forms.Label();
             this.lb_target_fn = new System.Windows.Forms.Label();
             this.bn_pm_parts_from = new System.Windows.Forms.Button();
             this.bn_pm_clear = new System.Windows.Forms.Button();
             this.bn_add = new System.Windows.Forms.Button();
             this.gb_pm_cfg = new System.Windows.Forms.GroupBox();
             this.bn_pm_clearsel = new System.Windows.Forms.Button();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gb_mapping = new System.Windows.Forms.GroupBox();
             this.cb_trans = new System.Windows.Forms.ComboBox();
             this.cb_target_part = new System.Windows.Forms.ComboBox();
             this.cb_source_part = new System.Windows.Forms.ComboBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
+            this.lb_target_part = new System.Windows.Forms.Label();
+            this.lb_source_part = new System.Windows.Forms.Label();
             this.gb_cfg = new System.Windows.Forms.GroupBox();
             this.tb_pm_cfgfn = new System.Windows.Forms.TextBox();
             this.bn_save = new System.Windows.Forms.Button();
@@ -93,7 +93,7 @@ namespace OrganizerPro
             ((System.ComponentModel.ISupportInitialize)(this.dg_source_gp)).BeginInit();
             this.gb_targetselection.SuspendLayout();
             this.gb_pm_cfg.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.gb_mapping.SuspendLayout();
             this.gb_cfg.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -356,8 +356,8 @@ namespace OrganizerPro
             // 
             this.gb_targetselection.Controls.Add(this.cb_part_source);
             this.gb_targetselection.Controls.Add(this.cb_instrument);
-            this.gb_targetselection.Controls.Add(this.label3);
-            this.gb_targetselection.Controls.Add(this.label1);
+            this.gb_targetselection.Controls.Add(this.lb_instrument);
+            this.gb_targetselection.Controls.Add(this.lb_part_source);
             this.gb_targetselection.Controls.Add(this.lb_target_fn);
             this.gb_targetselection.Controls.Add(this.bn_pm_parts_from);
             resources.ApplyResources(this.gb_targetselection, "gb_targetselection");
@@ -382,15 +382,15 @@ namespace OrganizerPro
             this.cb_instrument.Name = "cb_instrument";
             this.cb_instrument.SelectedIndexChanged += new System.EventHandler(this.cb_instrument_SelectedIndexChanged);
             // 
-            // label3
+            // lb_instrument
             // 
-            resources.ApplyResources(this.label3, "label3");
-            this.label3.Name = "label3";
+            resources.ApplyResources(this.lb_instrument, "lb_instrument");
+            this.lb_instrument.Name = "lb_instrument";
             // 
-            // label1
+            // lb_part_source
             // 
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            resources.ApplyResources(this.lb_part_source, "lb_part_source");
+            this.lb_part_source.Name = "lb_part_source";
             // 
             // lb_target_fn
             // 
@@ -425,7 +425,7 @@ namespace OrganizerPro
             // 
             this.gb_pm_cfg.Controls.Add(this.bn_pm_clearsel);
             this.gb_pm_cfg.Controls.Add(this.bn_pm_clear);
-            this.gb_pm_cfg.Controls.Add(this.groupBox1);
+            this.gb_pm_cfg.Controls.Add(this.gb_mapping);
             this.gb_pm_cfg.Controls.Add(this.gb_cfg);
             this.gb_pm_cfg.Controls.Add(this.gb_targetselection);
             this.gb_pm_cfg.Controls.Add(this.dg_pm_table);
@@ -440,17 +440,17 @@ namespace OrganizerPro
             this.bn_pm_clearsel.UseVisualStyleBackColor = true;
             this.bn_pm_clearsel.Click += new System.EventHandler(this.bn_pm_clearsel_Click);
             // 
-            // groupBox1
+            // gb_mapping
             // 
-            this.groupBox1.Controls.Add(this.cb_trans);
-            this.groupBox1.Controls.Add(this.cb_target_part);
-            this.groupBox1.Controls.Add(this.bn_add);
-            this.groupBox1.Controls.Add(this.cb_source_part);
-            this.groupBox1.Controls.Add(this.label2);
-            this.groupBox1.Controls.Add(this.label5);
-            resources.ApplyResources(this.groupBox1, "groupBox1");
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.TabStop = false;
+            this.gb_mapping.Controls.Add(this.cb_trans);
+            this.gb_mapping.Controls.Add(this.cb_target_part);
+            this.gb_mapping.Controls.Add(this.bn_add);
+            this.gb_mapping.Controls.Add(this.cb_source_part);
+            this.gb_mapping.Controls.Add(this.lb_target_part);
+            this.gb_mapping.Controls.Add(this.lb_source_part);
+            resources.ApplyResources(this.gb_mapping, "gb_mapping");
+            this.gb_mapping.Name = "gb_mapping";
+            this.gb_mapping.TabStop = false;
             // 
             // cb_trans
             // 
@@ -477,15 +477,15 @@ namespace OrganizerPro
             this.cb_source_part.Name = "cb_source_part";
             this.cb_source_part.SelectedIndexChanged += new System.EventHandler(this.cb_source_part_SelectedIndexChanged);
             // 
-            // label2
+            // lb_target_part
             // 
-            resources.ApplyResources(this.label2, "label2");
-            this.label2.Name = "label2";
+            resources.ApplyResources(this.lb_target_part, "lb_target_part");
+            this.lb_target_part.Name = "lb_target_part";
             // 
-            // label5
+            // lb_source_part
             // 
-            resources.ApplyResources(this.label5, "label5");
-            this.label5.Name = "label5";
+            resources.ApplyResources(this.lb_source_part, "lb_source_part");
+            this.lb_source_part.Name = "lb_source_part";
             // 
             // gb_cfg
             // 
@@ -541,8 +541,8 @@ namespace OrganizerPro
             this.gb_targetselection.ResumeLayout(false);
             this.gb_targetselection.PerformLayout();
             this.gb_pm_cfg.ResumeLayout(false);
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.gb_mapping.ResumeLayout(false);
+            this.gb_mapping.PerformLayout();
             this.gb_cfg.ResumeLayout(false);
             this.gb_cfg.PerformLayout();
             this.ResumeLayout(false);
@@ -556,8 +556,8 @@ namespace OrganizerPro
         private System.Windows.Forms.Label lb_file;
         private System.Windows.Forms.GroupBox gb_source;
         private System.Windows.Forms.GroupBox gb_targetselection;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lb_instrument;
+        private System.Windows.Forms.Label lb_part_source;
         private System.Windows.Forms.Label lb_target_fn;
         private System.Windows.Forms.Button bn_pm_parts_from;
         private System.Windows.Forms.ComboBox cb_part_source;
@@ -596,11 +596,11 @@ namespace OrganizerPro
         private System.Windows.Forms.TextBox tb_target_fn;
         private System.Windows.Forms.TextBox tb_pm_cfgfn;
         private System.Windows.Forms.Button bn_pm_clearsel;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox gb_mapping;
         private System.Windows.Forms.ComboBox cb_target_part;
         private System.Windows.Forms.ComboBox cb_source_part;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label lb_target_part;
+        private System.Windows.Forms.Label lb_source_part;
         private System.Windows.Forms.ComboBox cb_trans;
         private System.Windows.Forms.Button bn_go;
         private System.Windows.Forms.Label lb_warning;
