@@ -33,28 +33,28 @@ namespace OrganizerPro
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             this.bn_pm_fileselect = new System.Windows.Forms.Button();
             this.lb_file = new System.Windows.Forms.Label();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.label10 = new System.Windows.Forms.Label();
+            this.gb_content = new System.Windows.Forms.GroupBox();
+            this.lb_bdki = new System.Windows.Forms.Label();
             this.lb_dki = new System.Windows.Forms.Label();
             this.lb_gsp = new System.Windows.Forms.Label();
-            this.label8 = new System.Windows.Forms.Label();
+            this.lb_bgsp = new System.Windows.Forms.Label();
             this.lb_sty = new System.Windows.Forms.Label();
             this.lb_mix = new System.Windows.Forms.Label();
             this.lb_eff = new System.Windows.Forms.Label();
             this.lb_map = new System.Windows.Forms.Label();
             this.lb_tr = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lb_bsty = new System.Windows.Forms.Label();
+            this.lb_bmap = new System.Windows.Forms.Label();
+            this.lb_beff = new System.Windows.Forms.Label();
+            this.lb_bmix = new System.Windows.Forms.Label();
+            this.lb_btr = new System.Windows.Forms.Label();
             this.lb_gp = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label7 = new System.Windows.Forms.Label();
+            this.lb_bgp = new System.Windows.Forms.Label();
+            this.lb_bpresets = new System.Windows.Forms.Label();
             this.cb_presets = new System.Windows.Forms.ComboBox();
             this.bn_print = new System.Windows.Forms.Button();
             this.dg_pm_source = new System.Windows.Forms.DataGridView();
-            this.groupBox1.SuspendLayout();
+            this.gb_content.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dg_pm_source)).BeginInit();
             this.SuspendLayout();
             // 
@@ -72,32 +72,32 @@ namespace OrganizerPro
             resources.ApplyResources(this.lb_file, "lb_file");
             this.lb_file.Name = "lb_file";
             // 
-            // groupBox1
+            // gb_content
             // 
-            this.groupBox1.Controls.Add(this.label10);
-            this.groupBox1.Controls.Add(this.lb_dki);
-            this.groupBox1.Controls.Add(this.lb_gsp);
-            this.groupBox1.Controls.Add(this.label8);
-            this.groupBox1.Controls.Add(this.lb_sty);
-            this.groupBox1.Controls.Add(this.lb_mix);
-            this.groupBox1.Controls.Add(this.lb_eff);
-            this.groupBox1.Controls.Add(this.lb_map);
-            this.groupBox1.Controls.Add(this.lb_tr);
-            this.groupBox1.Controls.Add(this.label6);
-            this.groupBox1.Controls.Add(this.label5);
-            this.groupBox1.Controls.Add(this.label4);
-            this.groupBox1.Controls.Add(this.label3);
-            this.groupBox1.Controls.Add(this.label1);
-            this.groupBox1.Controls.Add(this.lb_gp);
-            this.groupBox1.Controls.Add(this.label2);
-            resources.ApplyResources(this.groupBox1, "groupBox1");
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.TabStop = false;
+            this.gb_content.Controls.Add(this.lb_bdki);
+            this.gb_content.Controls.Add(this.lb_dki);
+            this.gb_content.Controls.Add(this.lb_gsp);
+            this.gb_content.Controls.Add(this.lb_bgsp);
+            this.gb_content.Controls.Add(this.lb_sty);
+            this.gb_content.Controls.Add(this.lb_mix);
+            this.gb_content.Controls.Add(this.lb_eff);
+            this.gb_content.Controls.Add(this.lb_map);
+            this.gb_content.Controls.Add(this.lb_tr);
+            this.gb_content.Controls.Add(this.lb_bsty);
+            this.gb_content.Controls.Add(this.lb_bmap);
+            this.gb_content.Controls.Add(this.lb_beff);
+            this.gb_content.Controls.Add(this.lb_bmix);
+            this.gb_content.Controls.Add(this.lb_btr);
+            this.gb_content.Controls.Add(this.lb_gp);
+            this.gb_content.Controls.Add(this.lb_bgp);
+            resources.ApplyResources(this.gb_content, "gb_content");
+            this.gb_content.Name = "gb_content";
+            this.gb_content.TabStop = false;
             // 
-            // label10
+            // lb_bdki
             // 
-            resources.ApplyResources(this.label10, "label10");
-            this.label10.Name = "label10";
+            resources.ApplyResources(this.lb_bdki, "lb_bdki");
+            this.lb_bdki.Name = "lb_bdki";
             // 
             // lb_dki
             // 
@@ -113,10 +113,10 @@ namespace OrganizerPro
             resources.ApplyResources(this.lb_gsp, "lb_gsp");
             this.lb_gsp.Name = "lb_gsp";
             // 
-            // label8
+            // lb_bgsp
             // 
-            resources.ApplyResources(this.label8, "label8");
-            this.label8.Name = "label8";
+            resources.ApplyResources(this.lb_bgsp, "lb_bgsp");
+            this.lb_bgsp.Name = "lb_bgsp";
             // 
             // lb_sty
             // 
@@ -153,30 +153,30 @@ namespace OrganizerPro
             resources.ApplyResources(this.lb_tr, "lb_tr");
             this.lb_tr.Name = "lb_tr";
             // 
-            // label6
+            // lb_bsty
             // 
-            resources.ApplyResources(this.label6, "label6");
-            this.label6.Name = "label6";
+            resources.ApplyResources(this.lb_bsty, "lb_bsty");
+            this.lb_bsty.Name = "lb_bsty";
             // 
-            // label5
+            // lb_bmap
             // 
-            resources.ApplyResources(this.label5, "label5");
-            this.label5.Name = "label5";
+            resources.ApplyResources(this.lb_bmap, "lb_bmap");
+            this.lb_bmap.Name = "lb_bmap";
             // 
-            // label4
+            // lb_beff
             // 
-            resources.ApplyResources(this.label4, "label4");
-            this.label4.Name = "label4";
+            resources.ApplyResources(this.lb_beff, "lb_beff");
+            this.lb_beff.Name = "lb_beff";
             // 
-            // label3
+            // lb_bmix
             // 
-            resources.ApplyResources(this.label3, "label3");
-            this.label3.Name = "label3";
+            resources.ApplyResources(this.lb_bmix, "lb_bmix");
+            this.lb_bmix.Name = "lb_bmix";
             // 
-            // label1
+            // lb_btr
             // 
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            resources.ApplyResources(this.lb_btr, "lb_btr");
+            this.lb_btr.Name = "lb_btr";
             // 
             // lb_gp
             // 
@@ -185,15 +185,15 @@ namespace OrganizerPro
             resources.ApplyResources(this.lb_gp, "lb_gp");
             this.lb_gp.Name = "lb_gp";
             // 
-            // label2
+            // lb_bgp
             // 
-            resources.ApplyResources(this.label2, "label2");
-            this.label2.Name = "label2";
+            resources.ApplyResources(this.lb_bgp, "lb_bgp");
+            this.lb_bgp.Name = "lb_bgp";
             // 
-            // label7
+            // lb_bpresets
             // 
-            resources.ApplyResources(this.label7, "label7");
-            this.label7.Name = "label7";
+            resources.ApplyResources(this.lb_bpresets, "lb_bpresets");
+            this.lb_bpresets.Name = "lb_bpresets";
             // 
             // cb_presets
             // 
@@ -239,13 +239,13 @@ namespace OrganizerPro
             this.Controls.Add(this.dg_pm_source);
             this.Controls.Add(this.bn_print);
             this.Controls.Add(this.cb_presets);
-            this.Controls.Add(this.label7);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.lb_bpresets);
+            this.Controls.Add(this.gb_content);
             this.Controls.Add(this.lb_file);
             this.Controls.Add(this.bn_pm_fileselect);
             this.Name = "printmanager";
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.gb_content.ResumeLayout(false);
+            this.gb_content.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dg_pm_source)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -256,26 +256,26 @@ namespace OrganizerPro
 
         private System.Windows.Forms.Button bn_pm_fileselect;
         private System.Windows.Forms.Label lb_file;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.GroupBox gb_content;
+        private System.Windows.Forms.Label lb_bsty;
+        private System.Windows.Forms.Label lb_bmap;
+        private System.Windows.Forms.Label lb_beff;
+        private System.Windows.Forms.Label lb_bmix;
+        private System.Windows.Forms.Label lb_btr;
         private System.Windows.Forms.Label lb_gp;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lb_bgp;
         private System.Windows.Forms.Label lb_sty;
         private System.Windows.Forms.Label lb_mix;
         private System.Windows.Forms.Label lb_eff;
         private System.Windows.Forms.Label lb_map;
         private System.Windows.Forms.Label lb_tr;
-        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label lb_bpresets;
         private System.Windows.Forms.ComboBox cb_presets;
         private System.Windows.Forms.Button bn_print;
         private System.Windows.Forms.DataGridView dg_pm_source;
         private System.Windows.Forms.Label lb_gsp;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label lb_bgsp;
+        private System.Windows.Forms.Label lb_bdki;
         private System.Windows.Forms.Label lb_dki;
       
     }
