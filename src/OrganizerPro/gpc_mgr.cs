@@ -603,12 +603,10 @@ namespace OrganizerPro
 							set_cb(ref cb_val1,1,14);
 							break;
 						case "eff":
-							int _em = options.inst_max_eff();
-							set_cb(ref cb_val1, 1, _em);
+							set_cb(ref cb_val1, 1, options.inst_max_eff());
 							break;
 						case "mix":
-							int _mm = options.inst_max_mix();
-							set_cb(ref cb_val1, 1, _mm);
+							set_cb(ref cb_val1, 1, options.inst_max_mix());
 							break;
 						case "hall":
 							set_cb(ref cb_val1, 1, 127);
@@ -728,12 +726,10 @@ namespace OrganizerPro
 							set_cb(ref cb_val2, ref lb_val2,1,14);
 							break;
 						case "eff":
-							int _em = options.inst_max_eff();
-							set_cb(ref cb_val2, ref lb_val2,1, _em);
+							set_cb(ref cb_val2, ref lb_val2,1, options.inst_max_eff());
 							break;
 						case "mix":
-							int _mm = options.inst_max_mix();
-							set_cb(ref cb_val2, ref lb_val2,1, _mm);
+							set_cb(ref cb_val2, ref lb_val2,1, options.inst_max_mix());
 							break;
 						case "hall":
 							set_cb(ref cb_val2, ref lb_val2, 1, 127);
