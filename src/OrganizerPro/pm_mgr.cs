@@ -364,17 +364,17 @@ namespace OrganizerPro
             cb_part_source.Enabled = false;
             cb_instrument.Enabled = false;
 
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.InitialDirectory = source_dir;
-            openFileDialog1.Filter = "PRE-Files (*.pre)|*.pre|ALL-Files (*.ALL)|*.ALL";
-            openFileDialog1.FileName = "*.pre";
-            openFileDialog1.RestoreDirectory = true;
+            OpenFileDialog _dlg = new OpenFileDialog();
+            _dlg.InitialDirectory = source_dir;
+            _dlg.Filter = "PRE-Files (*.pre)|*.pre|ALL-Files (*.ALL)|*.ALL";
+            _dlg.FileName = "*.pre";
+            _dlg.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (_dlg.ShowDialog() == DialogResult.OK)
             {
                 // lb_target_fn holds the template file path, which bn_save stores as T_FN.
-                lb_target_fn.Text = openFileDialog1.FileName;
-                pm_parts_from_fn = openFileDialog1.FileName;
+                lb_target_fn.Text = _dlg.FileName;
+                pm_parts_from_fn = _dlg.FileName;
                 {
                   int ret = read_tpart(pm_parts_from_fn);
                   if (ret == 0)
@@ -628,30 +628,30 @@ namespace OrganizerPro
         /*------------------------------------------------------------------*/
         private void bn_pm_cfgfn_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.InitialDirectory = source_dir;
-            openFileDialog1.Filter = "PMCFG-Files (*.pmcfg)|*.pmcfg";
-            openFileDialog1.FileName = "*.pmcfg";
-            openFileDialog1.RestoreDirectory = true;
+            OpenFileDialog _dlg = new OpenFileDialog();
+            _dlg.InitialDirectory = source_dir;
+            _dlg.Filter = "PMCFG-Files (*.pmcfg)|*.pmcfg";
+            _dlg.FileName = "*.pmcfg";
+            _dlg.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (_dlg.ShowDialog() == DialogResult.OK)
             {
-                tb_pm_cfgfn.Text = openFileDialog1.FileName;
+                tb_pm_cfgfn.Text = _dlg.FileName;
             }
         }
 
         /*------------------------------------------------------------------*/
         private void bn_source_fileselect_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.InitialDirectory = source_dir;
-            openFileDialog1.Filter = "PRE-Files (*.pre)|*.pre|ALL-Files (*.ALL)|*.ALL";
-            openFileDialog1.FileName = "*.pre";
-            openFileDialog1.RestoreDirectory = true;
+            OpenFileDialog _dlg = new OpenFileDialog();
+            _dlg.InitialDirectory = source_dir;
+            _dlg.Filter = "PRE-Files (*.pre)|*.pre|ALL-Files (*.ALL)|*.ALL";
+            _dlg.FileName = "*.pre";
+            _dlg.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (_dlg.ShowDialog() == DialogResult.OK)
             {
-                lb_file.Text = openFileDialog1.FileName;
+                lb_file.Text = _dlg.FileName;
                 int ret = pm_source.read(lb_file.Text);
                 dg_source_gp.Rows.Clear();
                 if (ret == 0)
@@ -685,15 +685,15 @@ namespace OrganizerPro
         /*------------------------------------------------------------------*/
         private void bn_target_fn_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.InitialDirectory = source_dir;
-            openFileDialog1.Filter = "PRE-Files (*.pre)|*.pre|ALL-Files (*.ALL)|*.ALL";
-            openFileDialog1.FileName = "*.pre";
-            openFileDialog1.RestoreDirectory = true;
+            OpenFileDialog _dlg = new OpenFileDialog();
+            _dlg.InitialDirectory = source_dir;
+            _dlg.Filter = "PRE-Files (*.pre)|*.pre|ALL-Files (*.ALL)|*.ALL";
+            _dlg.FileName = "*.pre";
+            _dlg.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (_dlg.ShowDialog() == DialogResult.OK)
             {
-                tb_target_fn.Text = openFileDialog1.FileName;
+                tb_target_fn.Text = _dlg.FileName;
                 lb_warning.ForeColor = Color.Red;
                 lb_warning.Text = Properties.Resources.m_warning;
             }

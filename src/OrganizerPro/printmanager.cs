@@ -62,21 +62,21 @@ namespace OrganizerPro
             lb_gsp.Text = string.Empty;
             lb_dki.Text = string.Empty;
 
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            OpenFileDialog _dlg = new OpenFileDialog();
 
-            openFileDialog1.InitialDirectory = source_dir;
-            openFileDialog1.Filter = "PRE-Files (*.pre)|*.pre|EFF-Files (*.eff)|*.eff|MIX-Files (*.mix)|*.mix|MAP-Files (*.map)|*.map|SET-Files (*.set)|*.set|STY-Files (*.sty)|*.sty|ALL-Files (*.ALL)|*.ALL";
-            openFileDialog1.FileName = "*.pre";
+            _dlg.InitialDirectory = source_dir;
+            _dlg.Filter = "PRE-Files (*.pre)|*.pre|EFF-Files (*.eff)|*.eff|MIX-Files (*.mix)|*.mix|MAP-Files (*.map)|*.map|SET-Files (*.set)|*.set|STY-Files (*.sty)|*.sty|ALL-Files (*.ALL)|*.ALL";
+            _dlg.FileName = "*.pre";
             // Puts the process working directory back after the dialog closes, so picking a file
             // does not move it.
-            openFileDialog1.RestoreDirectory = true;
+            _dlg.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (_dlg.ShowDialog() == DialogResult.OK)
             {
                 opt_type.Clear();
  
-                lb_file.Text = openFileDialog1.FileName;
-                pm_fn = openFileDialog1.FileName;
+                lb_file.Text = _dlg.FileName;
+                pm_fn = _dlg.FileName;
 
                 pm_bf.read(pm_fn);
 
