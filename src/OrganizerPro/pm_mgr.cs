@@ -325,7 +325,7 @@ namespace OrganizerPro
         /*------------------------------------------------------------------*/
         private void fill_pm_tab()
         {
-            string tstg = GlobFileIO.sw_environment.get_param(1, "OP_INSTRUMENT");
+            string curr_inst = GlobFileIO.sw_environment.get_param(1, "OP_INSTRUMENT");
 
             if (cb_instrument.SelectedIndex > 0)
             {
@@ -333,7 +333,7 @@ namespace OrganizerPro
                 dg_pm_table.Rows.Clear();
 
                 dg_pm_table.ColumnCount = 3;
-                dg_pm_table.Columns[0].Name = tstg;
+                dg_pm_table.Columns[0].Name = curr_inst;
                 dg_pm_table.Columns[1].Name = "=> " + d;
                 dg_pm_table.Columns[2].Name = Properties.Resources.m_transtitel;
 
@@ -364,17 +364,17 @@ namespace OrganizerPro
             cb_part_source.Enabled = false;
             cb_instrument.Enabled = false;
 
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.InitialDirectory = source_dir;
-            openFileDialog1.Filter = "PRE-Files (*.pre)|*.pre|ALL-Files (*.ALL)|*.ALL";
-            openFileDialog1.FileName = "*.pre";
-            openFileDialog1.RestoreDirectory = true;
+            OpenFileDialog _dlg = new OpenFileDialog();
+            _dlg.InitialDirectory = source_dir;
+            _dlg.Filter = "PRE-Files (*.pre)|*.pre|ALL-Files (*.ALL)|*.ALL";
+            _dlg.FileName = "*.pre";
+            _dlg.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (_dlg.ShowDialog() == DialogResult.OK)
             {
                 // lb_target_fn holds the template file path, which bn_save stores as T_FN.
-                lb_target_fn.Text = openFileDialog1.FileName;
-                pm_parts_from_fn = openFileDialog1.FileName;
+                lb_target_fn.Text = _dlg.FileName;
+                pm_parts_from_fn = _dlg.FileName;
                 {
                   int ret = read_tpart(pm_parts_from_fn);
                   if (ret == 0)
@@ -512,13 +512,13 @@ namespace OrganizerPro
         /*------------------------------------------------------------------*/
         public int pmcfg_load()
         {
-            string ckt = tb_pm_cfgfn.Text;
+            string cfg_fn = tb_pm_cfgfn.Text;
             int ret = 0;
             char[] delimit = new Char[] { '=' };
 
 
             List<String> fl = new List<string>();
-            ret = GlobFileIO.FileIO.read_file(ckt, ref fl);
+            ret = GlobFileIO.FileIO.read_file(cfg_fn, ref fl);
             if (ret == 0)
             {
                 if (fl.Count > 0)
@@ -550,14 +550,14 @@ namespace OrganizerPro
         /*------------------------------------------------------------------*/
         public void pmcfg_save()
         {
-            string ckt = tb_pm_cfgfn.Text;
+            string cfg_fn = tb_pm_cfgfn.Text;
             
             List<String> fl = new List<string>();
             foreach (var kvp in pm_cfg)
             {
                 fl.Add(kvp.Key + @"=" + kvp.Value);
             }
-            GlobFileIO.FileIO.write_file(ckt, fl);
+            GlobFileIO.FileIO.write_file(cfg_fn, fl);
         }
 
         /*------------------------------------------------------------------*/
@@ -628,30 +628,30 @@ namespace OrganizerPro
         /*------------------------------------------------------------------*/
         private void bn_pm_cfgfn_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.InitialDirectory = source_dir;
-            openFileDialog1.Filter = "PMCFG-Files (*.pmcfg)|*.pmcfg";
-            openFileDialog1.FileName = "*.pmcfg";
-            openFileDialog1.RestoreDirectory = true;
+            OpenFileDialog _dlg = new OpenFileDialog();
+            _dlg.InitialDirectory = source_dir;
+            _dlg.Filter = "PMCFG-Files (*.pmcfg)|*.pmcfg";
+            _dlg.FileName = "*.pmcfg";
+            _dlg.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (_dlg.ShowDialog() == DialogResult.OK)
             {
-                tb_pm_cfgfn.Text = openFileDialog1.FileName;
+                tb_pm_cfgfn.Text = _dlg.FileName;
             }
         }
 
         /*------------------------------------------------------------------*/
         private void bn_source_fileselect_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.InitialDirectory = source_dir;
-            openFileDialog1.Filter = "PRE-Files (*.pre)|*.pre|ALL-Files (*.ALL)|*.ALL";
-            openFileDialog1.FileName = "*.pre";
-            openFileDialog1.RestoreDirectory = true;
+            OpenFileDialog _dlg = new OpenFileDialog();
+            _dlg.InitialDirectory = source_dir;
+            _dlg.Filter = "PRE-Files (*.pre)|*.pre|ALL-Files (*.ALL)|*.ALL";
+            _dlg.FileName = "*.pre";
+            _dlg.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (_dlg.ShowDialog() == DialogResult.OK)
             {
-                lb_file.Text = openFileDialog1.FileName;
+                lb_file.Text = _dlg.FileName;
                 int ret = pm_source.read(lb_file.Text);
                 dg_source_gp.Rows.Clear();
                 if (ret == 0)
@@ -685,15 +685,15 @@ namespace OrganizerPro
         /*------------------------------------------------------------------*/
         private void bn_target_fn_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.InitialDirectory = source_dir;
-            openFileDialog1.Filter = "PRE-Files (*.pre)|*.pre|ALL-Files (*.ALL)|*.ALL";
-            openFileDialog1.FileName = "*.pre";
-            openFileDialog1.RestoreDirectory = true;
+            OpenFileDialog _dlg = new OpenFileDialog();
+            _dlg.InitialDirectory = source_dir;
+            _dlg.Filter = "PRE-Files (*.pre)|*.pre|ALL-Files (*.ALL)|*.ALL";
+            _dlg.FileName = "*.pre";
+            _dlg.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (_dlg.ShowDialog() == DialogResult.OK)
             {
-                tb_target_fn.Text = openFileDialog1.FileName;
+                tb_target_fn.Text = _dlg.FileName;
                 lb_warning.ForeColor = Color.Red;
                 lb_warning.Text = Properties.Resources.m_warning;
             }

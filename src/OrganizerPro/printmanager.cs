@@ -62,21 +62,21 @@ namespace OrganizerPro
             lb_gsp.Text = string.Empty;
             lb_dki.Text = string.Empty;
 
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            OpenFileDialog _dlg = new OpenFileDialog();
 
-            openFileDialog1.InitialDirectory = source_dir;
-            openFileDialog1.Filter = "PRE-Files (*.pre)|*.pre|EFF-Files (*.eff)|*.eff|MIX-Files (*.mix)|*.mix|MAP-Files (*.map)|*.map|SET-Files (*.set)|*.set|STY-Files (*.sty)|*.sty|ALL-Files (*.ALL)|*.ALL";
-            openFileDialog1.FileName = "*.pre";
+            _dlg.InitialDirectory = source_dir;
+            _dlg.Filter = "PRE-Files (*.pre)|*.pre|EFF-Files (*.eff)|*.eff|MIX-Files (*.mix)|*.mix|MAP-Files (*.map)|*.map|SET-Files (*.set)|*.set|STY-Files (*.sty)|*.sty|ALL-Files (*.ALL)|*.ALL";
+            _dlg.FileName = "*.pre";
             // Puts the process working directory back after the dialog closes, so picking a file
             // does not move it.
-            openFileDialog1.RestoreDirectory = true;
+            _dlg.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (_dlg.ShowDialog() == DialogResult.OK)
             {
                 opt_type.Clear();
  
-                lb_file.Text = openFileDialog1.FileName;
-                pm_fn = openFileDialog1.FileName;
+                lb_file.Text = _dlg.FileName;
+                pm_fn = _dlg.FileName;
 
                 pm_bf.read(pm_fn);
 
@@ -287,20 +287,20 @@ namespace OrganizerPro
                                 // Numbers are counted from 1, so a remainder of 0 is the last slot
                                 // of the previous bank. With max_ppb = 8: nr 16 gives "02/008", nr
                                 // 17 gives "03/001". max_ppb must not be 0, or the modulo throws.
-                                int l_msb = item.nr % max_ppb;
+                                int l_pos = item.nr % max_ppb;
 
-                                if(l_msb == 0)
+                                if(l_pos == 0)
                                 {
-                                    l_msb = max_ppb;
-                                    int l_lsb = item.nr / max_ppb;
+                                    l_pos = max_ppb;
+                                    int l_bank = item.nr / max_ppb;
 
-                                    row[1] = l_lsb.ToString("D2") + "/" + l_msb.ToString("D3");
+                                    row[1] = l_bank.ToString("D2") + "/" + l_pos.ToString("D3");
                                 }
                                 else
                                 {
-                                    int l_lsb = (item.nr / max_ppb) + 1;
+                                    int l_bank = (item.nr / max_ppb) + 1;
 
-                                    row[1] = l_lsb.ToString("D2") + "/" + l_msb.ToString("D3");
+                                    row[1] = l_bank.ToString("D2") + "/" + l_pos.ToString("D3");
                                 }
                             }
 
