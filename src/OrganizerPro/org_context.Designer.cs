@@ -41,12 +41,12 @@ namespace OrganizerPro
         private System.Windows.Forms.Button bn_source_go;
         private System.Windows.Forms.Button bn_target_go;
         private System.Windows.Forms.Button bn_source_select;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem löschenToolStripMenuItem;
+        private System.Windows.Forms.ContextMenuStrip cms_org;
+        private System.Windows.Forms.ToolStripMenuItem tsms_org_delete;
         private System.Windows.Forms.ComboBox cb_bank;
         private System.Windows.Forms.ComboBox cb_bpnr;
-        private System.Windows.Forms.ToolStripMenuItem verschiebenToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem bearbeitenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tsms_org_move;
+        private System.Windows.Forms.ToolStripMenuItem tsms_org_edit;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.GroupBox gb_bp_gaps;
         private System.Windows.Forms.RadioButton rb_bp_gaps;
@@ -107,11 +107,11 @@ namespace OrganizerPro
 			this.tb_org_target = new System.Windows.Forms.TextBox();
 			this.label12 = new System.Windows.Forms.Label();
 			this.dg_org_target = new System.Windows.Forms.DataGridView();
-			this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-			this.bearbeitenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.verschiebenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.cms_org = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.tsms_org_edit = new System.Windows.Forms.ToolStripMenuItem();
+			this.tsms_org_move = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-			this.löschenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.tsms_org_delete = new System.Windows.Forms.ToolStripMenuItem();
 			this.label3 = new System.Windows.Forms.Label();
 			this.groupBox46 = new System.Windows.Forms.GroupBox();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -144,7 +144,7 @@ namespace OrganizerPro
 			this.bn_target_print = new System.Windows.Forms.Button();
 			this.bn_gaps = new System.Windows.Forms.Button();
 			((System.ComponentModel.ISupportInitialize)(this.dg_org_target)).BeginInit();
-			this.contextMenuStrip1.SuspendLayout();
+			this.cms_org.SuspendLayout();
 			this.groupBox46.SuspendLayout();
 			this.groupBox1.SuspendLayout();
 			this.gb_bp_gaps.SuspendLayout();
@@ -218,7 +218,7 @@ namespace OrganizerPro
 			dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
 			this.dg_org_target.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
 			this.dg_org_target.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.dg_org_target.ContextMenuStrip = this.contextMenuStrip1;
+			this.dg_org_target.ContextMenuStrip = this.cms_org;
 			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
 			dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -243,40 +243,40 @@ namespace OrganizerPro
 			this.dg_org_target.RowsDefaultCellStyle = dataGridViewCellStyle5;
 			this.dg_org_target.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			// 
-			// contextMenuStrip1
+			// cms_org
 			// 
-			this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.bearbeitenToolStripMenuItem,
-            this.verschiebenToolStripMenuItem,
+			this.cms_org.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsms_org_edit,
+            this.tsms_org_move,
             this.toolStripSeparator1,
-            this.löschenToolStripMenuItem});
-			this.contextMenuStrip1.Name = "contextMenuStrip1";
-			resources.ApplyResources(this.contextMenuStrip1, "contextMenuStrip1");
+            this.tsms_org_delete});
+			this.cms_org.Name = "cms_org";
+			resources.ApplyResources(this.cms_org, "cms_org");
 			// 
-			// bearbeitenToolStripMenuItem
+			// tsms_org_edit
 			// 
-			this.bearbeitenToolStripMenuItem.Image = global::OrganizerPro.Properties.Resources.page_edit;
-			this.bearbeitenToolStripMenuItem.Name = "bearbeitenToolStripMenuItem";
-			resources.ApplyResources(this.bearbeitenToolStripMenuItem, "bearbeitenToolStripMenuItem");
-			this.bearbeitenToolStripMenuItem.Click += new System.EventHandler(this.bearbeitenToolStripMenuItem_Click);
+			this.tsms_org_edit.Image = global::OrganizerPro.Properties.Resources.page_edit;
+			this.tsms_org_edit.Name = "tsms_org_edit";
+			resources.ApplyResources(this.tsms_org_edit, "tsms_org_edit");
+			this.tsms_org_edit.Click += new System.EventHandler(this.tsms_org_edit_Click);
 			// 
-			// verschiebenToolStripMenuItem
+			// tsms_org_move
 			// 
-			this.verschiebenToolStripMenuItem.Image = global::OrganizerPro.Properties.Resources.arrow_refresh;
-			this.verschiebenToolStripMenuItem.Name = "verschiebenToolStripMenuItem";
-			resources.ApplyResources(this.verschiebenToolStripMenuItem, "verschiebenToolStripMenuItem");
-			this.verschiebenToolStripMenuItem.Click += new System.EventHandler(this.verschiebenToolStripMenuItem_Click);
+			this.tsms_org_move.Image = global::OrganizerPro.Properties.Resources.arrow_refresh;
+			this.tsms_org_move.Name = "tsms_org_move";
+			resources.ApplyResources(this.tsms_org_move, "tsms_org_move");
+			this.tsms_org_move.Click += new System.EventHandler(this.tsms_org_move_Click);
 			// 
 			// toolStripSeparator1
 			// 
 			this.toolStripSeparator1.Name = "toolStripSeparator1";
 			resources.ApplyResources(this.toolStripSeparator1, "toolStripSeparator1");
 			// 
-			// löschenToolStripMenuItem
+			// tsms_org_delete
 			// 
-			resources.ApplyResources(this.löschenToolStripMenuItem, "löschenToolStripMenuItem");
-			this.löschenToolStripMenuItem.Name = "löschenToolStripMenuItem";
-			this.löschenToolStripMenuItem.Click += new System.EventHandler(this.deleteToolStripMenuItem_Click);
+			resources.ApplyResources(this.tsms_org_delete, "tsms_org_delete");
+			this.tsms_org_delete.Name = "tsms_org_delete";
+			this.tsms_org_delete.Click += new System.EventHandler(this.tsms_org_delete_Click);
 			// 
 			// label3
 			// 
@@ -568,7 +568,7 @@ namespace OrganizerPro
 			this.Controls.Add(this.bn_tgt_store);
 			this.Name = "org_context";
 			((System.ComponentModel.ISupportInitialize)(this.dg_org_target)).EndInit();
-			this.contextMenuStrip1.ResumeLayout(false);
+			this.cms_org.ResumeLayout(false);
 			this.groupBox46.ResumeLayout(false);
 			this.groupBox46.PerformLayout();
 			this.groupBox1.ResumeLayout(false);

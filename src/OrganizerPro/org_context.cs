@@ -665,7 +665,7 @@ namespace OrganizerPro
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        void deleteToolStripMenuItem_Click(object sender, EventArgs e)
+        void tsms_org_delete_Click(object sender, EventArgs e)
         {
             int nr; 
             List<Calsaza_GlobalPreset> new_gp = new List<Calsaza_GlobalPreset>();
@@ -711,7 +711,7 @@ namespace OrganizerPro
                 if (this.autosave) bn_tgt_store_Click(sender, e);
             }
         }
-        void verschiebenToolStripMenuItem_Click(object sender, EventArgs e)
+        void tsms_org_move_Click(object sender, EventArgs e)
         {
             List<int> gp_seq = new List<int>();
 
@@ -742,7 +742,7 @@ namespace OrganizerPro
             }
         }
 
-        void bearbeitenToolStripMenuItem_Click(object sender, EventArgs e)
+        void tsms_org_edit_Click(object sender, EventArgs e)
         {
             List<int> gp_seq = new List<int>();
 

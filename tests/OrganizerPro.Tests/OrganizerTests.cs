@@ -162,7 +162,7 @@ namespace OrganizerPro.Tests
                 DataGridView tgt = ui.field<DataGridView>(f, "dg_org_target");
 
                 data.select(tgt, "Nr.", 1);
-                List<string> seen = ui.modal(() => ui.call(f, "bearbeitenToolStripMenuItem_Click", null, EventArgs.Empty), on_dialog: d =>
+                List<string> seen = ui.modal(() => ui.call(f, "tsms_org_edit_Click", null, EventArgs.Empty), on_dialog: d =>
                 {
                     ui.field<DataGridView>(d, "dg_edit_target").Rows[0].Selected = true;
                     ui.field<TextBox>(d, "tb_name").Text = "Neu";
@@ -172,7 +172,7 @@ namespace OrganizerPro.Tests
                 Assert.Equal("Neu             ", tgt.Rows[0].Cells["GlobPreset"].Value);
 
                 data.select(tgt, "Nr.", 1);
-                seen = ui.modal(() => ui.call(f, "verschiebenToolStripMenuItem_Click", null, EventArgs.Empty), on_dialog: d =>
+                seen = ui.modal(() => ui.call(f, "tsms_org_move_Click", null, EventArgs.Empty), on_dialog: d =>
                 {
                     ui.field<DataGridView>(d, "dg_move_target").Rows[0].Selected = true;
                     ui.field<TextBox>(d, "tb_move_to").Text = "10";
@@ -184,12 +184,12 @@ namespace OrganizerPro.Tests
                 Assert.True(f.tgt_filled[10]);
 
                 data.select(tgt, "Nr.", 2, 10);
-                ui.call(f, "deleteToolStripMenuItem_Click", null, EventArgs.Empty);
+                ui.call(f, "tsms_org_delete_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { 3 }, nrs(f.target_bf));
                 Assert.Equal(1, tgt.Rows.Count);
 
                 tgt.ClearSelection();
-                seen = ui.modal(() => ui.call(f, "verschiebenToolStripMenuItem_Click", null, EventArgs.Empty));
+                seen = ui.modal(() => ui.call(f, "tsms_org_move_Click", null, EventArgs.Empty));
                 Assert.Equal(new[] { data.msg("m_no_preset_selected") }, seen);
             }
         }
