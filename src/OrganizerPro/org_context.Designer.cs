@@ -14,16 +14,16 @@ namespace OrganizerPro
     {
 
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label lb_org_target;
         private System.Windows.Forms.Button bn_target_select;
-        private System.Windows.Forms.Label label42;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label lb_mark_hint;
+        private System.Windows.Forms.Label lb_bank;
         private System.Windows.Forms.Button bn_org_takeover;
         private System.Windows.Forms.TextBox tb_org_target;
-        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label lb_bpnr;
         private System.Windows.Forms.DataGridView dg_org_target;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.GroupBox groupBox46;
+        private System.Windows.Forms.Label lb_org_source;
+        private System.Windows.Forms.GroupBox gb_takeover;
         private System.Windows.Forms.RadioButton rb_gp_bank;
         private System.Windows.Forms.TextBox tb_tgt_from;
         private System.Windows.Forms.RadioButton rb_gp_from;
@@ -53,7 +53,7 @@ namespace OrganizerPro
         private System.Windows.Forms.RadioButton rb_bp_nogaps;
         private System.Windows.Forms.Button bn_source_print;
         private System.Windows.Forms.Button bn_target_print;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox gb_mark_gaps;
         private System.Windows.Forms.RadioButton rb_mark_gaps;
         private System.Windows.Forms.RadioButton rb_mark_nogaps;
         private System.Windows.Forms.RadioButton rb_gp_mark;
@@ -99,22 +99,22 @@ namespace OrganizerPro
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
-			this.label5 = new System.Windows.Forms.Label();
+			this.lb_org_target = new System.Windows.Forms.Label();
 			this.bn_target_select = new System.Windows.Forms.Button();
-			this.label42 = new System.Windows.Forms.Label();
-			this.label10 = new System.Windows.Forms.Label();
+			this.lb_mark_hint = new System.Windows.Forms.Label();
+			this.lb_bank = new System.Windows.Forms.Label();
 			this.bn_org_takeover = new System.Windows.Forms.Button();
 			this.tb_org_target = new System.Windows.Forms.TextBox();
-			this.label12 = new System.Windows.Forms.Label();
+			this.lb_bpnr = new System.Windows.Forms.Label();
 			this.dg_org_target = new System.Windows.Forms.DataGridView();
 			this.cms_org = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.tsms_org_edit = new System.Windows.Forms.ToolStripMenuItem();
 			this.tsms_org_move = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
 			this.tsms_org_delete = new System.Windows.Forms.ToolStripMenuItem();
-			this.label3 = new System.Windows.Forms.Label();
-			this.groupBox46 = new System.Windows.Forms.GroupBox();
-			this.groupBox1 = new System.Windows.Forms.GroupBox();
+			this.lb_org_source = new System.Windows.Forms.Label();
+			this.gb_takeover = new System.Windows.Forms.GroupBox();
+			this.gb_mark_gaps = new System.Windows.Forms.GroupBox();
 			this.rb_mark_gaps = new System.Windows.Forms.RadioButton();
 			this.rb_mark_nogaps = new System.Windows.Forms.RadioButton();
 			this.rb_gp_mark = new System.Windows.Forms.RadioButton();
@@ -145,18 +145,18 @@ namespace OrganizerPro
 			this.bn_gaps = new System.Windows.Forms.Button();
 			((System.ComponentModel.ISupportInitialize)(this.dg_org_target)).BeginInit();
 			this.cms_org.SuspendLayout();
-			this.groupBox46.SuspendLayout();
-			this.groupBox1.SuspendLayout();
+			this.gb_takeover.SuspendLayout();
+			this.gb_mark_gaps.SuspendLayout();
 			this.gb_bp_gaps.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dg_org_source)).BeginInit();
 			this.statusStrip1.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// label5
+			// lb_org_target
 			// 
-			resources.ApplyResources(this.label5, "label5");
-			this.label5.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.label5.Name = "label5";
+			resources.ApplyResources(this.lb_org_target, "lb_org_target");
+			this.lb_org_target.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lb_org_target.Name = "lb_org_target";
 			// 
 			// bn_target_select
 			// 
@@ -166,17 +166,17 @@ namespace OrganizerPro
 			this.bn_target_select.UseVisualStyleBackColor = true;
 			this.bn_target_select.Click += new System.EventHandler(this.bn_target_select_Click);
 			// 
-			// label42
+			// lb_mark_hint
 			// 
-			resources.ApplyResources(this.label42, "label42");
-			this.label42.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.label42.Name = "label42";
+			resources.ApplyResources(this.lb_mark_hint, "lb_mark_hint");
+			this.lb_mark_hint.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+			this.lb_mark_hint.Name = "lb_mark_hint";
 			// 
-			// label10
+			// lb_bank
 			// 
-			resources.ApplyResources(this.label10, "label10");
-			this.label10.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.label10.Name = "label10";
+			resources.ApplyResources(this.lb_bank, "lb_bank");
+			this.lb_bank.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+			this.lb_bank.Name = "lb_bank";
 			// 
 			// bn_org_takeover
 			// 
@@ -192,11 +192,11 @@ namespace OrganizerPro
 			this.tb_org_target.Name = "tb_org_target";
 			this.toolTip1.SetToolTip(this.tb_org_target, resources.GetString("tb_org_target.ToolTip"));
 			// 
-			// label12
+			// lb_bpnr
 			// 
-			resources.ApplyResources(this.label12, "label12");
-			this.label12.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.label12.Name = "label12";
+			resources.ApplyResources(this.lb_bpnr, "lb_bpnr");
+			this.lb_bpnr.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+			this.lb_bpnr.Name = "lb_bpnr";
 			// 
 			// dg_org_target
 			// 
@@ -278,40 +278,40 @@ namespace OrganizerPro
 			this.tsms_org_delete.Name = "tsms_org_delete";
 			this.tsms_org_delete.Click += new System.EventHandler(this.tsms_org_delete_Click);
 			// 
-			// label3
+			// lb_org_source
 			// 
-			resources.ApplyResources(this.label3, "label3");
-			this.label3.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.label3.Name = "label3";
+			resources.ApplyResources(this.lb_org_source, "lb_org_source");
+			this.lb_org_source.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.lb_org_source.Name = "lb_org_source";
 			// 
-			// groupBox46
+			// gb_takeover
 			// 
-			this.groupBox46.Controls.Add(this.groupBox1);
-			this.groupBox46.Controls.Add(this.rb_gp_mark);
-			this.groupBox46.Controls.Add(this.gb_bp_gaps);
-			this.groupBox46.Controls.Add(this.cb_bpnr);
-			this.groupBox46.Controls.Add(this.cb_bank);
-			this.groupBox46.Controls.Add(this.label42);
-			this.groupBox46.Controls.Add(this.label12);
-			this.groupBox46.Controls.Add(this.label10);
-			this.groupBox46.Controls.Add(this.rb_gp_bank);
-			this.groupBox46.Controls.Add(this.tb_tgt_from);
-			this.groupBox46.Controls.Add(this.rb_gp_from);
-			this.groupBox46.Controls.Add(this.rb_gp_fill);
-			this.groupBox46.Controls.Add(this.rb_gp_add);
-			this.groupBox46.Controls.Add(this.rb_gp_nr);
-			resources.ApplyResources(this.groupBox46, "groupBox46");
-			this.groupBox46.Name = "groupBox46";
-			this.groupBox46.TabStop = false;
+			this.gb_takeover.Controls.Add(this.gb_mark_gaps);
+			this.gb_takeover.Controls.Add(this.rb_gp_mark);
+			this.gb_takeover.Controls.Add(this.gb_bp_gaps);
+			this.gb_takeover.Controls.Add(this.cb_bpnr);
+			this.gb_takeover.Controls.Add(this.cb_bank);
+			this.gb_takeover.Controls.Add(this.lb_mark_hint);
+			this.gb_takeover.Controls.Add(this.lb_bpnr);
+			this.gb_takeover.Controls.Add(this.lb_bank);
+			this.gb_takeover.Controls.Add(this.rb_gp_bank);
+			this.gb_takeover.Controls.Add(this.tb_tgt_from);
+			this.gb_takeover.Controls.Add(this.rb_gp_from);
+			this.gb_takeover.Controls.Add(this.rb_gp_fill);
+			this.gb_takeover.Controls.Add(this.rb_gp_add);
+			this.gb_takeover.Controls.Add(this.rb_gp_nr);
+			resources.ApplyResources(this.gb_takeover, "gb_takeover");
+			this.gb_takeover.Name = "gb_takeover";
+			this.gb_takeover.TabStop = false;
 			// 
-			// groupBox1
+			// gb_mark_gaps
 			// 
-			this.groupBox1.Controls.Add(this.rb_mark_gaps);
-			this.groupBox1.Controls.Add(this.rb_mark_nogaps);
-			resources.ApplyResources(this.groupBox1, "groupBox1");
-			this.groupBox1.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.groupBox1.Name = "groupBox1";
-			this.groupBox1.TabStop = false;
+			this.gb_mark_gaps.Controls.Add(this.rb_mark_gaps);
+			this.gb_mark_gaps.Controls.Add(this.rb_mark_nogaps);
+			resources.ApplyResources(this.gb_mark_gaps, "gb_mark_gaps");
+			this.gb_mark_gaps.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+			this.gb_mark_gaps.Name = "gb_mark_gaps";
+			this.gb_mark_gaps.TabStop = false;
 			// 
 			// rb_mark_gaps
 			// 
@@ -556,23 +556,23 @@ namespace OrganizerPro
 			this.Controls.Add(this.bn_target_go);
 			this.Controls.Add(this.bn_source_go);
 			this.Controls.Add(this.statusStrip1);
-			this.Controls.Add(this.label5);
+			this.Controls.Add(this.lb_org_target);
 			this.Controls.Add(this.bn_target_select);
 			this.Controls.Add(this.dg_org_target);
 			this.Controls.Add(this.tb_org_target);
 			this.Controls.Add(this.bn_org_takeover);
-			this.Controls.Add(this.label3);
+			this.Controls.Add(this.lb_org_source);
 			this.Controls.Add(this.tb_org_source);
-			this.Controls.Add(this.groupBox46);
+			this.Controls.Add(this.gb_takeover);
 			this.Controls.Add(this.dg_org_source);
 			this.Controls.Add(this.bn_tgt_store);
 			this.Name = "org_context";
 			((System.ComponentModel.ISupportInitialize)(this.dg_org_target)).EndInit();
 			this.cms_org.ResumeLayout(false);
-			this.groupBox46.ResumeLayout(false);
-			this.groupBox46.PerformLayout();
-			this.groupBox1.ResumeLayout(false);
-			this.groupBox1.PerformLayout();
+			this.gb_takeover.ResumeLayout(false);
+			this.gb_takeover.PerformLayout();
+			this.gb_mark_gaps.ResumeLayout(false);
+			this.gb_mark_gaps.PerformLayout();
 			this.gb_bp_gaps.ResumeLayout(false);
 			this.gb_bp_gaps.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dg_org_source)).EndInit();
