@@ -50,8 +50,7 @@ namespace OrganizerPro
             this.rb_gp_nr.Checked = true;
             this.dg_org_target.ClearSelection();
             this.bn_org_takeover.Enabled = false;
-            string tmp = GlobFileIO.sw_environment.get_param(1, "OP_ORG_DEFMETHODE");
-            switch (tmp)
+            switch (GlobFileIO.sw_environment.get_param(1, "OP_ORG_DEFMETHODE"))
             {
                 case "nr": this.rb_gp_nr.Checked = true; break;
                 case "add": this.rb_gp_add.Checked = true; break;
@@ -383,11 +382,11 @@ namespace OrganizerPro
             // target_is_all is set by the file extension when the target is loaded.
             if (target_is_all)
             {
-                target_bf.write_all((string)this.tb_org_target.Text);
+                target_bf.write_all(this.tb_org_target.Text);
             }
             else
             {
-                target_bf.write_pre((string)this.tb_org_target.Text);
+                target_bf.write_pre(this.tb_org_target.Text);
             }
 
             toolStripStatusLabel1.Text = Properties.Resources.ResourceManager.GetString("m_target_saved");
