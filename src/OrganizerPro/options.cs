@@ -615,8 +615,7 @@ namespace OrganizerPro
         /// </summary>
         public static int inst_max_dki()
         {
-            int r = 128;
-            return r;
+            return 128;
         }
 
         public bool autosave()
@@ -666,13 +665,11 @@ namespace OrganizerPro
             // lang_chg stays false while the lists are rebuilt, so a language change raised during
             // this refill cannot call lang_settings again.
             lang_chg = false;
-            string lg = GlobFileIO.sw_environment.get_param(1, "OP_LANG", _lang[0]);
-            cb_lang.Text = lg;
+            cb_lang.Text = GlobFileIO.sw_environment.get_param(1, "OP_LANG", _lang[0]);
 
             // Stored under OP_INSTRUMENT and read by every inst_* method. The first model is the
             // default when nothing is stored.
-            string dv = GlobFileIO.sw_environment.get_param(1, "OP_INSTRUMENT", _device[0]);
-            cb_instrument.Text = dv;
+            cb_instrument.Text = GlobFileIO.sw_environment.get_param(1, "OP_INSTRUMENT", _device[0]);
 
             // No default is passed here. An empty or unknown method leaves every radio button
             // unchecked.
@@ -725,8 +722,7 @@ namespace OrganizerPro
             // Only the newly checked button writes, so a switch gives one write.
             if ((!in_start) && (rb_gp_nr.Checked == true))
             {
-                string m = "nr";
-                GlobFileIO.sw_environment.set_param(1, "OP_ORG_DEFMETHODE", m);
+                GlobFileIO.sw_environment.set_param(1, "OP_ORG_DEFMETHODE", "nr");
             }
         }
 
@@ -734,8 +730,7 @@ namespace OrganizerPro
         {
             if ((!in_start) && (rb_gp_add.Checked == true))
             {
-                string m = "add";
-                GlobFileIO.sw_environment.set_param(1, "OP_ORG_DEFMETHODE", m);
+                GlobFileIO.sw_environment.set_param(1, "OP_ORG_DEFMETHODE", "add");
             }
         }
 
@@ -743,8 +738,7 @@ namespace OrganizerPro
         {
             if ((!in_start) && (rb_gp_fill.Checked == true))
             {
-                string m = "fill";
-                GlobFileIO.sw_environment.set_param(1, "OP_ORG_DEFMETHODE", m);
+                GlobFileIO.sw_environment.set_param(1, "OP_ORG_DEFMETHODE", "fill");
             }
         }
 
@@ -752,8 +746,7 @@ namespace OrganizerPro
         {
             if ((!in_start) && (rb_gp_from.Checked == true))
             {
-                string m = "from";
-                GlobFileIO.sw_environment.set_param(1, "OP_ORG_DEFMETHODE", m);
+                GlobFileIO.sw_environment.set_param(1, "OP_ORG_DEFMETHODE", "from");
             }
         }
 
@@ -761,8 +754,7 @@ namespace OrganizerPro
         {
             if ((!in_start) && (rb_gp_bank.Checked == true))
             {
-                string m = "bank";
-                GlobFileIO.sw_environment.set_param(1, "OP_ORG_DEFMETHODE", m);
+                GlobFileIO.sw_environment.set_param(1, "OP_ORG_DEFMETHODE", "bank");
             }
         }
 
@@ -770,8 +762,7 @@ namespace OrganizerPro
         {
             if ((!in_start) && (rb_gp_mark.Checked == true))
             {
-                string m = "mark";
-                GlobFileIO.sw_environment.set_param(1, "OP_ORG_DEFMETHODE", m);
+                GlobFileIO.sw_environment.set_param(1, "OP_ORG_DEFMETHODE", "mark");
             }
         }
 
@@ -784,8 +775,7 @@ namespace OrganizerPro
         {
             if (!in_start)
             {
-                string s1 = cb_instrument.Text;
-                GlobFileIO.sw_environment.set_param(1, "OP_INSTRUMENT", s1);
+                GlobFileIO.sw_environment.set_param(1, "OP_INSTRUMENT", cb_instrument.Text);
             }
         }
 
