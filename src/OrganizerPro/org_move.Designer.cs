@@ -20,7 +20,7 @@ namespace OrganizerPro {
             this.bn_tgt_allstore = new System.Windows.Forms.Button();
             this.bn_tgt_store = new System.Windows.Forms.Button();
             this.tb_move_to = new System.Windows.Forms.TextBox();
-            this.label10 = new System.Windows.Forms.Label();
+            this.lb_move_to = new System.Windows.Forms.Label();
             this.dg_move_target = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.dg_move_target)).BeginInit();
             this.SuspendLayout();
@@ -54,10 +54,10 @@ namespace OrganizerPro {
             resources.ApplyResources(this.tb_move_to, "tb_move_to");
             this.tb_move_to.Name = "tb_move_to";
             // 
-            // label10
+            // lb_move_to
             // 
-            resources.ApplyResources(this.label10, "label10");
-            this.label10.Name = "label10";
+            resources.ApplyResources(this.lb_move_to, "lb_move_to");
+            this.lb_move_to.Name = "lb_move_to";
             // 
             // dg_move_target
             // 
@@ -112,7 +112,7 @@ namespace OrganizerPro {
             this.Controls.Add(this.bn_tgt_allstore);
             this.Controls.Add(this.bn_tgt_store);
             this.Controls.Add(this.tb_move_to);
-            this.Controls.Add(this.label10);
+            this.Controls.Add(this.lb_move_to);
             this.Controls.Add(this.dg_move_target);
             this.Name = "org_move";
             ((System.ComponentModel.ISupportInitialize)(this.dg_move_target)).EndInit();
@@ -124,7 +124,7 @@ namespace OrganizerPro {
         private System.Windows.Forms.Button bn_tgt_allstore;
         private System.Windows.Forms.Button bn_tgt_store;
         private System.Windows.Forms.TextBox tb_move_to;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label lb_move_to;
         private System.Windows.Forms.DataGridView dg_move_target;
     }
 }

@@ -16,7 +16,7 @@ namespace OrganizerPro {
         private Button bn_tgt_store;
         private IContainer components;
         private DataGridView dg_move_target;
-        private Label label10;
+        private Label lb_move_to;
         public orgpro data;
         private TextBox tb_move_to;
 
@@ -258,7 +258,7 @@ namespace OrganizerPro {
             this.bn_tgt_allstore = new Button();
             this.bn_tgt_store = new Button();
             this.tb_move_to = new TextBox();
-            this.label10 = new Label();
+            this.lb_move_to = new Label();
             this.dg_move_target = new DataGridView();
             ((ISupportInitialize)(this.dg_move_target)).BeginInit();
             this.SuspendLayout();
@@ -284,9 +284,9 @@ namespace OrganizerPro {
             resources.ApplyResources(this.tb_move_to, "tb_move_to");
             this.tb_move_to.Name = "tb_move_to";
 
-            resources.ApplyResources(this.label10, "label10");
-            this.label10.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.label10.Name = "label10";
+            resources.ApplyResources(this.lb_move_to, "lb_move_to");
+            this.lb_move_to.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lb_move_to.Name = "lb_move_to";
 
             this.dg_move_target.AllowUserToAddRows = false;
             this.dg_move_target.AllowUserToDeleteRows = false;
@@ -337,7 +337,7 @@ namespace OrganizerPro {
             this.Controls.Add(this.bn_tgt_allstore);
             this.Controls.Add(this.bn_tgt_store);
             this.Controls.Add(this.tb_move_to);
-            this.Controls.Add(this.label10);
+            this.Controls.Add(this.lb_move_to);
             this.Controls.Add(this.dg_move_target);
             this.Name = "org_move_eff";
             ((ISupportInitialize)(this.dg_move_target)).EndInit();

@@ -24,11 +24,11 @@ namespace OrganizerPro
             this.bn_ok = new System.Windows.Forms.Button();
             this.bn_tgt_allstore = new System.Windows.Forms.Button();
             this.bn_tgt_store = new System.Windows.Forms.Button();
-            this.label10 = new System.Windows.Forms.Label();
+            this.lb_move_to = new System.Windows.Forms.Label();
             this.dg_move_target = new System.Windows.Forms.DataGridView();
             this.cb_map_bank = new System.Windows.Forms.ComboBox();
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lb_map_bank = new System.Windows.Forms.Label();
+            this.lb_map_nr = new System.Windows.Forms.Label();
             this.cb_map_nr = new System.Windows.Forms.ComboBox();
             ((System.ComponentModel.ISupportInitialize)(this.dg_move_target)).BeginInit();
             this.SuspendLayout();
@@ -57,11 +57,11 @@ namespace OrganizerPro
             this.bn_tgt_store.UseVisualStyleBackColor = true;
             this.bn_tgt_store.Click += new System.EventHandler(this.bn_tgt_store_Click);
             // 
-            // label10
+            // lb_move_to
             // 
-            resources.ApplyResources(this.label10, "label10");
-            this.label10.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.label10.Name = "label10";
+            resources.ApplyResources(this.lb_move_to, "lb_move_to");
+            this.lb_move_to.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lb_move_to.Name = "lb_move_to";
             // 
             // dg_move_target
             // 
@@ -115,17 +115,17 @@ namespace OrganizerPro
             this.cb_map_bank.FormattingEnabled = true;
             this.cb_map_bank.Name = "cb_map_bank";
             // 
-            // label1
+            // lb_map_bank
             // 
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.label1.Name = "label1";
+            resources.ApplyResources(this.lb_map_bank, "lb_map_bank");
+            this.lb_map_bank.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lb_map_bank.Name = "lb_map_bank";
             // 
-            // label2
+            // lb_map_nr
             // 
-            resources.ApplyResources(this.label2, "label2");
-            this.label2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.label2.Name = "label2";
+            resources.ApplyResources(this.lb_map_nr, "lb_map_nr");
+            this.lb_map_nr.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lb_map_nr.Name = "lb_map_nr";
             // 
             // cb_map_nr
             // 
@@ -139,13 +139,13 @@ namespace OrganizerPro
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.cb_map_nr);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lb_map_nr);
+            this.Controls.Add(this.lb_map_bank);
             this.Controls.Add(this.cb_map_bank);
             this.Controls.Add(this.bn_ok);
             this.Controls.Add(this.bn_tgt_allstore);
             this.Controls.Add(this.bn_tgt_store);
-            this.Controls.Add(this.label10);
+            this.Controls.Add(this.lb_move_to);
             this.Controls.Add(this.dg_move_target);
             this.Name = "org_move_map";
             ((System.ComponentModel.ISupportInitialize)(this.dg_move_target)).EndInit();
@@ -156,11 +156,11 @@ namespace OrganizerPro
         private System.Windows.Forms.Button bn_ok;
         private System.Windows.Forms.Button bn_tgt_allstore;
         private System.Windows.Forms.Button bn_tgt_store;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label lb_move_to;
         private System.Windows.Forms.DataGridView dg_move_target;
         private System.Windows.Forms.ComboBox cb_map_bank;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lb_map_bank;
+        private System.Windows.Forms.Label lb_map_nr;
         private System.Windows.Forms.ComboBox cb_map_nr;
     }
 }

@@ -44,7 +44,7 @@ namespace OrganizerPro
             this.bn_tgt_allstore = new Button();
             this.bn_tgt_store = new Button();
             this.tb_move_to = new TextBox();
-            this.label10 = new Label();
+            this.lb_move_to = new Label();
             this.dg_move_target = new DataGridView();
             ((ISupportInitialize) (this.dg_move_target)).BeginInit();
             base.SuspendLayout();
@@ -65,9 +65,9 @@ namespace OrganizerPro
             this.bn_tgt_store.Click += new EventHandler(this.bn_tgt_store_Click);
             resources.ApplyResources(this.tb_move_to, "tb_move_to");
             this.tb_move_to.Name = "tb_move_to";
-            resources.ApplyResources(this.label10, "label10");
-            this.label10.ForeColor = SystemColors.ActiveCaptionText;
-            this.label10.Name = "label10";
+            resources.ApplyResources(this.lb_move_to, "lb_move_to");
+            this.lb_move_to.ForeColor = SystemColors.ActiveCaptionText;
+            this.lb_move_to.Name = "lb_move_to";
             this.dg_move_target.AllowUserToAddRows = false;
             this.dg_move_target.AllowUserToDeleteRows = false;
             dataGridViewCellStyle.BackColor = Color.LightCyan;
@@ -116,7 +116,7 @@ namespace OrganizerPro
             base.Controls.Add(this.bn_tgt_allstore);
             base.Controls.Add(this.bn_tgt_store);
             base.Controls.Add(this.tb_move_to);
-            base.Controls.Add(this.label10);
+            base.Controls.Add(this.lb_move_to);
             base.Controls.Add(this.dg_move_target);
             base.Name = "org_move_mix";
             ((ISupportInitialize) (this.dg_move_target)).EndInit();
@@ -128,7 +128,7 @@ namespace OrganizerPro
         private Button bn_tgt_allstore;
         private Button bn_tgt_store;
         private TextBox tb_move_to;
-        private Label label10;
+        private Label lb_move_to;
         private DataGridView dg_move_target;
 
         #endregion
