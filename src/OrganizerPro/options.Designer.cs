@@ -25,7 +25,7 @@ namespace OrganizerPro
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(options));
-            this.label1 = new System.Windows.Forms.Label();
+            this.lb_instrument = new System.Windows.Forms.Label();
             this.cb_instrument = new System.Windows.Forms.ComboBox();
             this.bn_opt_ok = new System.Windows.Forms.Button();
             this.gb_org_def = new System.Windows.Forms.GroupBox();
@@ -38,11 +38,11 @@ namespace OrganizerPro
             this.tb_dir = new System.Windows.Forms.TextBox();
             this.bn_sys_dir = new System.Windows.Forms.Button();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lb_lang = new System.Windows.Forms.Label();
             this.cb_lang = new System.Windows.Forms.ComboBox();
             this.gb_max = new System.Windows.Forms.GroupBox();
             this.cb_gsp = new System.Windows.Forms.ComboBox();
-            this.label9 = new System.Windows.Forms.Label();
+            this.lb_gsp = new System.Windows.Forms.Label();
             this.tb_hint = new System.Windows.Forms.TextBox();
             this.cb_eff = new System.Windows.Forms.ComboBox();
             this.cb_mix = new System.Windows.Forms.ComboBox();
@@ -50,26 +50,26 @@ namespace OrganizerPro
             this.cb_gp_bp = new System.Windows.Forms.ComboBox();
             this.cb_gp_b = new System.Windows.Forms.ComboBox();
             this.cb_gp = new System.Windows.Forms.ComboBox();
-            this.label8 = new System.Windows.Forms.Label();
-            this.label7 = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.lb_eff = new System.Windows.Forms.Label();
+            this.lb_mix = new System.Windows.Forms.Label();
+            this.lb_tr = new System.Windows.Forms.Label();
+            this.lb_gp_bp = new System.Windows.Forms.Label();
+            this.lb_gp_b = new System.Windows.Forms.Label();
+            this.lb_gp = new System.Windows.Forms.Label();
+            this.gb_display = new System.Windows.Forms.GroupBox();
             this.cb_tree_gponly = new System.Windows.Forms.CheckBox();
             this.cb_autosave = new System.Windows.Forms.CheckBox();
             this.rb_gp_mark = new System.Windows.Forms.RadioButton();
             this.gb_org_def.SuspendLayout();
             this.gb_sysdir.SuspendLayout();
             this.gb_max.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.gb_display.SuspendLayout();
             this.SuspendLayout();
             // 
-            // label1
+            // lb_instrument
             // 
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            resources.ApplyResources(this.lb_instrument, "lb_instrument");
+            this.lb_instrument.Name = "lb_instrument";
             // 
             // cb_instrument
             // 
@@ -164,10 +164,10 @@ namespace OrganizerPro
             this.bn_sys_dir.UseVisualStyleBackColor = true;
             this.bn_sys_dir.Click += new System.EventHandler(this.bn_sys_dir_Click);
             // 
-            // label2
+            // lb_lang
             // 
-            resources.ApplyResources(this.label2, "label2");
-            this.label2.Name = "label2";
+            resources.ApplyResources(this.lb_lang, "lb_lang");
+            this.lb_lang.Name = "lb_lang";
             // 
             // cb_lang
             // 
@@ -181,7 +181,7 @@ namespace OrganizerPro
             // gb_max
             // 
             this.gb_max.Controls.Add(this.cb_gsp);
-            this.gb_max.Controls.Add(this.label9);
+            this.gb_max.Controls.Add(this.lb_gsp);
             this.gb_max.Controls.Add(this.tb_hint);
             this.gb_max.Controls.Add(this.cb_eff);
             this.gb_max.Controls.Add(this.cb_mix);
@@ -189,12 +189,12 @@ namespace OrganizerPro
             this.gb_max.Controls.Add(this.cb_gp_bp);
             this.gb_max.Controls.Add(this.cb_gp_b);
             this.gb_max.Controls.Add(this.cb_gp);
-            this.gb_max.Controls.Add(this.label8);
-            this.gb_max.Controls.Add(this.label7);
-            this.gb_max.Controls.Add(this.label6);
-            this.gb_max.Controls.Add(this.label5);
-            this.gb_max.Controls.Add(this.label4);
-            this.gb_max.Controls.Add(this.label3);
+            this.gb_max.Controls.Add(this.lb_eff);
+            this.gb_max.Controls.Add(this.lb_mix);
+            this.gb_max.Controls.Add(this.lb_tr);
+            this.gb_max.Controls.Add(this.lb_gp_bp);
+            this.gb_max.Controls.Add(this.lb_gp_b);
+            this.gb_max.Controls.Add(this.lb_gp);
             resources.ApplyResources(this.gb_max, "gb_max");
             this.gb_max.Name = "gb_max";
             this.gb_max.TabStop = false;
@@ -208,10 +208,10 @@ namespace OrganizerPro
             this.cb_gsp.Name = "cb_gsp";
             this.cb_gsp.SelectedIndexChanged += new System.EventHandler(this.cb_gsp_SelectedIndexChanged);
             // 
-            // label9
+            // lb_gsp
             // 
-            resources.ApplyResources(this.label9, "label9");
-            this.label9.Name = "label9";
+            resources.ApplyResources(this.lb_gsp, "lb_gsp");
+            this.lb_gsp.Name = "lb_gsp";
             // 
             // tb_hint
             // 
@@ -273,43 +273,43 @@ namespace OrganizerPro
             this.cb_gp.Name = "cb_gp";
             this.cb_gp.SelectedIndexChanged += new System.EventHandler(this.cb_gp_SelectedIndexChanged);
             // 
-            // label8
+            // lb_eff
             // 
-            resources.ApplyResources(this.label8, "label8");
-            this.label8.Name = "label8";
+            resources.ApplyResources(this.lb_eff, "lb_eff");
+            this.lb_eff.Name = "lb_eff";
             // 
-            // label7
+            // lb_mix
             // 
-            resources.ApplyResources(this.label7, "label7");
-            this.label7.Name = "label7";
+            resources.ApplyResources(this.lb_mix, "lb_mix");
+            this.lb_mix.Name = "lb_mix";
             // 
-            // label6
+            // lb_tr
             // 
-            resources.ApplyResources(this.label6, "label6");
-            this.label6.Name = "label6";
+            resources.ApplyResources(this.lb_tr, "lb_tr");
+            this.lb_tr.Name = "lb_tr";
             // 
-            // label5
+            // lb_gp_bp
             // 
-            resources.ApplyResources(this.label5, "label5");
-            this.label5.Name = "label5";
+            resources.ApplyResources(this.lb_gp_bp, "lb_gp_bp");
+            this.lb_gp_bp.Name = "lb_gp_bp";
             // 
-            // label4
+            // lb_gp_b
             // 
-            resources.ApplyResources(this.label4, "label4");
-            this.label4.Name = "label4";
+            resources.ApplyResources(this.lb_gp_b, "lb_gp_b");
+            this.lb_gp_b.Name = "lb_gp_b";
             // 
-            // label3
+            // lb_gp
             // 
-            resources.ApplyResources(this.label3, "label3");
-            this.label3.Name = "label3";
+            resources.ApplyResources(this.lb_gp, "lb_gp");
+            this.lb_gp.Name = "lb_gp";
             // 
-            // groupBox1
+            // gb_display
             // 
-            this.groupBox1.Controls.Add(this.cb_tree_gponly);
-            this.groupBox1.Controls.Add(this.cb_autosave);
-            resources.ApplyResources(this.groupBox1, "groupBox1");
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.TabStop = false;
+            this.gb_display.Controls.Add(this.cb_tree_gponly);
+            this.gb_display.Controls.Add(this.cb_autosave);
+            resources.ApplyResources(this.gb_display, "gb_display");
+            this.gb_display.Name = "gb_display";
+            this.gb_display.TabStop = false;
             // 
             // cb_tree_gponly
             // 
@@ -338,15 +338,15 @@ namespace OrganizerPro
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.gb_display);
             this.Controls.Add(this.gb_max);
             this.Controls.Add(this.cb_lang);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.lb_lang);
             this.Controls.Add(this.gb_sysdir);
             this.Controls.Add(this.gb_org_def);
             this.Controls.Add(this.bn_opt_ok);
             this.Controls.Add(this.cb_instrument);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lb_instrument);
             this.Name = "options";
             this.ShowIcon = false;
             this.gb_org_def.ResumeLayout(false);
@@ -355,8 +355,8 @@ namespace OrganizerPro
             this.gb_sysdir.PerformLayout();
             this.gb_max.ResumeLayout(false);
             this.gb_max.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.gb_display.ResumeLayout(false);
+            this.gb_display.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -364,7 +364,7 @@ namespace OrganizerPro
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lb_instrument;
         private System.Windows.Forms.ComboBox cb_instrument;
         private System.Windows.Forms.Button bn_opt_ok;
         private System.Windows.Forms.GroupBox gb_org_def;
@@ -377,7 +377,7 @@ namespace OrganizerPro
         private System.Windows.Forms.Button bn_sys_dir;
         private System.Windows.Forms.TextBox tb_dir;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lb_lang;
         private System.Windows.Forms.ComboBox cb_lang;
         private System.Windows.Forms.GroupBox gb_max;
         private System.Windows.Forms.ComboBox cb_eff;
@@ -386,18 +386,18 @@ namespace OrganizerPro
         private System.Windows.Forms.ComboBox cb_gp_bp;
         private System.Windows.Forms.ComboBox cb_gp_b;
         private System.Windows.Forms.ComboBox cb_gp;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label lb_eff;
+        private System.Windows.Forms.Label lb_mix;
+        private System.Windows.Forms.Label lb_tr;
+        private System.Windows.Forms.Label lb_gp_bp;
+        private System.Windows.Forms.Label lb_gp_b;
+        private System.Windows.Forms.Label lb_gp;
         private System.Windows.Forms.TextBox tb_hint;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox gb_display;
         private System.Windows.Forms.CheckBox cb_autosave;
         private System.Windows.Forms.CheckBox cb_tree_gponly;
         private System.Windows.Forms.ComboBox cb_gsp;
-        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lb_gsp;
         private System.Windows.Forms.RadioButton rb_gp_mark;
     }
 }
