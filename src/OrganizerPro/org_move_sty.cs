@@ -106,10 +106,10 @@ namespace OrganizerPro
         {
             int cnt = 0;
             int styn = 0;
-            int osd_tab;
+            int pnr_source;
             Int32 pnr_target;
             int sty32, styp;
-            options data2 = new options();
+            options opt = new options();
 
             if (this.dg_move_target.SelectedRows.Count > 0)
             {
@@ -122,14 +122,14 @@ namespace OrganizerPro
                 {
                     // Column 0 still holds the current slot number, so this is the number the
                     // records carry now.
-                    osd_tab = Convert.ToInt32(row.Cells[0].Value.ToString());
+                    pnr_source = Convert.ToInt32(row.Cells[0].Value.ToString());
                     // cnt grows for refused rows too, so each row keeps its own offset from the
                     // picked slot.
                     pnr_target = styn + cnt;
                     // The range test comes before the filled test, so tgt_filled is only indexed
                     // with a number below inst_max_sty(). A refused row is left unchanged and the
                     // loop goes on with the next row.
-                    if (pnr_target >= data2.inst_max_sty())
+                    if (pnr_target >= opt.inst_max_sty())
                     {
                         System.Windows.Forms.MessageBox.Show(OrganizerPro.Properties.Resources.ResourceManager.GetString("m_stynr_invalid"), OrganizerPro.Properties.Resources.ResourceManager.GetString("m_hint"), System.Windows.Forms.MessageBoxButtons.OK);
                     }
@@ -140,7 +140,7 @@ namespace OrganizerPro
                     else
                     {
                         // empty source store
-                        data.tgt_filled[osd_tab] = false;
+                        data.tgt_filled[pnr_source] = false;
                         // fill store at given position
                         data.tgt_filled[pnr_target] = true;
                         // Rewrites the row with the new slot, using the same split as the
@@ -162,112 +162,112 @@ namespace OrganizerPro
                             // Every record with the old number is renumbered, not only the first.
                             // The same is done for each record list below, so all parts of one
                             // style move together and none is left at the freed slot.
-                            if (styc_target.nr == osd_tab)
+                            if (styc_target.nr == pnr_source)
                             {
                                 styc_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style0 sty0_target in data.target_bf.sty0)
                         {
-                            if (sty0_target.nr == osd_tab)
+                            if (sty0_target.nr == pnr_source)
                             {
                                 sty0_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style1 sty1_target in data.target_bf.sty1)
                         {
-                            if (sty1_target.nr == osd_tab)
+                            if (sty1_target.nr == pnr_source)
                             {
                                 sty1_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style2 sty2_target in data.target_bf.sty2)
                         {
-                            if (sty2_target.nr == osd_tab)
+                            if (sty2_target.nr == pnr_source)
                             {
                                 sty2_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style3 sty3_target in data.target_bf.sty3)
                         {
-                            if (sty3_target.nr == osd_tab)
+                            if (sty3_target.nr == pnr_source)
                             {
                                 sty3_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style4 sty4_target in data.target_bf.sty4)
                         {
-                            if (sty4_target.nr == osd_tab)
+                            if (sty4_target.nr == pnr_source)
                             {
                                 sty4_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style5 sty5_target in data.target_bf.sty5)
                         {
-                            if (sty5_target.nr == osd_tab)
+                            if (sty5_target.nr == pnr_source)
                             {
                                 sty5_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style6 sty6_target in data.target_bf.sty6)
                         {
-                            if (sty6_target.nr == osd_tab)
+                            if (sty6_target.nr == pnr_source)
                             {
                                 sty6_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style7 sty7_target in data.target_bf.sty7)
                         {
-                            if (sty7_target.nr == osd_tab)
+                            if (sty7_target.nr == pnr_source)
                             {
                                 sty7_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style8 sty8_target in data.target_bf.sty8)
                         {
-                            if (sty8_target.nr == osd_tab)
+                            if (sty8_target.nr == pnr_source)
                             {
                                 sty8_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Style9 sty9_target in data.target_bf.sty9)
                         {
-                            if (sty9_target.nr == osd_tab)
+                            if (sty9_target.nr == pnr_source)
                             {
                                 sty9_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Stylea styA_target in data.target_bf.stya)
                         {
-                            if (styA_target.nr == osd_tab)
+                            if (styA_target.nr == pnr_source)
                             {
                                 styA_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Styleb styB_target in data.target_bf.styb)
                         {
-                            if (styB_target.nr == osd_tab)
+                            if (styB_target.nr == pnr_source)
                             {
                                 styB_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Styled styD_target in data.target_bf.styd)
                         {
-                            if (styD_target.nr == osd_tab)
+                            if (styD_target.nr == pnr_source)
                             {
                                 styD_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Stylee styE_target in data.target_bf.stye)
                         {
-                            if (styE_target.nr == osd_tab)
+                            if (styE_target.nr == pnr_source)
                             {
                                 styE_target.nr = pnr_target;
                             }
                         }
                         foreach (int_calsaza.Calsaza_Stylef styF_target in data.target_bf.styf)
                         {
-                            if (styF_target.nr == osd_tab)
+                            if (styF_target.nr == pnr_source)
                             {
                                 styF_target.nr = pnr_target;
                             }
@@ -292,17 +292,17 @@ namespace OrganizerPro
         {
             int cnt = 0;
             int styn = 0;
-            int osd_tab;
+            int pnr_source;
             Int32 pnr_target;
             int sty32, styp;
-            options data2 = new options();
+            options opt = new options();
             styn = (Convert.ToInt32(this.cb_sty_bank.Text) - 1) * 128 + (Convert.ToInt32(this.cb_sty_grp.Text) - 1) * 4 + Convert.ToInt32(this.cb_sty_nr.Text) - 1;
 
             foreach (DataGridViewRow row in this.dg_move_target.Rows)
             {
-                osd_tab = Convert.ToInt32(row.Cells[0].Value.ToString());
+                pnr_source = Convert.ToInt32(row.Cells[0].Value.ToString());
                 pnr_target = styn + cnt;
-                if (pnr_target >= data2.inst_max_sty())
+                if (pnr_target >= opt.inst_max_sty())
                 {
                     System.Windows.Forms.MessageBox.Show(OrganizerPro.Properties.Resources.ResourceManager.GetString("m_stynr_invalid"), OrganizerPro.Properties.Resources.ResourceManager.GetString("m_hint"), System.Windows.Forms.MessageBoxButtons.OK);
                 }
@@ -313,7 +313,7 @@ namespace OrganizerPro
                 else
                 {
                     // empty source store
-                    data.tgt_filled[osd_tab] = false;
+                    data.tgt_filled[pnr_source] = false;
                     // fill store at given position
                     data.tgt_filled[pnr_target] = true;
                     row.Cells[0].Value = pnr_target.ToString("D4");
@@ -327,112 +327,112 @@ namespace OrganizerPro
                     // exchange records in Calsaza format
                     foreach (int_calsaza.Calsaza_Stylec styc_target in data.target_bf.styc)
                     {
-                        if (styc_target.nr == osd_tab)
+                        if (styc_target.nr == pnr_source)
                         {
                             styc_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Style0 sty0_target in data.target_bf.sty0)
                     {
-                        if (sty0_target.nr == osd_tab)
+                        if (sty0_target.nr == pnr_source)
                         {
                             sty0_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Style1 sty1_target in data.target_bf.sty1)
                     {
-                        if (sty1_target.nr == osd_tab)
+                        if (sty1_target.nr == pnr_source)
                         {
                             sty1_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Style2 sty2_target in data.target_bf.sty2)
                     {
-                        if (sty2_target.nr == osd_tab)
+                        if (sty2_target.nr == pnr_source)
                         {
                             sty2_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Style3 sty3_target in data.target_bf.sty3)
                     {
-                        if (sty3_target.nr == osd_tab)
+                        if (sty3_target.nr == pnr_source)
                         {
                             sty3_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Style4 sty4_target in data.target_bf.sty4)
                     {
-                        if (sty4_target.nr == osd_tab)
+                        if (sty4_target.nr == pnr_source)
                         {
                             sty4_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Style5 sty5_target in data.target_bf.sty5)
                     {
-                        if (sty5_target.nr == osd_tab)
+                        if (sty5_target.nr == pnr_source)
                         {
                             sty5_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Style6 sty6_target in data.target_bf.sty6)
                     {
-                        if (sty6_target.nr == osd_tab)
+                        if (sty6_target.nr == pnr_source)
                         {
                             sty6_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Style7 sty7_target in data.target_bf.sty7)
                     {
-                        if (sty7_target.nr == osd_tab)
+                        if (sty7_target.nr == pnr_source)
                         {
                             sty7_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Style8 sty8_target in data.target_bf.sty8)
                     {
-                        if (sty8_target.nr == osd_tab)
+                        if (sty8_target.nr == pnr_source)
                         {
                             sty8_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Style9 sty9_target in data.target_bf.sty9)
                     {
-                        if (sty9_target.nr == osd_tab)
+                        if (sty9_target.nr == pnr_source)
                         {
                             sty9_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Stylea styA_target in data.target_bf.stya)
                     {
-                        if (styA_target.nr == osd_tab)
+                        if (styA_target.nr == pnr_source)
                         {
                             styA_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Styleb styB_target in data.target_bf.styb)
                     {
-                        if (styB_target.nr == osd_tab)
+                        if (styB_target.nr == pnr_source)
                         {
                             styB_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Styled styD_target in data.target_bf.styd)
                     {
-                        if (styD_target.nr == osd_tab)
+                        if (styD_target.nr == pnr_source)
                         {
                             styD_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Stylee styE_target in data.target_bf.stye)
                     {
-                        if (styE_target.nr == osd_tab)
+                        if (styE_target.nr == pnr_source)
                         {
                             styE_target.nr = pnr_target;
                         }
                     }
                     foreach (int_calsaza.Calsaza_Stylef styF_target in data.target_bf.styf)
                     {
-                        if (styF_target.nr == osd_tab)
+                        if (styF_target.nr == pnr_source)
                         {
                             styF_target.nr = pnr_target;
                         }
