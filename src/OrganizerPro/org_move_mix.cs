@@ -204,17 +204,17 @@ namespace OrganizerPro
                     }
                     foreach (int_calsaza.Calsaza_MixerPreset p in data.target_bf.mp)
                     {
-                        foreach (DataGridViewRow test in dg_move_target.Rows) 
-                            if (test.Selected)
+                        foreach (DataGridViewRow r in dg_move_target.Rows) 
+                            if (r.Selected)
                             {
-                                one_preset_nr = Convert.ToInt32(test.Cells["Nr."].Value.ToString());
+                                one_preset_nr = Convert.ToInt32(r.Cells["Nr."].Value.ToString());
 
                                 if (one_preset_nr == p.nr)
                                 {
                                     // one_preset_nr still holds the old number here, so the old
                                     // slot can be freed below.
                                     p.nr = target_for_manual_override;
-                                    test.Cells["Nr."].Value = target_for_manual_override.ToString("D2");
+                                    r.Cells["Nr."].Value = target_for_manual_override.ToString("D2");
                                     data.tgt_filled[one_preset_nr] = false;  // adjust target tgt_filled array
                                     data.tgt_filled[target_for_manual_override] = true;
                                 }
