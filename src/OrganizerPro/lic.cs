@@ -18,13 +18,13 @@ namespace OrganizerPro
 		/// Required designer variable.
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
-		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label lb_title;
 		private System.Windows.Forms.Label lb_lic_inst;
 		private System.Windows.Forms.TextBox tb_curr_lictyp;
 		private System.Windows.Forms.TextBox tb_licinfo;
 		private System.Windows.Forms.GroupBox gb_inst_lic;
 		private System.Windows.Forms.GroupBox gb_rfl;
-		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.Label lb_token;
 		private System.Windows.Forms.TextBox tb_token;
 		private System.Windows.Forms.TextBox tb_tkn_text;
 		private PictureBox pb_lic_ok;
@@ -118,7 +118,7 @@ namespace OrganizerPro
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.label1 = new System.Windows.Forms.Label();
+			this.lb_title = new System.Windows.Forms.Label();
 			this.lb_lic_inst = new System.Windows.Forms.Label();
 			this.tb_curr_lictyp = new System.Windows.Forms.TextBox();
 			this.tb_licinfo = new System.Windows.Forms.TextBox();
@@ -126,7 +126,7 @@ namespace OrganizerPro
 			this.pb_lic_ok = new System.Windows.Forms.PictureBox();
 			this.pb_lic_trial = new System.Windows.Forms.PictureBox();
 			this.gb_rfl = new System.Windows.Forms.GroupBox();
-			this.label3 = new System.Windows.Forms.Label();
+			this.lb_token = new System.Windows.Forms.Label();
 			this.tb_token = new System.Windows.Forms.TextBox();
 			this.tb_tkn_text = new System.Windows.Forms.TextBox();
 			this.gb_licfile = new System.Windows.Forms.GroupBox();
@@ -142,16 +142,16 @@ namespace OrganizerPro
 			this.gb_licfile.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// label1
+			// lb_title
 			// 
-			this.label1.AutoSize = true;
-			this.label1.BackColor = System.Drawing.Color.Transparent;
-			this.label1.Font = new System.Drawing.Font("Verdana", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label1.Location = new System.Drawing.Point(99, 9);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(289, 25);
-			this.label1.TabIndex = 1;
-			this.label1.Text = "Dorsalio OrganizerPro";
+			this.lb_title.AutoSize = true;
+			this.lb_title.BackColor = System.Drawing.Color.Transparent;
+			this.lb_title.Font = new System.Drawing.Font("Verdana", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lb_title.Location = new System.Drawing.Point(99, 9);
+			this.lb_title.Name = "lb_title";
+			this.lb_title.Size = new System.Drawing.Size(289, 25);
+			this.lb_title.TabIndex = 1;
+			this.lb_title.Text = "Dorsalio OrganizerPro";
 			// 
 			// lb_lic_inst
 			// 
@@ -218,7 +218,7 @@ namespace OrganizerPro
 			// 
 			// gb_rfl
 			// 
-			this.gb_rfl.Controls.Add(this.label3);
+			this.gb_rfl.Controls.Add(this.lb_token);
 			this.gb_rfl.Controls.Add(this.tb_token);
 			this.gb_rfl.Controls.Add(this.tb_tkn_text);
 			this.gb_rfl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -229,15 +229,15 @@ namespace OrganizerPro
 			this.gb_rfl.TabStop = false;
 			this.gb_rfl.Text = "Lizenzanforderung";
 			// 
-			// label3
+			// lb_token
 			// 
-			this.label3.AutoSize = true;
-			this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label3.Location = new System.Drawing.Point(21, 25);
-			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(41, 13);
-			this.label3.TabIndex = 2;
-			this.label3.Text = "Token:";
+			this.lb_token.AutoSize = true;
+			this.lb_token.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lb_token.Location = new System.Drawing.Point(21, 25);
+			this.lb_token.Name = "lb_token";
+			this.lb_token.Size = new System.Drawing.Size(41, 13);
+			this.lb_token.TabIndex = 2;
+			this.lb_token.Text = "Token:";
 			// 
 			// tb_token
 			// 
@@ -336,7 +336,7 @@ namespace OrganizerPro
 			this.Controls.Add(this.gb_licfile);
 			this.Controls.Add(this.gb_rfl);
 			this.Controls.Add(this.gb_inst_lic);
-			this.Controls.Add(this.label1);
+			this.Controls.Add(this.lb_title);
 			this.Name = "lic";
 			this.ShowIcon = false;
 			this.Text = "Lizenz";
