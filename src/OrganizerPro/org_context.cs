@@ -224,14 +224,14 @@ namespace OrganizerPro
                         {
                             // 1: ersetzen
                             //1:5: ab festgelegter Bank
-                            options bnk = new options();
+                            options opt = new options();
                             if (rb_bp_nogaps.Checked)
                             {
                                 // With bank 2, slot 3 and 8 presets per bank, this gives (2 - 1) *
                                 // 8 + 3 = 11, plus begin. If no bank or slot is selected,
                                 // Convert.ToInt32(null) is 0, which makes the result zero or
                                 // negative and therefore invalid.
-                                tb_nr_start = (Convert.ToInt32(cb_bank.SelectedItem) - 1) * bnk.inst_max_presbank() + Convert.ToInt32(cb_bpnr.SelectedItem) + begin;
+                                tb_nr_start = (Convert.ToInt32(cb_bank.SelectedItem) - 1) * opt.inst_max_presbank() + Convert.ToInt32(cb_bpnr.SelectedItem) + begin;
                                 if (tb_nr_start <= 0) tb_nr_start = max_gp + 1;
                             }
                             else
@@ -241,14 +241,14 @@ namespace OrganizerPro
                                 // become 11, 13 and 18.
                                 if (ord_start == -1)
                                 {
-                                    tb_nr_start = (Convert.ToInt32(cb_bank.SelectedItem)-1) * bnk.inst_max_presbank() + Convert.ToInt32(cb_bpnr.SelectedItem);
+                                    tb_nr_start = (Convert.ToInt32(cb_bank.SelectedItem)-1) * opt.inst_max_presbank() + Convert.ToInt32(cb_bpnr.SelectedItem);
                                     if (tb_nr_start <= 0) tb_nr_start = max_gp + 1;
                                     else ord_start = cur;
                                 }
                                 else
                                 {
                                     int diff = cur - ord_start;
-                                    tb_nr_start = (Convert.ToInt32(cb_bank.SelectedItem)-1) * bnk.inst_max_presbank() + Convert.ToInt32(cb_bpnr.SelectedItem) + diff;
+                                    tb_nr_start = (Convert.ToInt32(cb_bank.SelectedItem)-1) * opt.inst_max_presbank() + Convert.ToInt32(cb_bpnr.SelectedItem) + diff;
                                     if (tb_nr_start <= 0) tb_nr_start = max_gp + 1;
                                 }
                             }
