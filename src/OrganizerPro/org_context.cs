@@ -127,7 +127,7 @@ namespace OrganizerPro
             int begin = 0;
             int ord_start = -1;
             int ord_tgt = -1;
-            int tb_nr_start = 0;
+            int tgt_nr = 0;
 
             if (dg_org_source.SelectedRows.Count > 0)
             {
@@ -169,7 +169,7 @@ namespace OrganizerPro
                     {
                         // 1: ersetzen
                         //1:1 an gleicher Stelle
-                        tb_nr_start = cur;
+                        tgt_nr = cur;
                     }
                     else
                     {
@@ -177,47 +177,47 @@ namespace OrganizerPro
                         {
                             // 1: ersetzen
                             //1:2: hinten anhängen
-                            tb_nr_start = 0;
+                            tgt_nr = 0;
                             // This is recomputed for every preset from target_bf.gp. That list
                             // grows in step 5, so each copied preset lands one past the highest
                             // number placed so far.
                             foreach (Calsaza_GlobalPreset i in target_bf.gp)
                             {
-                                if (i.nr > tb_nr_start) tb_nr_start = i.nr;
+                                if (i.nr > tgt_nr) tgt_nr = i.nr;
                             }
-                            tb_nr_start++;
+                            tgt_nr++;
                         }
                         else if (rb_gp_fill.Checked)
                         {
                             // 1: ersetzen
                             //1:3: ab erster freier Stelle
-                            tb_nr_start = cur;
+                            tgt_nr = cur;
                             // The scan runs downward and overwrites on every free slot, so the
                             // lowest free number from 1 to 1024 wins. If every slot is filled,
-                            // tb_nr_start stays cur, and step 3 then reports it as in use. Step 5
+                            // tgt_nr stays cur, and step 3 then reports it as in use. Step 5
                             // marks each written slot, so the next preset gets the next free one.
                             for (int ii = 1024; ii > 0; ii--)
                             {
-                                if (tgt_filled[ii] == false) tb_nr_start = ii;
+                                if (tgt_filled[ii] == false) tgt_nr = ii;
                             }
                         }
                         else if (rb_gp_from.Checked)
                         {
                             // 1: ersetzen
                             //1:4: ab festgelegter Stelle
-                            cnt_ok=Int32.TryParse(tb_tgt_from.Text,out tb_nr_start);
+                            cnt_ok=Int32.TryParse(tb_tgt_from.Text,out tgt_nr);
                             if (cnt_ok)
                             {
                                 // begin counts the presets already handled in this run, so a start
                                 // of 10 gives 10, 11, 12 and so on. A preset that fails still uses
                                 // up its number.
-                                tb_nr_start = tb_nr_start + begin; 
+                                tgt_nr = tgt_nr + begin; 
                             }
                             else
                             {
                                 // A text that is not a number gives max_gp + 1. Step 2 then
                                 // rejects it with the usual message.
-                                tb_nr_start = max_gp + 1;
+                                tgt_nr = max_gp + 1;
                             }
                         }
                         else if (rb_gp_bank.Checked)
@@ -231,8 +231,8 @@ namespace OrganizerPro
                                 // 8 + 3 = 11, plus begin. If no bank or slot is selected,
                                 // Convert.ToInt32(null) is 0, which makes the result zero or
                                 // negative and therefore invalid.
-                                tb_nr_start = (Convert.ToInt32(cb_bank.SelectedItem) - 1) * opt.inst_max_presbank() + Convert.ToInt32(cb_bpnr.SelectedItem) + begin;
-                                if (tb_nr_start <= 0) tb_nr_start = max_gp + 1;
+                                tgt_nr = (Convert.ToInt32(cb_bank.SelectedItem) - 1) * opt.inst_max_presbank() + Convert.ToInt32(cb_bpnr.SelectedItem) + begin;
+                                if (tgt_nr <= 0) tgt_nr = max_gp + 1;
                             }
                             else
                             {
@@ -241,15 +241,15 @@ namespace OrganizerPro
                                 // become 11, 13 and 18.
                                 if (ord_start == -1)
                                 {
-                                    tb_nr_start = (Convert.ToInt32(cb_bank.SelectedItem)-1) * opt.inst_max_presbank() + Convert.ToInt32(cb_bpnr.SelectedItem);
-                                    if (tb_nr_start <= 0) tb_nr_start = max_gp + 1;
+                                    tgt_nr = (Convert.ToInt32(cb_bank.SelectedItem)-1) * opt.inst_max_presbank() + Convert.ToInt32(cb_bpnr.SelectedItem);
+                                    if (tgt_nr <= 0) tgt_nr = max_gp + 1;
                                     else ord_start = cur;
                                 }
                                 else
                                 {
                                     int diff = cur - ord_start;
-                                    tb_nr_start = (Convert.ToInt32(cb_bank.SelectedItem)-1) * opt.inst_max_presbank() + Convert.ToInt32(cb_bpnr.SelectedItem) + diff;
-                                    if (tb_nr_start <= 0) tb_nr_start = max_gp + 1;
+                                    tgt_nr = (Convert.ToInt32(cb_bank.SelectedItem)-1) * opt.inst_max_presbank() + Convert.ToInt32(cb_bpnr.SelectedItem) + diff;
+                                    if (tgt_nr <= 0) tgt_nr = max_gp + 1;
                                 }
                             }
                         }
@@ -273,19 +273,19 @@ namespace OrganizerPro
                             }
                             if (ord_tgt < 0)
                             {
-                                tb_nr_start = - 1;
+                                tgt_nr = - 1;
                             }
                             else if (rb_mark_gaps.Checked)
                             {
                                 // With gaps kept, the spacing of the source numbers is copied.
                                 // Otherwise the presets follow the marked slot one after another.
                                 int diff = cur - ord_start;
-                                tb_nr_start = ord_tgt + diff;
-                                if (tb_nr_start <= 0) tb_nr_start = max_gp + 1;
+                                tgt_nr = ord_tgt + diff;
+                                if (tgt_nr <= 0) tgt_nr = max_gp + 1;
                             }
                             else
                             {
-                                tb_nr_start = ord_tgt + begin;
+                                tgt_nr = ord_tgt + begin;
                             }
                         }
                         // begin advances in every mode except "nr", even when the preset is later
@@ -295,12 +295,12 @@ namespace OrganizerPro
                     cnt_ok = true;
 
                     // 2: prüfen, ob nummer gültig <= max_gp >0
-                    if (tb_nr_start > max_gp)
+                    if (tgt_nr > max_gp)
                     {
                         cnt_err = Properties.Resources.ResourceManager.GetString("m_presetnr_invalid");
                         cnt_ok = false;
                     }
-                    if (tb_nr_start <= 0)
+                    if (tgt_nr <= 0)
                     {
                         cnt_err = Properties.Resources.ResourceManager.GetString("m_presetnr_invalid");
                         cnt_ok = false;
@@ -309,7 +309,7 @@ namespace OrganizerPro
                     // 3: prüfen, ob in Ziel vorhanden
                     if (cnt_ok)
                     {
-                        if (tgt_filled[tb_nr_start] == true)
+                        if (tgt_filled[tgt_nr] == true)
                         {
                             cnt_err = Properties.Resources.ResourceManager.GetString("m_presetnr_in_use");
                             cnt_ok = false;
@@ -333,7 +333,7 @@ namespace OrganizerPro
                     {
                         // The slot is marked before the copy is added, so that "fill" mode and the
                         // in-use check see it for the next preset.
-                        tgt_filled[tb_nr_start] = true;
+                        tgt_filled[tgt_nr] = true;
 
                         // Every source preset with the number cur is copied. Each copy is built
                         // from that preset's byte field and is then given the new number.
@@ -350,7 +350,7 @@ namespace OrganizerPro
                                 }
 
                                 Calsaza_GlobalPreset add = new Calsaza_GlobalPreset(ref i.bytefield_cmp);
-                                add.nr = tb_nr_start;
+                                add.nr = tgt_nr;
                                 target_bf.gp.Add(add);
                             }
                         }
