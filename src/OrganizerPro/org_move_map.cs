@@ -71,18 +71,18 @@ namespace OrganizerPro
                 }
                 foreach (int_calsaza.Calsaza_MapPreset p in data.target_bf.map)
                 {
-                    foreach (DataGridViewRow test in dg_move_target.Rows)
-                        if (test.Selected)
+                    foreach (DataGridViewRow r in dg_move_target.Rows)
+                        if (r.Selected)
                         {
-                            one_bank = Convert.ToInt32(test.Cells["Bank"].Value.ToString());
-                            one_nr = Convert.ToInt32(test.Cells["Nr."].Value.ToString());
+                            one_bank = Convert.ToInt32(r.Cells["Bank"].Value.ToString());
+                            one_nr = Convert.ToInt32(r.Cells["Nr."].Value.ToString());
 
                             if (one_bank == p.sound_bank && one_nr == p.sound_nr)
                             {
                                 p.sound_bank = target_bank;
                                 p.sound_nr = target_nr;
-                                test.Cells["Bank"].Value = target_bank.ToString("D3");
-                                test.Cells["Nr."].Value = target_nr.ToString("D3");
+                                r.Cells["Bank"].Value = target_bank.ToString("D3");
+                                r.Cells["Nr."].Value = target_nr.ToString("D3");
                                 data.tgt_filled[one_bank * 128 + one_nr] = false;
                                 data.tgt_filled[target_bank * 128 + target_nr] = true;
                             }
