@@ -204,13 +204,13 @@ namespace OrganizerPro {
         {
             options opt = new options();
             if(this.dg_edit_target.SelectedRows.Count == 1) {
-                int row_idx;
+                int nr;
                 if(opt.inst_eff() == "ep") {
                     foreach(int_calsaza.Calsaza_EffectPreset ep in data.target_bf.ep) {
                         foreach (DataGridViewRow row in dg_edit_target.Rows) {
                             if(row.Selected == true) {
-                                row_idx = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
-                                if(row_idx == ep.nr) {
+                                nr = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
+                                if(nr == ep.nr) {
                                     this.tb_name.Text = ep.name;
                                     this.tb_nr.Text = ep.nr.ToString("D2");
                                 }
@@ -221,8 +221,8 @@ namespace OrganizerPro {
                     foreach(int_calsaza.Calsaza_Effect2Preset e2p in data.target_bf.e2p) {
                         foreach (DataGridViewRow row in dg_edit_target.Rows) {
                             if(row.Selected == true) {
-                                row_idx = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
-                                if(row_idx == e2p.nr) {
+                                nr = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
+                                if(nr == e2p.nr) {
                                     this.tb_name.Text = e2p.name;
                                     this.tb_nr.Text = e2p.nr.ToString("D2");
                                 }
@@ -248,16 +248,16 @@ namespace OrganizerPro {
         /// </summary>
         private void bn_tgt_edit_Click(object sender, System.EventArgs e)
         {
-            int row_idx;
+            int nr;
             options opt = new options();
             if(opt.inst_eff() == "ep") {
                 foreach(int_calsaza.Calsaza_EffectPreset ep in data.target_bf.ep) {
                     foreach (DataGridViewRow row in dg_edit_target.Rows) {
                         if(row.Selected == true) {
-                            row_idx = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
+                            nr = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
                             // An empty name changes nothing. A name of only spaces still passes
                             // this test and is then padded.
-                            if(row_idx == ep.nr && this.tb_name.Text.Length > 0) {
+                            if(nr == ep.nr && this.tb_name.Text.Length > 0) {
                                 // Example: a 20-character name keeps its first 16 characters,
                                 // while "Bass" gets 12 trailing spaces. The text box is rewritten
                                 // too, so it shows the stored form.
@@ -280,8 +280,8 @@ namespace OrganizerPro {
                 foreach(int_calsaza.Calsaza_Effect2Preset e2p in data.target_bf.e2p) {
                     foreach (DataGridViewRow row in dg_edit_target.Rows) {
                         if(row.Selected == true) {
-                            row_idx = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
-                            if(row_idx == e2p.nr && this.tb_name.Text.Length > 0) {
+                            nr = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
+                            if(nr == e2p.nr && this.tb_name.Text.Length > 0) {
                                 if(this.tb_name.Text.Length > 16) {
                                     this.tb_name.Text = this.tb_name.Text.Substring(0,16);
                                 } else {

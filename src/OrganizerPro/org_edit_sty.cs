@@ -63,12 +63,12 @@ namespace OrganizerPro {
         private void dg_edit_target_SelectionChanged(object sender, System.EventArgs e)
         {
             if(this.dg_edit_target.SelectedRows.Count == 1) {
-                int row_idx;
+                int nr;
                 foreach(int_calsaza.Calsaza_Stylec styc in data.target_bf.styc) {
                     foreach (DataGridViewRow row in dg_edit_target.Rows) {
                         if(row.Selected == true) {
-                            row_idx = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
-                            if(row_idx == styc.nr) {
+                            nr = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
+                            if(nr == styc.nr) {
                                 this.tb_name.Text = styc.name;
                                 this.tb_nr.Text = styc.nr.ToString("D4");
                             }
@@ -93,12 +93,12 @@ namespace OrganizerPro {
         /// </summary>
         private void bn_tgt_edit_Click(object sender, System.EventArgs e)
         {
-            int row_idx;
+            int nr;
             foreach(int_calsaza.Calsaza_Stylec styc in data.target_bf.styc) {
                 foreach (DataGridViewRow row in dg_edit_target.Rows) {
                     if(row.Selected == true) {
-                        row_idx = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
-                        if(row_idx == styc.nr && this.tb_name.Text.Length > 0) {
+                        nr = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
+                        if(nr == styc.nr && this.tb_name.Text.Length > 0) {
                             if(this.tb_name.Text.Length > 16) {
                                 this.tb_name.Text = this.tb_name.Text.Substring(0,16);
                             } else {

@@ -72,7 +72,7 @@ namespace OrganizerPro {
         {
             options opt = new options();
             int targetnr = 0;
-            int row_idx = 0;
+            int nr = 0;
             if(this.tb_move_to.Text == string.Empty) {            
                 MessageBox.Show(Properties.Resources.ResourceManager.GetString("m_no_target"), Properties.Resources.ResourceManager.GetString("m_hint"), MessageBoxButtons.OK);
                 return;
@@ -102,13 +102,13 @@ namespace OrganizerPro {
                                     // The current number is read from the grid cell, not from
                                     // sel_pnr, so a row already moved in this dialog is found at
                                     // its new slot.
-                                    row_idx = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
-                                    if(row_idx == ep.nr) {
+                                    nr = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
+                                    if(nr == ep.nr) {
                                         ep.nr = targetnr;
                                         row.Cells["Nr."].Value = targetnr.ToString("D2");
                                         // The old slot is freed before the new one is marked,
                                         // keeping tgt_filled in step with the preset numbers.
-                                        data.tgt_filled[row_idx] = false;
+                                        data.tgt_filled[nr] = false;
                                         data.tgt_filled[targetnr] = true;
                                     }
                                 }                                
@@ -118,11 +118,11 @@ namespace OrganizerPro {
                         foreach(int_calsaza.Calsaza_Effect2Preset e2p in data.target_bf.e2p) {
                             foreach (DataGridViewRow row in dg_move_target.Rows) {
                                 if(row.Selected == true) {
-                                    row_idx = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
-                                    if(row_idx == e2p.nr) {
+                                    nr = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
+                                    if(nr == e2p.nr) {
                                         e2p.nr = targetnr;
                                         row.Cells["Nr."].Value = targetnr.ToString("D2");
-                                        data.tgt_filled[row_idx] = false;
+                                        data.tgt_filled[nr] = false;
                                         data.tgt_filled[targetnr] = true;
                                     }
                                 }
@@ -150,7 +150,7 @@ namespace OrganizerPro {
         {
             options opt = new options();
             int targetnr = 0;
-            int row_idx = 0;
+            int nr = 0;
             int row_offset = 0;
             bool option_fail = false;
             // Snapshot of the occupancy flags. The checks below only read it, so clashes are
@@ -174,19 +174,19 @@ namespace OrganizerPro {
                 for(int z = 0; z <= 1024; z++) tgt_tmp[z] = data.tgt_filled[z];
                 
                 foreach (DataGridViewRow row in dg_move_target.Rows) {
-                    row_idx = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
+                    nr = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
                     
                     // While row_offset is 0 it is taken from this row. The typed target was
                     // range-checked above, so only its occupancy is tested here.
                     if(row_offset == 0) {
-                        row_offset = targetnr - row_idx;
+                        row_offset = targetnr - nr;
                         if(tgt_tmp[targetnr] == true) option_fail = true;
                     } else {
                         // Every later row must stay within 1..max_eff and land on a slot that was
                         // free before the move. A block shifted onto its own slots, such as 05 and
                         // 06 moved to 06, is refused because 06 is still marked filled.
-                        if(row_idx + row_offset < 1 || row_idx + row_offset > data.max_eff) option_fail = true;
-                        else if(tgt_tmp[row_idx + row_offset] == true) option_fail = true;
+                        if(nr + row_offset < 1 || nr + row_offset > data.max_eff) option_fail = true;
+                        else if(tgt_tmp[nr + row_offset] == true) option_fail = true;
                     }
                 }
                 
@@ -196,27 +196,27 @@ namespace OrganizerPro {
                     if(opt.inst_eff() == "ep") {
                         foreach(int_calsaza.Calsaza_EffectPreset ep in data.target_bf.ep) {
                             foreach (DataGridViewRow row in dg_move_target.Rows) {
-                                row_idx = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
-                                if(row_idx == ep.nr) {
-                                    ep.nr = row_idx + row_offset;
+                                nr = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
+                                if(nr == ep.nr) {
+                                    ep.nr = nr + row_offset;
                                     row.Cells["Nr."].Value = ep.nr.ToString("D2");
                                     // Same order as the single move: free the old slot, then mark
                                     // the new one.
-                                    data.tgt_filled[row_idx] = false;
-                                    data.tgt_filled[row_idx + row_offset] = true;
+                                    data.tgt_filled[nr] = false;
+                                    data.tgt_filled[nr + row_offset] = true;
                                 }
                             }
                         }
                     } else {
                         foreach(int_calsaza.Calsaza_Effect2Preset e2p in data.target_bf.e2p) {
                             foreach (DataGridViewRow row in dg_move_target.Rows) {
-                                row_idx = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
-                            if(row_idx == e2p.nr) 
+                                nr = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
+                            if(nr == e2p.nr) 
                             {
-                                    e2p.nr = row_idx + row_offset;
+                                    e2p.nr = nr + row_offset;
                                     row.Cells["Nr."].Value = e2p.nr.ToString("D2");
-                                    data.tgt_filled[row_idx] = false;
-                                    data.tgt_filled[row_idx + row_offset] = true;
+                                    data.tgt_filled[nr] = false;
+                                    data.tgt_filled[nr + row_offset] = true;
                                 }
                             }
                         }
