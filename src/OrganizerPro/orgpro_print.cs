@@ -924,32 +924,31 @@ namespace OrganizerPro
             float ypos_top = _tm;
             float hgt = _ah;
             float wdt = _aw;
-            // In this handler xpos holds the vertical position and ypos the horizontal one.
-            float xpos = ypos_top;
-            float ypos = xpos_left;
+            float ypos = ypos_top;
+            float xpos = xpos_left;
 
             Font font;
 
             if (logo == null)
             {
                 font = new Font("Verdana", 7, FontStyle.Italic);
-                g.DrawString("Dorsalio - OrganizerPro", font, Brushes.Black, xpos_left + wdt - 123, xpos, new StringFormat());
+                g.DrawString("Dorsalio - OrganizerPro", font, Brushes.Black, xpos_left + wdt - 123, ypos, new StringFormat());
                 font.Dispose();
             }
             else
             {
-                g.DrawImage(logo, xpos_left + wdt - logo.Width - 2, xpos);
+                g.DrawImage(logo, xpos_left + wdt - logo.Width - 2, ypos);
                 // Moves the title down so its bottom lines up with the bottom of the logo at the
                 // top right.
-                xpos = xpos + logo.Height - font1.GetHeight(g);
+                ypos = ypos + logo.Height - font1.GetHeight(g);
             }
 
-            g.DrawString(title, font1, Brushes.Black, ypos, xpos, new StringFormat());
-            xpos = xpos + font1.GetHeight(g);
+            g.DrawString(title, font1, Brushes.Black, xpos, ypos, new StringFormat());
+            ypos = ypos + font1.GetHeight(g);
             Pen myline = new Pen(Brushes.Black, 2);
-            xpos = xpos + 3;
-            g.DrawLine(myline, xpos_left, xpos, xpos_left + wdt, xpos);
-            xpos = xpos + 8;
+            ypos = ypos + 3;
+            g.DrawLine(myline, xpos_left, ypos, xpos_left + wdt, ypos);
+            ypos = ypos + 8;
 
             int so_pos = 0;
             foreach (string item in header1)
@@ -957,22 +956,22 @@ namespace OrganizerPro
                 // Percent to page units, e.g. width 627 and position 25 give 100 + 156.75 with a
                 // left margin of 100.
                 float str_x = xpos_left + (wdt * header_pos.ElementAt(so_pos) / 100);
-                g.DrawString(item, font2, Brushes.Black, str_x, xpos, new StringFormat());
+                g.DrawString(item, font2, Brushes.Black, str_x, ypos, new StringFormat());
                 so_pos++;
             }
-            xpos = xpos + font2.GetHeight(g);
+            ypos = ypos + font2.GetHeight(g);
 
             myline.Width = 1;
-            xpos = xpos + 3;
-            g.DrawLine(myline, xpos_left, xpos, xpos_left + wdt, xpos);
-            xpos = xpos + 3;
+            ypos = ypos + 3;
+            g.DrawLine(myline, xpos_left, ypos, xpos_left + wdt, ypos);
+            ypos = ypos + 3;
 
             // Rows stop two font2 lines above the bottom of the area, which leaves room for the
             // footer.
-            while (xpos < (ypos_top + hgt - (2 * font2.GetHeight(g))))
+            while (ypos < (ypos_top + hgt - (2 * font2.GetHeight(g))))
             {
                 // Extra gap from the settings before each row; 0 packs rows tight.
-                xpos = xpos + line_dist;
+                ypos = ypos + line_dist;
 
                 if (data_count < data_max)
                 {
@@ -990,7 +989,7 @@ namespace OrganizerPro
 
                     // A row that does not fit with its part block is not counted, so it starts the
                     // next page.
-                    if ((xpos + extra_y) < ypos_top + hgt - (2 * font2.GetHeight(g)))
+                    if ((ypos + extra_y) < ypos_top + hgt - (2 * font2.GetHeight(g)))
                     {
                         so_pos = 0;
                         foreach (string myh in header1)
@@ -999,62 +998,62 @@ namespace OrganizerPro
                             switch (myh)
                             {
                                 case ("Nr."):
-                                    g.DrawString(myitem.nr.ToString(), font2, Brushes.Black, str_x, xpos, new StringFormat());
+                                    g.DrawString(myitem.nr.ToString(), font2, Brushes.Black, str_x, ypos, new StringFormat());
                                     break;
                                 case ("Name"):
-                                    g.DrawString(myitem.name.ToString(), font2, Brushes.Black, str_x, xpos, new StringFormat());
+                                    g.DrawString(myitem.name.ToString(), font2, Brushes.Black, str_x, ypos, new StringFormat());
                                     break;
                                 case ("Bank/Pos."):
-                                    g.DrawString(myitem.bank.ToString(), font2, Brushes.Black, str_x, xpos, new StringFormat());
+                                    g.DrawString(myitem.bank.ToString(), font2, Brushes.Black, str_x, ypos, new StringFormat());
                                     break;
                                 case ("Bank/Nr."):
-                                    g.DrawString(myitem.banknr, font2, Brushes.Black, str_x, xpos, new StringFormat());
+                                    g.DrawString(myitem.banknr, font2, Brushes.Black, str_x, ypos, new StringFormat());
                                     break;
                                 case ("Style"):
-                                    g.DrawString(myitem.style.ToString(), font2, Brushes.Black, str_x, xpos, new StringFormat());
+                                    g.DrawString(myitem.style.ToString(), font2, Brushes.Black, str_x, ypos, new StringFormat());
                                     break;
                                 case ("Beat"):
-                                    g.DrawString(myitem.beat.ToString(), font2, Brushes.Black, str_x, xpos, new StringFormat());
+                                    g.DrawString(myitem.beat.ToString(), font2, Brushes.Black, str_x, ypos, new StringFormat());
                                     break;
                                 case ("Bank"):
-                                    g.DrawString(myitem.bank.ToString(), font2, Brushes.Black, str_x, xpos, new StringFormat());
+                                    g.DrawString(myitem.bank.ToString(), font2, Brushes.Black, str_x, ypos, new StringFormat());
                                     break;
                                 case ("Gr."):
-                                    g.DrawString(myitem.gr.ToString(), font2, Brushes.Black, str_x, xpos, new StringFormat());
+                                    g.DrawString(myitem.gr.ToString(), font2, Brushes.Black, str_x, ypos, new StringFormat());
                                     break;
                                 case ("Pos."):
-                                    g.DrawString(myitem.pos.ToString(), font2, Brushes.Black, str_x, xpos, new StringFormat());
+                                    g.DrawString(myitem.pos.ToString(), font2, Brushes.Black, str_x, ypos, new StringFormat());
                                     break;
                                 case ("GrName"):
-                                    g.DrawString(myitem.grname, font2, Brushes.Black, str_x, xpos, new StringFormat());
+                                    g.DrawString(myitem.grname, font2, Brushes.Black, str_x, ypos, new StringFormat());
                                     break;
                             }
                             so_pos++;
                         }
-                        xpos = xpos + font2.GetHeight(g);
+                        ypos = ypos + font2.GetHeight(g);
                         if (cb_partinfo.Checked)
                         {
                             so_pos = 0;
                             myline.Width = 1;
-                            xpos = xpos + 5;
+                            ypos = ypos + 5;
                             float str_x = xpos_left + (wdt * header2_pos.ElementAt(so_pos) / 100);
-                            g.DrawLine(myline, str_x, xpos, xpos_left + wdt, xpos);
-                            xpos = xpos + 3;
+                            g.DrawLine(myline, str_x, ypos, xpos_left + wdt, ypos);
+                            ypos = ypos + 3;
                             so_pos = 0;
 
                             foreach (string myh in header2)
                             {
                                 str_x = xpos_left + (wdt * header2_pos.ElementAt(so_pos) / 100);
-                                g.DrawString(myh, font3, Brushes.Black, str_x, xpos, new StringFormat());
+                                g.DrawString(myh, font3, Brushes.Black, str_x, ypos, new StringFormat());
                                 so_pos++;
                             }
-                            xpos = xpos + font3.GetHeight(g);
+                            ypos = ypos + font3.GetHeight(g);
                             so_pos = 0;
                             myline.Width = 1;
-                            xpos = xpos + 1;
+                            ypos = ypos + 1;
                             str_x = xpos_left + (wdt * header2_pos.ElementAt(so_pos) / 100);
-                            g.DrawLine(myline, str_x, xpos, xpos_left + wdt, xpos);
-                            xpos = xpos + 3;
+                            g.DrawLine(myline, str_x, ypos, xpos_left + wdt, ypos);
+                            ypos = ypos + 3;
 
                             foreach (part_data mypart in lpd)
                             {
@@ -1065,43 +1064,43 @@ namespace OrganizerPro
                                     switch (myh)
                                     {
                                         case ("Part"):
-                                            g.DrawString(mypart.name, font3, Brushes.Black, str_x, xpos, new StringFormat());
+                                            g.DrawString(mypart.name, font3, Brushes.Black, str_x, ypos, new StringFormat());
                                             break;
                                         case ("Sound"):
-                                            g.DrawString(mypart.sound, font3, Brushes.Black, str_x, xpos, new StringFormat());
+                                            g.DrawString(mypart.sound, font3, Brushes.Black, str_x, ypos, new StringFormat());
                                             break;
                                         case ("Volume"):
-                                            g.DrawString(mypart.vol.ToString(), font3, Brushes.Black, str_x, xpos, new StringFormat());
+                                            g.DrawString(mypart.vol.ToString(), font3, Brushes.Black, str_x, ypos, new StringFormat());
                                             break;
                                         case ("Reverb"):
-                                            g.DrawString(mypart.rev.ToString(), font3, Brushes.Black, str_x, xpos, new StringFormat());
+                                            g.DrawString(mypart.rev.ToString(), font3, Brushes.Black, str_x, ypos, new StringFormat());
                                             break;
                                         case ("Chorus"):
-                                            g.DrawString(mypart.chor.ToString(), font3, Brushes.Black, str_x, xpos, new StringFormat());
+                                            g.DrawString(mypart.chor.ToString(), font3, Brushes.Black, str_x, ypos, new StringFormat());
                                             break;
                                     }
                                     so_pos++;
                                 }
-                                xpos = xpos + font3.GetHeight(g);
+                                ypos = ypos + font3.GetHeight(g);
                             }
 
                             myline.Width = 1;
-                            xpos = xpos + 3;
-                            g.DrawLine(myline, xpos_left, xpos, xpos_left + wdt, xpos);
-                            xpos = xpos + 5;
+                            ypos = ypos + 3;
+                            g.DrawLine(myline, xpos_left, ypos, xpos_left + wdt, ypos);
+                            ypos = ypos + 5;
                         }
 
                         data_count++;
                     }
                     else
                     {
-                        // Pushing xpos past the limit ends this page's loop.
-                        xpos = ypos_top + hgt + font2.GetHeight(g);
+                        // Pushing ypos past the limit ends this page's loop.
+                        ypos = ypos_top + hgt + font2.GetHeight(g);
                     }
                 }
                 else
                 {
-                    xpos = ypos_top + hgt + font2.GetHeight(g);
+                    ypos = ypos_top + hgt + font2.GetHeight(g);
                 }
             }
 
@@ -1117,24 +1116,24 @@ namespace OrganizerPro
             myline.Width = 1;
             // The footer line sits at a fixed place near the bottom of the area, however full the
             // page is.
-            xpos = ypos_top + hgt - font2.GetHeight(g) + 4;
-            g.DrawLine(myline, xpos_left, xpos, xpos_left + wdt, xpos);
-            xpos = xpos + 3;
+            ypos = ypos_top + hgt - font2.GetHeight(g) + 4;
+            g.DrawLine(myline, xpos_left, ypos, xpos_left + wdt, ypos);
+            ypos = ypos + 3;
 
-            g.DrawString(_fn, font4, Brushes.Black, xpos_left, xpos, new StringFormat());
+            g.DrawString(_fn, font4, Brushes.Black, xpos_left, ypos, new StringFormat());
 
             float str_xpos;
 
             if (print_dt_xpos > 0)
             {
                 str_xpos = xpos_left + (wdt * print_dt_xpos / 100);
-                g.DrawString(print_dt, font4, Brushes.Black, str_xpos, xpos, new StringFormat());
+                g.DrawString(print_dt, font4, Brushes.Black, str_xpos, ypos, new StringFormat());
             }
 
             if (page_count_xpos > 9)
             {
                 str_xpos = xpos_left + (wdt * page_count_xpos / 100);
-                g.DrawString(page_count.ToString(), font4, Brushes.Black, str_xpos, xpos, new StringFormat());
+                g.DrawString(page_count.ToString(), font4, Brushes.Black, str_xpos, ypos, new StringFormat());
             }
             myline.Dispose();
             page_count++;
@@ -1165,35 +1164,35 @@ namespace OrganizerPro
             float xpos_left = _lm;
             float ypos_top = _tm;
             float wdt = _aw;
-            float xpos = ypos_top;
-            float ypos = xpos_left;
+            float ypos = ypos_top;
+            float xpos = xpos_left;
 
             Font font;
 
             if (logo == null)
             {
                 font = new Font("Verdana", 7, FontStyle.Italic);
-                g.DrawString("Dorsalio - OrganizerPro", font, Brushes.Black, xpos_left + wdt - 123, xpos, new StringFormat());
+                g.DrawString("Dorsalio - OrganizerPro", font, Brushes.Black, xpos_left + wdt - 123, ypos, new StringFormat());
                 font.Dispose();
             }
             else
             {
-                g.DrawImage(logo, xpos_left + wdt - logo.Width - 2, xpos);
-                xpos = xpos + logo.Height - font1.GetHeight(g);
+                g.DrawImage(logo, xpos_left + wdt - logo.Width - 2, ypos);
+                ypos = ypos + logo.Height - font1.GetHeight(g);
             }
 
-            g.DrawString(title, font1, Brushes.Black, ypos, xpos, new StringFormat());
-            xpos = xpos + font1.GetHeight(g);
+            g.DrawString(title, font1, Brushes.Black, xpos, ypos, new StringFormat());
+            ypos = ypos + font1.GetHeight(g);
             Pen myline = new Pen(Brushes.Black, 2);
-            xpos = xpos + 3;
-            g.DrawLine(myline, xpos_left, xpos, xpos_left + wdt, xpos);
-            xpos = xpos + 8;
+            ypos = ypos + 3;
+            g.DrawLine(myline, xpos_left, ypos, xpos_left + wdt, ypos);
+            ypos = ypos + 8;
 
             int so_pos = 0;
             foreach (string item in header1)
             {
                 float str_x = xpos_left + (wdt * header_pos.ElementAt(so_pos) / 100);
-                g.DrawString(item, font5, Brushes.Black, str_x, xpos, new StringFormat());
+                g.DrawString(item, font5, Brushes.Black, str_x, ypos, new StringFormat());
                 so_pos++;
             }
             so_pos = 0;
@@ -1201,17 +1200,17 @@ namespace OrganizerPro
             {
                 // Second column: same headers shifted right by half the width.
                 float str_x = xpos_left + (wdt / 2) + (wdt * header_pos.ElementAt(so_pos) / 100);
-                g.DrawString(item, font5, Brushes.Black, str_x, xpos, new StringFormat());
+                g.DrawString(item, font5, Brushes.Black, str_x, ypos, new StringFormat());
                 so_pos++;
             }
-            xpos = xpos + font5.GetHeight(g);
+            ypos = ypos + font5.GetHeight(g);
 
             myline.Width = 1;
-            xpos = xpos + 3;
-            g.DrawLine(myline, xpos_left, xpos, xpos_left + wdt, xpos);
-            xpos = xpos + 3;
+            ypos = ypos + 3;
+            g.DrawLine(myline, xpos_left, ypos, xpos_left + wdt, ypos);
+            ypos = ypos + 3;
 
-            float ypos_line = xpos;
+            float ypos_line = ypos;
 
             // Page 1 covers 1..64 on the left and 65..128 on the right; page 2 covers 129..192 and
             // 193..256.
@@ -1271,7 +1270,7 @@ namespace OrganizerPro
             }
 
             // The right column starts again at the top of the list area.
-            ypos_line = xpos;
+            ypos_line = ypos;
 
             for (int gpp = right_first; gpp <= right_last; gpp++)
             {
