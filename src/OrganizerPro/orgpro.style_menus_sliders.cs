@@ -163,122 +163,122 @@ namespace OrganizerPro
         /// </summary>
         private void cms_del_sty_Click(object sender, EventArgs e)
         {
-            List<int_calsaza.Calsaza_Style0> minestylsty0 = new List<int_calsaza.Calsaza_Style0>();
-            List<int_calsaza.Calsaza_Style1> minestylsty1 = new List<int_calsaza.Calsaza_Style1>();
-            List<int_calsaza.Calsaza_Style2> minestylsty2 = new List<int_calsaza.Calsaza_Style2>();
-            List<int_calsaza.Calsaza_Style3> minestylsty3 = new List<int_calsaza.Calsaza_Style3>();
-            List<int_calsaza.Calsaza_Style4> minestylsty4 = new List<int_calsaza.Calsaza_Style4>();
-            List<int_calsaza.Calsaza_Style5> minestylsty5 = new List<int_calsaza.Calsaza_Style5>();
-            List<int_calsaza.Calsaza_Style6> minestylsty6 = new List<int_calsaza.Calsaza_Style6>();
-            List<int_calsaza.Calsaza_Style7> minestylsty7 = new List<int_calsaza.Calsaza_Style7>();
-            List<int_calsaza.Calsaza_Style8> minestylsty8 = new List<int_calsaza.Calsaza_Style8>();
-            List<int_calsaza.Calsaza_Style9> minestylsty9 = new List<int_calsaza.Calsaza_Style9>();
-            List<int_calsaza.Calsaza_Stylea> minestylstya = new List<int_calsaza.Calsaza_Stylea>();
-            List<int_calsaza.Calsaza_Styleb> minestylstyb = new List<int_calsaza.Calsaza_Styleb>();
-            List<int_calsaza.Calsaza_Stylec> minestylstyc = new List<int_calsaza.Calsaza_Stylec>();
-            List<int_calsaza.Calsaza_Styled> minestylstyd = new List<int_calsaza.Calsaza_Styled>();
-            List<int_calsaza.Calsaza_Stylee> minestylstye = new List<int_calsaza.Calsaza_Stylee>();
-            List<int_calsaza.Calsaza_Stylef> minestylstyf = new List<int_calsaza.Calsaza_Stylef>();
+            List<int_calsaza.Calsaza_Style0> old_sty0 = new List<int_calsaza.Calsaza_Style0>();
+            List<int_calsaza.Calsaza_Style1> old_sty1 = new List<int_calsaza.Calsaza_Style1>();
+            List<int_calsaza.Calsaza_Style2> old_sty2 = new List<int_calsaza.Calsaza_Style2>();
+            List<int_calsaza.Calsaza_Style3> old_sty3 = new List<int_calsaza.Calsaza_Style3>();
+            List<int_calsaza.Calsaza_Style4> old_sty4 = new List<int_calsaza.Calsaza_Style4>();
+            List<int_calsaza.Calsaza_Style5> old_sty5 = new List<int_calsaza.Calsaza_Style5>();
+            List<int_calsaza.Calsaza_Style6> old_sty6 = new List<int_calsaza.Calsaza_Style6>();
+            List<int_calsaza.Calsaza_Style7> old_sty7 = new List<int_calsaza.Calsaza_Style7>();
+            List<int_calsaza.Calsaza_Style8> old_sty8 = new List<int_calsaza.Calsaza_Style8>();
+            List<int_calsaza.Calsaza_Style9> old_sty9 = new List<int_calsaza.Calsaza_Style9>();
+            List<int_calsaza.Calsaza_Stylea> old_stya = new List<int_calsaza.Calsaza_Stylea>();
+            List<int_calsaza.Calsaza_Styleb> old_styb = new List<int_calsaza.Calsaza_Styleb>();
+            List<int_calsaza.Calsaza_Stylec> old_styc = new List<int_calsaza.Calsaza_Stylec>();
+            List<int_calsaza.Calsaza_Styled> old_styd = new List<int_calsaza.Calsaza_Styled>();
+            List<int_calsaza.Calsaza_Stylee> old_stye = new List<int_calsaza.Calsaza_Stylee>();
+            List<int_calsaza.Calsaza_Stylef> old_styf = new List<int_calsaza.Calsaza_Stylef>();
 
             if (dg_sty_target.SelectedRows.Count > 0)
             {
                 tb_sty_target.ForeColor = Color.Red;
                 // Snapshot-then-clear is needed because the lists are refilled while the copies
                 // are enumerated. Adding to a list that a foreach is reading would throw.
-                minestylsty0.Clear();
+                old_sty0.Clear();
                 foreach (int_calsaza.Calsaza_Style0 style0 in target_bf.sty0)
                 {
-                    minestylsty0.Add(style0);
+                    old_sty0.Add(style0);
                 }
                 target_bf.sty0.Clear();
-                minestylsty1.Clear();
+                old_sty1.Clear();
                 foreach (int_calsaza.Calsaza_Style1 style1 in target_bf.sty1)
                 {
-                    minestylsty1.Add(style1);
+                    old_sty1.Add(style1);
                 }
                 target_bf.sty1.Clear();
-                minestylsty2.Clear();
+                old_sty2.Clear();
                 foreach (int_calsaza.Calsaza_Style2 style2 in target_bf.sty2)
                 {
-                    minestylsty2.Add(style2);
+                    old_sty2.Add(style2);
                 }
                 target_bf.sty2.Clear();
-                minestylsty3.Clear();
+                old_sty3.Clear();
                 foreach (int_calsaza.Calsaza_Style3 style3 in target_bf.sty3)
                 {
-                    minestylsty3.Add(style3);
+                    old_sty3.Add(style3);
                 }
                 target_bf.sty3.Clear();
-                minestylsty4.Clear();
+                old_sty4.Clear();
                 foreach (int_calsaza.Calsaza_Style4 style4 in target_bf.sty4)
                 {
-                    minestylsty4.Add(style4);
+                    old_sty4.Add(style4);
                 }
                 target_bf.sty4.Clear();
-                minestylsty5.Clear();
+                old_sty5.Clear();
                 foreach (int_calsaza.Calsaza_Style5 style5 in target_bf.sty5)
                 {
-                    minestylsty5.Add(style5);
+                    old_sty5.Add(style5);
                 }
                 target_bf.sty5.Clear();
-                minestylsty6.Clear();
+                old_sty6.Clear();
                 foreach (int_calsaza.Calsaza_Style6 style6 in target_bf.sty6)
                 {
-                    minestylsty6.Add(style6);
+                    old_sty6.Add(style6);
                 }
                 target_bf.sty6.Clear();
-                minestylsty7.Clear();
+                old_sty7.Clear();
                 foreach (int_calsaza.Calsaza_Style7 style7 in target_bf.sty7)
                 {
-                    minestylsty7.Add(style7);
+                    old_sty7.Add(style7);
                 }
                 target_bf.sty7.Clear();
-                minestylsty8.Clear();
+                old_sty8.Clear();
                 foreach (int_calsaza.Calsaza_Style8 style8 in target_bf.sty8)
                 {
-                    minestylsty8.Add(style8);
+                    old_sty8.Add(style8);
                 }
                 target_bf.sty8.Clear();
-                minestylsty9.Clear();
+                old_sty9.Clear();
                 foreach (int_calsaza.Calsaza_Style9 style9 in target_bf.sty9)
                 {
-                    minestylsty9.Add(style9);
+                    old_sty9.Add(style9);
                 }
                 target_bf.sty9.Clear();
-                minestylstya.Clear();
+                old_stya.Clear();
                 foreach (int_calsaza.Calsaza_Stylea stylea in target_bf.stya)
                 {
-                    minestylstya.Add(stylea);
+                    old_stya.Add(stylea);
                 }
                 target_bf.stya.Clear();
-                minestylstyb.Clear();
+                old_styb.Clear();
                 foreach (int_calsaza.Calsaza_Styleb styleb in target_bf.styb)
                 {
-                    minestylstyb.Add(styleb);
+                    old_styb.Add(styleb);
                 }
                 target_bf.styb.Clear();
-                minestylstyc.Clear();
+                old_styc.Clear();
                 foreach (int_calsaza.Calsaza_Stylec stylec in target_bf.styc)
                 {
-                    minestylstyc.Add(stylec);
+                    old_styc.Add(stylec);
                 }
                 target_bf.styc.Clear();
-                minestylstyd.Clear();
+                old_styd.Clear();
                 foreach (int_calsaza.Calsaza_Styled styled in target_bf.styd)
                 {
-                    minestylstyd.Add(styled);
+                    old_styd.Add(styled);
                 }
                 target_bf.styd.Clear();
-                minestylstye.Clear();
+                old_stye.Clear();
                 foreach (int_calsaza.Calsaza_Stylee stylee in target_bf.stye)
                 {
-                    minestylstye.Add(stylee);
+                    old_stye.Add(stylee);
                 }
                 target_bf.stye.Clear();
-                minestylstyf.Clear();
+                old_styf.Clear();
                 foreach (int_calsaza.Calsaza_Stylef stylef in target_bf.styf)
                 {
-                    minestylstyf.Add(stylef);
+                    old_styf.Add(stylef);
                 }
                 target_bf.styf.Clear();
 
@@ -294,112 +294,112 @@ namespace OrganizerPro
                         // The Nr. cell must hold integer text, or Convert throws after the lists
                         // have already been cleared.
                         checksrow = Convert.ToInt32(row.Cells["Nr."].Value.ToString());
-                        foreach (int_calsaza.Calsaza_Style0 style0 in minestylsty0)
+                        foreach (int_calsaza.Calsaza_Style0 style0 in old_sty0)
                         {
                             if (style0.nr == checksrow)
                             {
                                 target_bf.sty0.Add(style0);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Style1 style1 in minestylsty1)
+                        foreach (int_calsaza.Calsaza_Style1 style1 in old_sty1)
                         {
                             if (style1.nr == checksrow)
                             {
                                 target_bf.sty1.Add(style1);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Style2 style2 in minestylsty2)
+                        foreach (int_calsaza.Calsaza_Style2 style2 in old_sty2)
                         {
                             if (style2.nr == checksrow)
                             {
                                 target_bf.sty2.Add(style2);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Style3 style3 in minestylsty3)
+                        foreach (int_calsaza.Calsaza_Style3 style3 in old_sty3)
                         {
                             if (style3.nr == checksrow)
                             {
                                 target_bf.sty3.Add(style3);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Style4 style4 in minestylsty4)
+                        foreach (int_calsaza.Calsaza_Style4 style4 in old_sty4)
                         {
                             if (style4.nr == checksrow)
                             {
                                 target_bf.sty4.Add(style4);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Style5 style5 in minestylsty5)
+                        foreach (int_calsaza.Calsaza_Style5 style5 in old_sty5)
                         {
                             if (style5.nr == checksrow)
                             {
                                 target_bf.sty5.Add(style5);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Style6 style6 in minestylsty6)
+                        foreach (int_calsaza.Calsaza_Style6 style6 in old_sty6)
                         {
                             if (style6.nr == checksrow)
                             {
                                 target_bf.sty6.Add(style6);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Style7 style7 in minestylsty7)
+                        foreach (int_calsaza.Calsaza_Style7 style7 in old_sty7)
                         {
                             if (style7.nr == checksrow)
                             {
                                 target_bf.sty7.Add(style7);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Style8 style8 in minestylsty8)
+                        foreach (int_calsaza.Calsaza_Style8 style8 in old_sty8)
                         {
                             if (style8.nr == checksrow)
                             {
                                 target_bf.sty8.Add(style8);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Style9 style9 in minestylsty9)
+                        foreach (int_calsaza.Calsaza_Style9 style9 in old_sty9)
                         {
                             if (style9.nr == checksrow)
                             {
                                 target_bf.sty9.Add(style9);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Stylea stylea in minestylstya)
+                        foreach (int_calsaza.Calsaza_Stylea stylea in old_stya)
                         {
                             if (stylea.nr == checksrow)
                             {
                                 target_bf.stya.Add(stylea);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Styleb styleb in minestylstyb)
+                        foreach (int_calsaza.Calsaza_Styleb styleb in old_styb)
                         {
                             if (styleb.nr == checksrow)
                             {
                                 target_bf.styb.Add(styleb);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Stylec stylec in minestylstyc)
+                        foreach (int_calsaza.Calsaza_Stylec stylec in old_styc)
                         {
                             if (stylec.nr == checksrow)
                             {
                                 target_bf.styc.Add(stylec);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Styled styled in minestylstyd)
+                        foreach (int_calsaza.Calsaza_Styled styled in old_styd)
                         {
                             if (styled.nr == checksrow)
                             {
                                 target_bf.styd.Add(styled);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Stylee stylee in minestylstye)
+                        foreach (int_calsaza.Calsaza_Stylee stylee in old_stye)
                         {
                             if (stylee.nr == checksrow)
                             {
                                 target_bf.stye.Add(stylee);
                             }
                         }
-                        foreach (int_calsaza.Calsaza_Stylef stylef in minestylstyf)
+                        foreach (int_calsaza.Calsaza_Stylef stylef in old_styf)
                         {
                             if (stylef.nr == checksrow)
                             {
