@@ -32,43 +32,43 @@
             this.cb_show_muted = new System.Windows.Forms.CheckBox();
             this.tabGPContent = new System.Windows.Forms.TabControl();
             this.tabgpc_glob = new System.Windows.Forms.TabPage();
-            this.label64 = new System.Windows.Forms.Label();
+            this.lb_gp_name = new System.Windows.Forms.Label();
             this.tb_gp_name = new System.Windows.Forms.TextBox();
             this.groupBox29 = new System.Windows.Forms.GroupBox();
             this.groupBox35 = new System.Windows.Forms.GroupBox();
             this.cb_globtrans_in_gp = new System.Windows.Forms.CheckBox();
-            this.label63 = new System.Windows.Forms.Label();
+            this.lb_gtrans = new System.Windows.Forms.Label();
             this.cmb_gtrans = new System.Windows.Forms.ComboBox();
             this.groupBox34 = new System.Windows.Forms.GroupBox();
-            this.label62 = new System.Windows.Forms.Label();
+            this.lb_taster = new System.Windows.Forms.Label();
             this.cb_taster = new System.Windows.Forms.ComboBox();
             this.groupBox33 = new System.Windows.Forms.GroupBox();
-            this.label61 = new System.Windows.Forms.Label();
+            this.lb_sinus = new System.Windows.Forms.Label();
             this.cb_sinus = new System.Windows.Forms.ComboBox();
             this.groupBox32 = new System.Windows.Forms.GroupBox();
-            this.label55 = new System.Windows.Forms.Label();
+            this.lb_hall_curr = new System.Windows.Forms.Label();
             this.cb_hall_b = new System.Windows.Forms.ComboBox();
             this.cb_hall_a = new System.Windows.Forms.ComboBox();
             this.lb_hall_a = new System.Windows.Forms.Label();
             this.lb_hall_b = new System.Windows.Forms.Label();
             this.cb_hall_curr = new System.Windows.Forms.ComboBox();
             this.groupBox31 = new System.Windows.Forms.GroupBox();
-            this.label59 = new System.Windows.Forms.Label();
+            this.lb_mix_curr = new System.Windows.Forms.Label();
             this.cb_mix_b = new System.Windows.Forms.ComboBox();
             this.cb_mix_a = new System.Windows.Forms.ComboBox();
             this.lb_mix_a = new System.Windows.Forms.Label();
             this.lb_mix_b = new System.Windows.Forms.Label();
             this.cb_mix_curr = new System.Windows.Forms.ComboBox();
             this.groupBox30 = new System.Windows.Forms.GroupBox();
-            this.label40 = new System.Windows.Forms.Label();
+            this.lb_eff_curr = new System.Windows.Forms.Label();
             this.cb_eff_d = new System.Windows.Forms.ComboBox();
             this.cb_eff_b = new System.Windows.Forms.ComboBox();
             this.cb_eff_c = new System.Windows.Forms.ComboBox();
             this.cb_eff_a = new System.Windows.Forms.ComboBox();
             this.lb_eff_d = new System.Windows.Forms.Label();
             this.lb_eff_c = new System.Windows.Forms.Label();
-            this.label46 = new System.Windows.Forms.Label();
-            this.label43 = new System.Windows.Forms.Label();
+            this.lb_eff_b = new System.Windows.Forms.Label();
+            this.lb_eff_a = new System.Windows.Forms.Label();
             this.cb_eff_curr = new System.Windows.Forms.ComboBox();
             this.tb_gp_nr = new System.Windows.Forms.TextBox();
             this.groupBox18 = new System.Windows.Forms.GroupBox();
@@ -107,7 +107,7 @@
             this.trackBar19 = new System.Windows.Forms.TrackBar();
             this.lb_submix_om = new System.Windows.Forms.Label();
             this.trb_subm_om = new System.Windows.Forms.TrackBar();
-            this.label8 = new System.Windows.Forms.Label();
+            this.lb_gp_nr = new System.Windows.Forms.Label();
             this.tabgpc_part = new System.Windows.Forms.TabPage();
             this.groupBox41 = new System.Windows.Forms.GroupBox();
             this.tb_part_trans = new System.Windows.Forms.TextBox();
@@ -115,15 +115,15 @@
             this.lb_part_trans = new System.Windows.Forms.Label();
             this.tb_snr = new System.Windows.Forms.TextBox();
             this.tb_sbank = new System.Windows.Forms.TextBox();
-            this.label84 = new System.Windows.Forms.Label();
-            this.label82 = new System.Windows.Forms.Label();
+            this.lb_sbank = new System.Windows.Forms.Label();
+            this.lb_snr = new System.Windows.Forms.Label();
             this.cb_part_muted = new System.Windows.Forms.CheckBox();
             this.tb_sound = new System.Windows.Forms.TextBox();
-            this.label81 = new System.Windows.Forms.Label();
+            this.lb_sound = new System.Windows.Forms.Label();
             this.tb_part = new System.Windows.Forms.TextBox();
-            this.label69 = new System.Windows.Forms.Label();
+            this.lb_part = new System.Windows.Forms.Label();
             this.groupBox45 = new System.Windows.Forms.GroupBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lb_part_memorymode = new System.Windows.Forms.Label();
             this.cb_part_pitchr = new System.Windows.Forms.ComboBox();
             this.tb_part_detune = new System.Windows.Forms.TextBox();
             this.cb_part_submix = new System.Windows.Forms.ComboBox();
@@ -134,11 +134,11 @@
             this.cb_part_aftertouch = new System.Windows.Forms.ComboBox();
             this.cb_part_split = new System.Windows.Forms.ComboBox();
             this.lb_part_submix = new System.Windows.Forms.Label();
-            this.label87 = new System.Windows.Forms.Label();
-            this.label86 = new System.Windows.Forms.Label();
-            this.label85 = new System.Windows.Forms.Label();
-            this.label83 = new System.Windows.Forms.Label();
-            this.label80 = new System.Windows.Forms.Label();
+            this.lb_hawaii_part_tempo = new System.Windows.Forms.Label();
+            this.lb_hawaii_part_int = new System.Windows.Forms.Label();
+            this.lb_part_pitchr = new System.Windows.Forms.Label();
+            this.lb_part_aftertouch = new System.Windows.Forms.Label();
+            this.lb_part_split = new System.Windows.Forms.Label();
             this.cb_part_portamento = new System.Windows.Forms.CheckBox();
             this.cb_part_sustain = new System.Windows.Forms.CheckBox();
             this.cb_part_mono = new System.Windows.Forms.CheckBox();
@@ -146,8 +146,8 @@
             this.lb_part_dyn_curve = new System.Windows.Forms.Label();
             this.tb_part_dyn_int = new System.Windows.Forms.TextBox();
             this.tb_part_dyn_off = new System.Windows.Forms.TextBox();
-            this.label78 = new System.Windows.Forms.Label();
-            this.label77 = new System.Windows.Forms.Label();
+            this.lb_part_dyn_int = new System.Windows.Forms.Label();
+            this.lb_part_dyn_off = new System.Windows.Forms.Label();
             this.gb_panorama = new System.Windows.Forms.GroupBox();
             this.panorama = new System.Windows.Forms.PictureBox();
             this.pictureBox26 = new System.Windows.Forms.PictureBox();
@@ -157,13 +157,13 @@
             this.tb_tpres = new System.Windows.Forms.TextBox();
             this.tb_fpres = new System.Windows.Forms.TextBox();
             this.tb_fkey = new System.Windows.Forms.TextBox();
-            this.label76 = new System.Windows.Forms.Label();
-            this.label75 = new System.Windows.Forms.Label();
-            this.label74 = new System.Windows.Forms.Label();
-            this.label73 = new System.Windows.Forms.Label();
-            this.label72 = new System.Windows.Forms.Label();
+            this.lb_key_nr = new System.Windows.Forms.Label();
+            this.lb_tpres = new System.Windows.Forms.Label();
+            this.lb_fpres = new System.Windows.Forms.Label();
+            this.lb_tkey = new System.Windows.Forms.Label();
+            this.lb_fkey = new System.Windows.Forms.Label();
             this.pictureBox25 = new System.Windows.Forms.PictureBox();
-            this.label71 = new System.Windows.Forms.Label();
+            this.lb_keyrange_hint = new System.Windows.Forms.Label();
             this.gb_part_reverb = new System.Windows.Forms.GroupBox();
             this.groupBox39 = new System.Windows.Forms.GroupBox();
             this.checkBox14 = new System.Windows.Forms.CheckBox();
@@ -205,12 +205,12 @@
             this.lb_syncstop = new System.Windows.Forms.Label();
             this.lb_syncstart = new System.Windows.Forms.Label();
             this.gb_var = new System.Windows.Forms.GroupBox();
-            this.label23 = new System.Windows.Forms.Label();
+            this.lb_var12 = new System.Windows.Forms.Label();
             this.pb_var34 = new System.Windows.Forms.PictureBox();
-            this.label28 = new System.Windows.Forms.Label();
+            this.lb_var34 = new System.Windows.Forms.Label();
             this.pb_var12 = new System.Windows.Forms.PictureBox();
-            this.label29 = new System.Windows.Forms.Label();
-            this.label30 = new System.Windows.Forms.Label();
+            this.lb_var12_nrs = new System.Windows.Forms.Label();
+            this.lb_var34_nrs = new System.Windows.Forms.Label();
             this.groupBox12 = new System.Windows.Forms.GroupBox();
             this.pb_m_perc2 = new System.Windows.Forms.PictureBox();
             this.pb_m_perc1 = new System.Windows.Forms.PictureBox();
@@ -229,7 +229,7 @@
             this.lb_m_snare = new System.Windows.Forms.Label();
             this.lb_m_bdrum = new System.Windows.Forms.Label();
             this.tb_beat = new System.Windows.Forms.TextBox();
-            this.label13 = new System.Windows.Forms.Label();
+            this.lb_beat = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.gb_drums = new System.Windows.Forms.GroupBox();
             this.lb_m_drums = new System.Windows.Forms.Label();
@@ -277,8 +277,8 @@
             this.lb_bass = new System.Windows.Forms.Label();
             this.trb_bass = new System.Windows.Forms.TrackBar();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.label14 = new System.Windows.Forms.Label();
-            this.label7 = new System.Windows.Forms.Label();
+            this.lb_style = new System.Windows.Forms.Label();
+            this.lb_style_acc = new System.Windows.Forms.Label();
             this.tb_gpfile = new System.Windows.Forms.TextBox();
             this.tab_start = new System.Windows.Forms.TabPage();
             this.tb_main = new System.Windows.Forms.TextBox();
@@ -290,53 +290,53 @@
             this.tab_sty = new System.Windows.Forms.TabPage();
             this.bn_trsource_select = new System.Windows.Forms.Button();
             this.bn_trsource_go = new System.Windows.Forms.Button();
-            this.label3 = new System.Windows.Forms.Label();
+            this.lb_tr_source = new System.Windows.Forms.Label();
             this.tb_tr_source = new System.Windows.Forms.TextBox();
             this.dg_tr_source = new System.Windows.Forms.DataGridView();
             this.bn_trtarget_go = new System.Windows.Forms.Button();
-            this.label5 = new System.Windows.Forms.Label();
+            this.lb_tr_target = new System.Windows.Forms.Label();
             this.bn_trtarget_select = new System.Windows.Forms.Button();
             this.tb_tr_target = new System.Windows.Forms.TextBox();
             this.dg_tr_target = new System.Windows.Forms.DataGridView();
             this.bn_trtgt_store = new System.Windows.Forms.Button();
             this.bn_tr_takeover = new System.Windows.Forms.Button();
             this.gb_tr_takeover = new System.Windows.Forms.GroupBox();
-            this.label10 = new System.Windows.Forms.Label();
+            this.lb_trtgt_from = new System.Windows.Forms.Label();
             this.tb_trtgt_from = new System.Windows.Forms.TextBox();
             this.rb_tr_from = new System.Windows.Forms.RadioButton();
             this.rb_tr_nr = new System.Windows.Forms.RadioButton();
             this.bn_effsource_select = new System.Windows.Forms.Button();
             this.bn_effsource_go = new System.Windows.Forms.Button();
-            this.label12 = new System.Windows.Forms.Label();
+            this.lb_eff_source = new System.Windows.Forms.Label();
             this.tb_eff_source = new System.Windows.Forms.TextBox();
             this.dg_eff_source = new System.Windows.Forms.DataGridView();
             this.groupBox46 = new System.Windows.Forms.GroupBox();
-            this.label48 = new System.Windows.Forms.Label();
+            this.lb_efftgt_from = new System.Windows.Forms.Label();
             this.tb_efftgt_from = new System.Windows.Forms.TextBox();
             this.rb_eff_from = new System.Windows.Forms.RadioButton();
             this.rb_eff_nr = new System.Windows.Forms.RadioButton();
             this.bn_eff_takeover = new System.Windows.Forms.Button();
             this.bn_efftgt_store = new System.Windows.Forms.Button();
             this.bn_efftarget_go = new System.Windows.Forms.Button();
-            this.label42 = new System.Windows.Forms.Label();
+            this.lb_eff_target = new System.Windows.Forms.Label();
             this.bn_efftarget_select = new System.Windows.Forms.Button();
             this.tb_eff_target = new System.Windows.Forms.TextBox();
             this.dg_eff_target = new System.Windows.Forms.DataGridView();
             this.bn_mixtarget_go = new System.Windows.Forms.Button();
-            this.label45 = new System.Windows.Forms.Label();
+            this.lb_mix_target = new System.Windows.Forms.Label();
             this.bn_mixtarget_select = new System.Windows.Forms.Button();
             this.bn_mix_takeover = new System.Windows.Forms.Button();
             this.tb_mix_target = new System.Windows.Forms.TextBox();
             this.dg_mix_target = new System.Windows.Forms.DataGridView();
             this.groupBox47 = new System.Windows.Forms.GroupBox();
-            this.label66 = new System.Windows.Forms.Label();
+            this.lb_mixtgt_from = new System.Windows.Forms.Label();
             this.tb_mixtgt_from = new System.Windows.Forms.TextBox();
             this.rb_mix_from = new System.Windows.Forms.RadioButton();
             this.rb_mix_nr = new System.Windows.Forms.RadioButton();
             this.bn_mixtgt_store = new System.Windows.Forms.Button();
             this.bn_mixsource_select = new System.Windows.Forms.Button();
             this.bn_mixsource_go = new System.Windows.Forms.Button();
-            this.label51 = new System.Windows.Forms.Label();
+            this.lb_mix_source = new System.Windows.Forms.Label();
             this.tb_mix_source = new System.Windows.Forms.TextBox();
             this.dg_mix_source = new System.Windows.Forms.DataGridView();
             this.pb_dyn0 = new System.Windows.Forms.PictureBox();
@@ -356,17 +356,17 @@
             this.pb_dyn1 = new System.Windows.Forms.PictureBox();
             this.bn_sty_source_select = new System.Windows.Forms.Button();
             this.bn_sty_source_go = new System.Windows.Forms.Button();
-            this.label54 = new System.Windows.Forms.Label();
+            this.lb_sty_source = new System.Windows.Forms.Label();
             this.tb_sty_source = new System.Windows.Forms.TextBox();
             this.dg_sty_source = new System.Windows.Forms.DataGridView();
             this.bn_sty_target_go = new System.Windows.Forms.Button();
-            this.label68 = new System.Windows.Forms.Label();
+            this.lb_sty_target = new System.Windows.Forms.Label();
             this.bn_sty_target_select = new System.Windows.Forms.Button();
             this.bn_sty_takeover = new System.Windows.Forms.Button();
             this.tb_sty_target = new System.Windows.Forms.TextBox();
             this.dg_sty_target = new System.Windows.Forms.DataGridView();
             this.groupBox48 = new System.Windows.Forms.GroupBox();
-            this.label70 = new System.Windows.Forms.Label();
+            this.lb_sty_from = new System.Windows.Forms.Label();
             this.tb_sty_from = new System.Windows.Forms.TextBox();
             this.rb_sty_from = new System.Windows.Forms.RadioButton();
             this.rb_sty_nr = new System.Windows.Forms.RadioButton();
@@ -389,22 +389,22 @@
             this.tab_map = new System.Windows.Forms.TabPage();
             this.bn_mapsource_select = new System.Windows.Forms.Button();
             this.bn_mapsource_go = new System.Windows.Forms.Button();
-            this.label79 = new System.Windows.Forms.Label();
+            this.lb_map_source = new System.Windows.Forms.Label();
             this.tb_map_source = new System.Windows.Forms.TextBox();
             this.dg_map_source = new System.Windows.Forms.DataGridView();
             this.bn_maptarget_go = new System.Windows.Forms.Button();
-            this.label90 = new System.Windows.Forms.Label();
+            this.lb_map_target = new System.Windows.Forms.Label();
             this.bn_maptarget_select = new System.Windows.Forms.Button();
             this.bn_map_takeover = new System.Windows.Forms.Button();
             this.tb_map_target = new System.Windows.Forms.TextBox();
             this.dg_map_target = new System.Windows.Forms.DataGridView();
             this.bn_maptgt_store = new System.Windows.Forms.Button();
             this.groupBox49 = new System.Windows.Forms.GroupBox();
-            this.label91 = new System.Windows.Forms.Label();
+            this.lb_map_banknr = new System.Windows.Forms.Label();
             this.rb_map_banknr = new System.Windows.Forms.RadioButton();
             this.rb_map_nr = new System.Windows.Forms.RadioButton();
-            this.label93 = new System.Windows.Forms.Label();
-            this.label92 = new System.Windows.Forms.Label();
+            this.lb_map_bank = new System.Windows.Forms.Label();
+            this.lb_map_nr = new System.Windows.Forms.Label();
             this.cb_map_nr = new System.Windows.Forms.ComboBox();
             this.cb_map_bank = new System.Windows.Forms.ComboBox();
             this.cms_map = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -412,13 +412,13 @@
             this.move_map = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.del_map = new System.Windows.Forms.ToolStripMenuItem();
-            this.label95 = new System.Windows.Forms.Label();
-            this.label94 = new System.Windows.Forms.Label();
+            this.lb_map_nr_range = new System.Windows.Forms.Label();
+            this.lb_map_bank_range = new System.Windows.Forms.Label();
             this.rb_sty_bank = new System.Windows.Forms.RadioButton();
             this.cb_sty_nr = new System.Windows.Forms.ComboBox();
             this.cb_sty_grp = new System.Windows.Forms.ComboBox();
             this.cb_sty_bank = new System.Windows.Forms.ComboBox();
-            this.label96 = new System.Windows.Forms.Label();
+            this.lb_sty_bankgrpnr = new System.Windows.Forms.Label();
             this.cms_sty = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.cms_edit_sty = new System.Windows.Forms.ToolStripMenuItem();
             this.cms_move_sty = new System.Windows.Forms.ToolStripMenuItem();
@@ -454,19 +454,19 @@
             this.bn_gsp_source_print = new System.Windows.Forms.Button();
             this.bn_gsp_takeover = new System.Windows.Forms.Button();
             this.groupBox25 = new System.Windows.Forms.GroupBox();
-            this.label97 = new System.Windows.Forms.Label();
+            this.lb_gsp_from = new System.Windows.Forms.Label();
             this.tb_gsp_from = new System.Windows.Forms.TextBox();
             this.rb_gsp_from = new System.Windows.Forms.RadioButton();
             this.rb_gsp_nr = new System.Windows.Forms.RadioButton();
             this.bn_gsptarget_go = new System.Windows.Forms.Button();
-            this.label98 = new System.Windows.Forms.Label();
+            this.lb_gsp_target = new System.Windows.Forms.Label();
             this.bn_gsptarget_select = new System.Windows.Forms.Button();
             this.tb_gsp_target = new System.Windows.Forms.TextBox();
             this.dg_gsp_target = new System.Windows.Forms.DataGridView();
             this.bn_gsptgt_store = new System.Windows.Forms.Button();
             this.bn_gspsource_select = new System.Windows.Forms.Button();
             this.bn_gspsource_go = new System.Windows.Forms.Button();
-            this.label99 = new System.Windows.Forms.Label();
+            this.lb_gsp_source = new System.Windows.Forms.Label();
             this.tb_gsp_source = new System.Windows.Forms.TextBox();
             this.dg_gsp_source = new System.Windows.Forms.DataGridView();
             this.cms_gsp = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -479,19 +479,19 @@
             this.bn_dki_source_print = new System.Windows.Forms.Button();
             this.bn_dki_takeover = new System.Windows.Forms.Button();
             this.groupBox50 = new System.Windows.Forms.GroupBox();
-            this.label100 = new System.Windows.Forms.Label();
+            this.lb_dki_from = new System.Windows.Forms.Label();
             this.tb_dki_from = new System.Windows.Forms.TextBox();
             this.rb_dki_from = new System.Windows.Forms.RadioButton();
             this.rb_dki_nr = new System.Windows.Forms.RadioButton();
             this.bn_dkitarget_go = new System.Windows.Forms.Button();
-            this.label101 = new System.Windows.Forms.Label();
+            this.lb_dki_target = new System.Windows.Forms.Label();
             this.bn_dkitarget_select = new System.Windows.Forms.Button();
             this.tb_dki_target = new System.Windows.Forms.TextBox();
             this.dg_dki_target = new System.Windows.Forms.DataGridView();
             this.bn_dkitgt_store = new System.Windows.Forms.Button();
             this.bn_dkisource_select = new System.Windows.Forms.Button();
             this.bn_dkisource_go = new System.Windows.Forms.Button();
-            this.label102 = new System.Windows.Forms.Label();
+            this.lb_dki_source = new System.Windows.Forms.Label();
             this.tb_dki_source = new System.Windows.Forms.TextBox();
             this.dg_dki_source = new System.Windows.Forms.DataGridView();
             this.cms_dki = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -982,9 +982,9 @@
             // 
             // tabgpc_glob
             // 
-            this.tabgpc_glob.Controls.Add(this.label64);
+            this.tabgpc_glob.Controls.Add(this.lb_gp_name);
             this.tabgpc_glob.Controls.Add(this.tb_gp_name);
-            this.tabgpc_glob.Controls.Add(this.label8);
+            this.tabgpc_glob.Controls.Add(this.lb_gp_nr);
             this.tabgpc_glob.Controls.Add(this.tb_gp_nr);
             this.tabgpc_glob.Controls.Add(this.groupBox18);
             this.tabgpc_glob.Controls.Add(this.groupBox29);
@@ -992,20 +992,20 @@
             this.tabgpc_glob.UseVisualStyleBackColor = true;
             this.tabgpc_glob.Name = "tabgpc_glob";
             // 
-            // label64
+            // lb_gp_name
             // 
-            resources.ApplyResources(this.label64, "label64");
-            this.label64.Name = "label64";
+            resources.ApplyResources(this.lb_gp_name, "lb_gp_name");
+            this.lb_gp_name.Name = "lb_gp_name";
             // 
             // tb_gp_name
             // 
             resources.ApplyResources(this.tb_gp_name, "tb_gp_name");
             this.tb_gp_name.Name = "tb_gp_name";
             // 
-            // label8
+            // lb_gp_nr
             // 
-            resources.ApplyResources(this.label8, "label8");
-            this.label8.Name = "label8";
+            resources.ApplyResources(this.lb_gp_nr, "lb_gp_nr");
+            this.lb_gp_nr.Name = "lb_gp_nr";
             // 
             // tb_gp_nr
             // 
@@ -1281,11 +1281,11 @@
             // 
             // groupBox30
             // 
-            this.groupBox30.Controls.Add(this.label40);
+            this.groupBox30.Controls.Add(this.lb_eff_curr);
             this.groupBox30.Controls.Add(this.cb_eff_curr);
-            this.groupBox30.Controls.Add(this.label43);
+            this.groupBox30.Controls.Add(this.lb_eff_a);
             this.groupBox30.Controls.Add(this.cb_eff_a);
-            this.groupBox30.Controls.Add(this.label46);
+            this.groupBox30.Controls.Add(this.lb_eff_b);
             this.groupBox30.Controls.Add(this.cb_eff_b);
             this.groupBox30.Controls.Add(this.lb_eff_c);
             this.groupBox30.Controls.Add(this.cb_eff_c);
@@ -1294,10 +1294,10 @@
             resources.ApplyResources(this.groupBox30, "groupBox30");
             this.groupBox30.Name = "groupBox30";
             // 
-            // label40
+            // lb_eff_curr
             // 
-            resources.ApplyResources(this.label40, "label40");
-            this.label40.Name = "label40";
+            resources.ApplyResources(this.lb_eff_curr, "lb_eff_curr");
+            this.lb_eff_curr.Name = "lb_eff_curr";
             // 
             // cb_eff_curr
             // 
@@ -1305,10 +1305,10 @@
             this.cb_eff_curr.Name = "cb_eff_curr";
             this.cb_eff_curr.SelectedIndexChanged += new System.EventHandler(this.cb_eff_curr_SelectedIndexChanged);
             // 
-            // label43
+            // lb_eff_a
             // 
-            resources.ApplyResources(this.label43, "label43");
-            this.label43.Name = "label43";
+            resources.ApplyResources(this.lb_eff_a, "lb_eff_a");
+            this.lb_eff_a.Name = "lb_eff_a";
             // 
             // cb_eff_a
             // 
@@ -1316,10 +1316,10 @@
             this.cb_eff_a.Name = "cb_eff_a";
             this.cb_eff_a.SelectedIndexChanged += new System.EventHandler(this.cb_eff_a_SelectedIndexChanged);
             // 
-            // label46
+            // lb_eff_b
             // 
-            resources.ApplyResources(this.label46, "label46");
-            this.label46.Name = "label46";
+            resources.ApplyResources(this.lb_eff_b, "lb_eff_b");
+            this.lb_eff_b.Name = "lb_eff_b";
             // 
             // cb_eff_b
             // 
@@ -1351,7 +1351,7 @@
             // 
             // groupBox31
             // 
-            this.groupBox31.Controls.Add(this.label59);
+            this.groupBox31.Controls.Add(this.lb_mix_curr);
             this.groupBox31.Controls.Add(this.cb_mix_curr);
             this.groupBox31.Controls.Add(this.lb_mix_a);
             this.groupBox31.Controls.Add(this.cb_mix_a);
@@ -1360,10 +1360,10 @@
             resources.ApplyResources(this.groupBox31, "groupBox31");
             this.groupBox31.Name = "groupBox31";
             // 
-            // label59
+            // lb_mix_curr
             // 
-            resources.ApplyResources(this.label59, "label59");
-            this.label59.Name = "label59";
+            resources.ApplyResources(this.lb_mix_curr, "lb_mix_curr");
+            this.lb_mix_curr.Name = "lb_mix_curr";
             // 
             // cb_mix_curr
             // 
@@ -1395,7 +1395,7 @@
             // 
             // groupBox32
             // 
-            this.groupBox32.Controls.Add(this.label55);
+            this.groupBox32.Controls.Add(this.lb_hall_curr);
             this.groupBox32.Controls.Add(this.cb_hall_curr);
             this.groupBox32.Controls.Add(this.lb_hall_a);
             this.groupBox32.Controls.Add(this.cb_hall_a);
@@ -1404,10 +1404,10 @@
             resources.ApplyResources(this.groupBox32, "groupBox32");
             this.groupBox32.Name = "groupBox32";
             // 
-            // label55
+            // lb_hall_curr
             // 
-            resources.ApplyResources(this.label55, "label55");
-            this.label55.Name = "label55";
+            resources.ApplyResources(this.lb_hall_curr, "lb_hall_curr");
+            this.lb_hall_curr.Name = "lb_hall_curr";
             // 
             // cb_hall_curr
             // 
@@ -1439,15 +1439,15 @@
             // 
             // groupBox33
             // 
-            this.groupBox33.Controls.Add(this.label61);
+            this.groupBox33.Controls.Add(this.lb_sinus);
             this.groupBox33.Controls.Add(this.cb_sinus);
             resources.ApplyResources(this.groupBox33, "groupBox33");
             this.groupBox33.Name = "groupBox33";
             // 
-            // label61
+            // lb_sinus
             // 
-            resources.ApplyResources(this.label61, "label61");
-            this.label61.Name = "label61";
+            resources.ApplyResources(this.lb_sinus, "lb_sinus");
+            this.lb_sinus.Name = "lb_sinus";
             // 
             // cb_sinus
             // 
@@ -1457,15 +1457,15 @@
             // 
             // groupBox34
             // 
-            this.groupBox34.Controls.Add(this.label62);
+            this.groupBox34.Controls.Add(this.lb_taster);
             this.groupBox34.Controls.Add(this.cb_taster);
             resources.ApplyResources(this.groupBox34, "groupBox34");
             this.groupBox34.Name = "groupBox34";
             // 
-            // label62
+            // lb_taster
             // 
-            resources.ApplyResources(this.label62, "label62");
-            this.label62.Name = "label62";
+            resources.ApplyResources(this.lb_taster, "lb_taster");
+            this.lb_taster.Name = "lb_taster";
             // 
             // cb_taster
             // 
@@ -1476,7 +1476,7 @@
             // groupBox35
             // 
             this.groupBox35.Controls.Add(this.cb_globtrans_in_gp);
-            this.groupBox35.Controls.Add(this.label63);
+            this.groupBox35.Controls.Add(this.lb_gtrans);
             this.groupBox35.Controls.Add(this.cmb_gtrans);
             resources.ApplyResources(this.groupBox35, "groupBox35");
             this.groupBox35.Name = "groupBox35";
@@ -1487,10 +1487,10 @@
             this.cb_globtrans_in_gp.UseVisualStyleBackColor = true;
             this.cb_globtrans_in_gp.Name = "cb_globtrans_in_gp";
             // 
-            // label63
+            // lb_gtrans
             // 
-            resources.ApplyResources(this.label63, "label63");
-            this.label63.Name = "label63";
+            resources.ApplyResources(this.lb_gtrans, "lb_gtrans");
+            this.lb_gtrans.Name = "lb_gtrans";
             // 
             // cmb_gtrans
             // 
@@ -1513,14 +1513,14 @@
             // 
             // groupBox41
             // 
-            this.groupBox41.Controls.Add(this.label69);
+            this.groupBox41.Controls.Add(this.lb_part);
             this.groupBox41.Controls.Add(this.tb_part);
             this.groupBox41.Controls.Add(this.cb_part_muted);
-            this.groupBox41.Controls.Add(this.label81);
+            this.groupBox41.Controls.Add(this.lb_sound);
             this.groupBox41.Controls.Add(this.tb_sound);
-            this.groupBox41.Controls.Add(this.label84);
+            this.groupBox41.Controls.Add(this.lb_sbank);
             this.groupBox41.Controls.Add(this.tb_sbank);
-            this.groupBox41.Controls.Add(this.label82);
+            this.groupBox41.Controls.Add(this.lb_snr);
             this.groupBox41.Controls.Add(this.tb_snr);
             this.groupBox41.Controls.Add(this.lb_part_trans);
             this.groupBox41.Controls.Add(this.tb_part_trans);
@@ -1531,10 +1531,10 @@
             resources.ApplyResources(this.groupBox41, "groupBox41");
             this.groupBox41.Name = "groupBox41";
             // 
-            // label69
+            // lb_part
             // 
-            resources.ApplyResources(this.label69, "label69");
-            this.label69.Name = "label69";
+            resources.ApplyResources(this.lb_part, "lb_part");
+            this.lb_part.Name = "lb_part";
             // 
             // tb_part
             // 
@@ -1549,10 +1549,10 @@
             this.cb_part_muted.Name = "cb_part_muted";
             this.cb_part_muted.CheckedChanged += new System.EventHandler(this.cb_part_muted_CheckedChanged);
             // 
-            // label81
+            // lb_sound
             // 
-            resources.ApplyResources(this.label81, "label81");
-            this.label81.Name = "label81";
+            resources.ApplyResources(this.lb_sound, "lb_sound");
+            this.lb_sound.Name = "lb_sound";
             // 
             // tb_sound
             // 
@@ -1560,10 +1560,10 @@
             this.tb_sound.Name = "tb_sound";
             this.tb_sound.ReadOnly = true;
             // 
-            // label84
+            // lb_sbank
             // 
-            resources.ApplyResources(this.label84, "label84");
-            this.label84.Name = "label84";
+            resources.ApplyResources(this.lb_sbank, "lb_sbank");
+            this.lb_sbank.Name = "lb_sbank";
             // 
             // tb_sbank
             // 
@@ -1571,10 +1571,10 @@
             this.tb_sbank.Name = "tb_sbank";
             this.tb_sbank.ReadOnly = true;
             // 
-            // label82
+            // lb_snr
             // 
-            resources.ApplyResources(this.label82, "label82");
-            this.label82.Name = "label82";
+            resources.ApplyResources(this.lb_snr, "lb_snr");
+            this.lb_snr.Name = "lb_snr";
             // 
             // tb_snr
             // 
@@ -1749,16 +1749,16 @@
             this.gb_keyrange.Controls.Add(this.pictureBox25);
             this.gb_keyrange.Controls.Add(this.pb_to_max);
             this.gb_keyrange.Controls.Add(this.keyrange);
-            this.gb_keyrange.Controls.Add(this.label71);
-            this.gb_keyrange.Controls.Add(this.label72);
+            this.gb_keyrange.Controls.Add(this.lb_keyrange_hint);
+            this.gb_keyrange.Controls.Add(this.lb_fkey);
             this.gb_keyrange.Controls.Add(this.tb_fkey);
-            this.gb_keyrange.Controls.Add(this.label73);
+            this.gb_keyrange.Controls.Add(this.lb_tkey);
             this.gb_keyrange.Controls.Add(this.tb_tkey);
-            this.gb_keyrange.Controls.Add(this.label74);
+            this.gb_keyrange.Controls.Add(this.lb_fpres);
             this.gb_keyrange.Controls.Add(this.tb_fpres);
-            this.gb_keyrange.Controls.Add(this.label75);
+            this.gb_keyrange.Controls.Add(this.lb_tpres);
             this.gb_keyrange.Controls.Add(this.tb_tpres);
-            this.gb_keyrange.Controls.Add(this.label76);
+            this.gb_keyrange.Controls.Add(this.lb_key_nr);
             resources.ApplyResources(this.gb_keyrange, "gb_keyrange");
             this.gb_keyrange.Name = "gb_keyrange";
             // 
@@ -1800,15 +1800,15 @@
             this.keyrange.Name = "keyrange";
             this.keyrange.TabStop = false;
             // 
-            // label71
+            // lb_keyrange_hint
             // 
-            resources.ApplyResources(this.label71, "label71");
-            this.label71.Name = "label71";
+            resources.ApplyResources(this.lb_keyrange_hint, "lb_keyrange_hint");
+            this.lb_keyrange_hint.Name = "lb_keyrange_hint";
             // 
-            // label72
+            // lb_fkey
             // 
-            resources.ApplyResources(this.label72, "label72");
-            this.label72.Name = "label72";
+            resources.ApplyResources(this.lb_fkey, "lb_fkey");
+            this.lb_fkey.Name = "lb_fkey";
             // 
             // tb_fkey
             // 
@@ -1816,10 +1816,10 @@
             this.tb_fkey.Name = "tb_fkey";
             this.tb_fkey.ReadOnly = true;
             // 
-            // label73
+            // lb_tkey
             // 
-            resources.ApplyResources(this.label73, "label73");
-            this.label73.Name = "label73";
+            resources.ApplyResources(this.lb_tkey, "lb_tkey");
+            this.lb_tkey.Name = "lb_tkey";
             // 
             // tb_tkey
             // 
@@ -1827,10 +1827,10 @@
             this.tb_tkey.Name = "tb_tkey";
             this.tb_tkey.ReadOnly = true;
             // 
-            // label74
+            // lb_fpres
             // 
-            resources.ApplyResources(this.label74, "label74");
-            this.label74.Name = "label74";
+            resources.ApplyResources(this.lb_fpres, "lb_fpres");
+            this.lb_fpres.Name = "lb_fpres";
             // 
             // tb_fpres
             // 
@@ -1838,10 +1838,10 @@
             this.tb_fpres.Name = "tb_fpres";
             this.tb_fpres.ReadOnly = true;
             // 
-            // label75
+            // lb_tpres
             // 
-            resources.ApplyResources(this.label75, "label75");
-            this.label75.Name = "label75";
+            resources.ApplyResources(this.lb_tpres, "lb_tpres");
+            this.lb_tpres.Name = "lb_tpres";
             // 
             // tb_tpres
             // 
@@ -1849,10 +1849,10 @@
             this.tb_tpres.Name = "tb_tpres";
             this.tb_tpres.ReadOnly = true;
             // 
-            // label76
+            // lb_key_nr
             // 
-            resources.ApplyResources(this.label76, "label76");
-            this.label76.Name = "label76";
+            resources.ApplyResources(this.lb_key_nr, "lb_key_nr");
+            this.lb_key_nr.Name = "lb_key_nr";
             // 
             // gb_panorama
             // 
@@ -1881,9 +1881,9 @@
             // 
             // groupBox44
             // 
-            this.groupBox44.Controls.Add(this.label77);
+            this.groupBox44.Controls.Add(this.lb_part_dyn_off);
             this.groupBox44.Controls.Add(this.tb_part_dyn_off);
-            this.groupBox44.Controls.Add(this.label78);
+            this.groupBox44.Controls.Add(this.lb_part_dyn_int);
             this.groupBox44.Controls.Add(this.tb_part_dyn_int);
             this.groupBox44.Controls.Add(this.lb_part_dyn_curve);
             this.groupBox44.Controls.Add(this.pb_dyn0);
@@ -1904,10 +1904,10 @@
             resources.ApplyResources(this.groupBox44, "groupBox44");
             this.groupBox44.Name = "groupBox44";
             // 
-            // label77
+            // lb_part_dyn_off
             // 
-            resources.ApplyResources(this.label77, "label77");
-            this.label77.Name = "label77";
+            resources.ApplyResources(this.lb_part_dyn_off, "lb_part_dyn_off");
+            this.lb_part_dyn_off.Name = "lb_part_dyn_off";
             // 
             // tb_part_dyn_off
             // 
@@ -1915,10 +1915,10 @@
             this.tb_part_dyn_off.Name = "tb_part_dyn_off";
             this.tb_part_dyn_off.ReadOnly = true;
             // 
-            // label78
+            // lb_part_dyn_int
             // 
-            resources.ApplyResources(this.label78, "label78");
-            this.label78.Name = "label78";
+            resources.ApplyResources(this.lb_part_dyn_int, "lb_part_dyn_int");
+            this.lb_part_dyn_int.Name = "lb_part_dyn_int";
             // 
             // tb_part_dyn_int
             // 
@@ -2068,19 +2068,19 @@
             // 
             // groupBox45
             // 
-            this.groupBox45.Controls.Add(this.label80);
+            this.groupBox45.Controls.Add(this.lb_part_split);
             this.groupBox45.Controls.Add(this.cb_part_split);
-            this.groupBox45.Controls.Add(this.label83);
+            this.groupBox45.Controls.Add(this.lb_part_aftertouch);
             this.groupBox45.Controls.Add(this.cb_part_aftertouch);
-            this.groupBox45.Controls.Add(this.label85);
+            this.groupBox45.Controls.Add(this.lb_part_pitchr);
             this.groupBox45.Controls.Add(this.cb_part_pitchr);
-            this.groupBox45.Controls.Add(this.label86);
+            this.groupBox45.Controls.Add(this.lb_hawaii_part_int);
             this.groupBox45.Controls.Add(this.cb_hawaii_part_int);
-            this.groupBox45.Controls.Add(this.label87);
+            this.groupBox45.Controls.Add(this.lb_hawaii_part_tempo);
             this.groupBox45.Controls.Add(this.cb_hawaii_part_tempo);
             this.groupBox45.Controls.Add(this.lb_part_submix);
             this.groupBox45.Controls.Add(this.cb_part_submix);
-            this.groupBox45.Controls.Add(this.label1);
+            this.groupBox45.Controls.Add(this.lb_part_memorymode);
             this.groupBox45.Controls.Add(this.cb_part_memorymode);
             this.groupBox45.Controls.Add(this.tb_part_detune);
             this.groupBox45.Controls.Add(this.cb_part_pitch);
@@ -2090,50 +2090,50 @@
             resources.ApplyResources(this.groupBox45, "groupBox45");
             this.groupBox45.Name = "groupBox45";
             // 
-            // label80
+            // lb_part_split
             // 
-            resources.ApplyResources(this.label80, "label80");
-            this.label80.Name = "label80";
+            resources.ApplyResources(this.lb_part_split, "lb_part_split");
+            this.lb_part_split.Name = "lb_part_split";
             // 
             // cb_part_split
             // 
             resources.ApplyResources(this.cb_part_split, "cb_part_split");
             this.cb_part_split.Name = "cb_part_split";
             // 
-            // label83
+            // lb_part_aftertouch
             // 
-            resources.ApplyResources(this.label83, "label83");
-            this.label83.Name = "label83";
+            resources.ApplyResources(this.lb_part_aftertouch, "lb_part_aftertouch");
+            this.lb_part_aftertouch.Name = "lb_part_aftertouch";
             // 
             // cb_part_aftertouch
             // 
             resources.ApplyResources(this.cb_part_aftertouch, "cb_part_aftertouch");
             this.cb_part_aftertouch.Name = "cb_part_aftertouch";
             // 
-            // label85
+            // lb_part_pitchr
             // 
-            resources.ApplyResources(this.label85, "label85");
-            this.label85.Name = "label85";
+            resources.ApplyResources(this.lb_part_pitchr, "lb_part_pitchr");
+            this.lb_part_pitchr.Name = "lb_part_pitchr";
             // 
             // cb_part_pitchr
             // 
             resources.ApplyResources(this.cb_part_pitchr, "cb_part_pitchr");
             this.cb_part_pitchr.Name = "cb_part_pitchr";
             // 
-            // label86
+            // lb_hawaii_part_int
             // 
-            resources.ApplyResources(this.label86, "label86");
-            this.label86.Name = "label86";
+            resources.ApplyResources(this.lb_hawaii_part_int, "lb_hawaii_part_int");
+            this.lb_hawaii_part_int.Name = "lb_hawaii_part_int";
             // 
             // cb_hawaii_part_int
             // 
             resources.ApplyResources(this.cb_hawaii_part_int, "cb_hawaii_part_int");
             this.cb_hawaii_part_int.Name = "cb_hawaii_part_int";
             // 
-            // label87
+            // lb_hawaii_part_tempo
             // 
-            resources.ApplyResources(this.label87, "label87");
-            this.label87.Name = "label87";
+            resources.ApplyResources(this.lb_hawaii_part_tempo, "lb_hawaii_part_tempo");
+            this.lb_hawaii_part_tempo.Name = "lb_hawaii_part_tempo";
             // 
             // cb_hawaii_part_tempo
             // 
@@ -2151,10 +2151,10 @@
             this.cb_part_submix.Name = "cb_part_submix";
             this.cb_part_submix.SelectedIndexChanged += new System.EventHandler(this.cb_part_submix_SelectedIndexChanged);
             // 
-            // label1
+            // lb_part_memorymode
             // 
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            resources.ApplyResources(this.lb_part_memorymode, "lb_part_memorymode");
+            this.lb_part_memorymode.Name = "lb_part_memorymode";
             // 
             // cb_part_memorymode
             // 
@@ -2194,8 +2194,8 @@
             // tabgpc_style
             // 
             this.tabgpc_style.Controls.Add(this.pictureBox1);
-            this.tabgpc_style.Controls.Add(this.label7);
-            this.tabgpc_style.Controls.Add(this.label14);
+            this.tabgpc_style.Controls.Add(this.lb_style_acc);
+            this.tabgpc_style.Controls.Add(this.lb_style);
             this.tabgpc_style.Controls.Add(this.cb_style);
             this.tabgpc_style.Controls.Add(this.gb_beat);
             this.tabgpc_style.Controls.Add(this.groupBox1);
@@ -2217,15 +2217,15 @@
             this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox1.Image = global::OrganizerPro.Properties.Resources.music;
             // 
-            // label7
+            // lb_style_acc
             // 
-            resources.ApplyResources(this.label7, "label7");
-            this.label7.Name = "label7";
+            resources.ApplyResources(this.lb_style_acc, "lb_style_acc");
+            this.lb_style_acc.Name = "lb_style_acc";
             // 
-            // label14
+            // lb_style
             // 
-            resources.ApplyResources(this.label14, "label14");
-            this.label14.Name = "label14";
+            resources.ApplyResources(this.lb_style, "lb_style");
+            this.lb_style.Name = "lb_style";
             // 
             // cb_style
             // 
@@ -2235,16 +2235,16 @@
             // 
             // gb_beat
             // 
-            this.gb_beat.Controls.Add(this.label13);
+            this.gb_beat.Controls.Add(this.lb_beat);
             this.gb_beat.Controls.Add(this.tb_beat);
             this.gb_beat.Controls.Add(this.trb_beat);
             resources.ApplyResources(this.gb_beat, "gb_beat");
             this.gb_beat.Name = "gb_beat";
             // 
-            // label13
+            // lb_beat
             // 
-            resources.ApplyResources(this.label13, "label13");
-            this.label13.Name = "label13";
+            resources.ApplyResources(this.lb_beat, "lb_beat");
+            this.lb_beat.Name = "lb_beat";
             // 
             // tb_beat
             // 
@@ -2836,29 +2836,29 @@
             // 
             // gb_var
             // 
-            this.gb_var.Controls.Add(this.label29);
-            this.gb_var.Controls.Add(this.label30);
-            this.gb_var.Controls.Add(this.label23);
+            this.gb_var.Controls.Add(this.lb_var12_nrs);
+            this.gb_var.Controls.Add(this.lb_var34_nrs);
+            this.gb_var.Controls.Add(this.lb_var12);
             this.gb_var.Controls.Add(this.pb_var12);
-            this.gb_var.Controls.Add(this.label28);
+            this.gb_var.Controls.Add(this.lb_var34);
             this.gb_var.Controls.Add(this.pb_var34);
             resources.ApplyResources(this.gb_var, "gb_var");
             this.gb_var.Name = "gb_var";
             // 
-            // label29
+            // lb_var12_nrs
             // 
-            resources.ApplyResources(this.label29, "label29");
-            this.label29.Name = "label29";
+            resources.ApplyResources(this.lb_var12_nrs, "lb_var12_nrs");
+            this.lb_var12_nrs.Name = "lb_var12_nrs";
             // 
-            // label30
+            // lb_var34_nrs
             // 
-            resources.ApplyResources(this.label30, "label30");
-            this.label30.Name = "label30";
+            resources.ApplyResources(this.lb_var34_nrs, "lb_var34_nrs");
+            this.lb_var34_nrs.Name = "lb_var34_nrs";
             // 
-            // label23
+            // lb_var12
             // 
-            resources.ApplyResources(this.label23, "label23");
-            this.label23.Name = "label23";
+            resources.ApplyResources(this.lb_var12, "lb_var12");
+            this.lb_var12.Name = "lb_var12";
             // 
             // pb_var12
             // 
@@ -2869,10 +2869,10 @@
             this.pb_var12.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_var12.Click += new System.EventHandler(this.pb_var12_Click);
             // 
-            // label28
+            // lb_var34
             // 
-            resources.ApplyResources(this.label28, "label28");
-            this.label28.Name = "label28";
+            resources.ApplyResources(this.lb_var34, "lb_var34");
+            this.lb_var34.Name = "lb_var34";
             // 
             // pb_var34
             // 
@@ -2941,14 +2941,14 @@
             // 
             // tab_tr
             // 
-            this.tab_tr.Controls.Add(this.label3);
+            this.tab_tr.Controls.Add(this.lb_tr_source);
             this.tab_tr.Controls.Add(this.tb_tr_source);
             this.tab_tr.Controls.Add(this.bn_trsource_select);
             this.tab_tr.Controls.Add(this.bn_trsource_go);
             this.tab_tr.Controls.Add(this.dg_tr_source);
             this.tab_tr.Controls.Add(this.bn_tr_source_print);
             this.tab_tr.Controls.Add(this.bn_tr_takeover);
-            this.tab_tr.Controls.Add(this.label5);
+            this.tab_tr.Controls.Add(this.lb_tr_target);
             this.tab_tr.Controls.Add(this.tb_tr_target);
             this.tab_tr.Controls.Add(this.bn_trtarget_select);
             this.tab_tr.Controls.Add(this.bn_trtarget_go);
@@ -2960,10 +2960,10 @@
             this.tab_tr.UseVisualStyleBackColor = true;
             this.tab_tr.Name = "tab_tr";
             // 
-            // label3
+            // lb_tr_source
             // 
-            resources.ApplyResources(this.label3, "label3");
-            this.label3.Name = "label3";
+            resources.ApplyResources(this.lb_tr_source, "lb_tr_source");
+            this.lb_tr_source.Name = "lb_tr_source";
             // 
             // tb_tr_source
             // 
@@ -3016,10 +3016,10 @@
             this.bn_tr_takeover.Enabled = false;
             this.bn_tr_takeover.Click += new System.EventHandler(this.bn_tr_takeover_Click);
             // 
-            // label5
+            // lb_tr_target
             // 
-            resources.ApplyResources(this.label5, "label5");
-            this.label5.Name = "label5";
+            resources.ApplyResources(this.lb_tr_target, "lb_tr_target");
+            this.lb_tr_target.Name = "lb_tr_target";
             // 
             // tb_tr_target
             // 
@@ -3061,7 +3061,7 @@
             // 
             this.gb_tr_takeover.Controls.Add(this.rb_tr_nr);
             this.gb_tr_takeover.Controls.Add(this.rb_tr_from);
-            this.gb_tr_takeover.Controls.Add(this.label10);
+            this.gb_tr_takeover.Controls.Add(this.lb_trtgt_from);
             this.gb_tr_takeover.Controls.Add(this.tb_trtgt_from);
             resources.ApplyResources(this.gb_tr_takeover, "gb_tr_takeover");
             this.gb_tr_takeover.Name = "gb_tr_takeover";
@@ -3078,10 +3078,10 @@
             this.rb_tr_from.UseVisualStyleBackColor = true;
             this.rb_tr_from.Name = "rb_tr_from";
             // 
-            // label10
+            // lb_trtgt_from
             // 
-            resources.ApplyResources(this.label10, "label10");
-            this.label10.Name = "label10";
+            resources.ApplyResources(this.lb_trtgt_from, "lb_trtgt_from");
+            this.lb_trtgt_from.Name = "lb_trtgt_from";
             // 
             // tb_trtgt_from
             // 
@@ -3106,14 +3106,14 @@
             // 
             // tab_eff
             // 
-            this.tab_eff.Controls.Add(this.label12);
+            this.tab_eff.Controls.Add(this.lb_eff_source);
             this.tab_eff.Controls.Add(this.tb_eff_source);
             this.tab_eff.Controls.Add(this.bn_effsource_select);
             this.tab_eff.Controls.Add(this.bn_effsource_go);
             this.tab_eff.Controls.Add(this.dg_eff_source);
             this.tab_eff.Controls.Add(this.bn_eff_source_print);
             this.tab_eff.Controls.Add(this.bn_eff_takeover);
-            this.tab_eff.Controls.Add(this.label42);
+            this.tab_eff.Controls.Add(this.lb_eff_target);
             this.tab_eff.Controls.Add(this.tb_eff_target);
             this.tab_eff.Controls.Add(this.bn_efftarget_select);
             this.tab_eff.Controls.Add(this.bn_efftarget_go);
@@ -3125,10 +3125,10 @@
             this.tab_eff.UseVisualStyleBackColor = true;
             this.tab_eff.Name = "tab_eff";
             // 
-            // label12
+            // lb_eff_source
             // 
-            resources.ApplyResources(this.label12, "label12");
-            this.label12.Name = "label12";
+            resources.ApplyResources(this.lb_eff_source, "lb_eff_source");
+            this.lb_eff_source.Name = "lb_eff_source";
             // 
             // tb_eff_source
             // 
@@ -3181,10 +3181,10 @@
             this.bn_eff_takeover.Enabled = false;
             this.bn_eff_takeover.Click += new System.EventHandler(this.bn_eff_takeover_Click);
             // 
-            // label42
+            // lb_eff_target
             // 
-            resources.ApplyResources(this.label42, "label42");
-            this.label42.Name = "label42";
+            resources.ApplyResources(this.lb_eff_target, "lb_eff_target");
+            this.lb_eff_target.Name = "lb_eff_target";
             // 
             // tb_eff_target
             // 
@@ -3226,7 +3226,7 @@
             // 
             this.groupBox46.Controls.Add(this.rb_eff_nr);
             this.groupBox46.Controls.Add(this.rb_eff_from);
-            this.groupBox46.Controls.Add(this.label48);
+            this.groupBox46.Controls.Add(this.lb_efftgt_from);
             this.groupBox46.Controls.Add(this.tb_efftgt_from);
             resources.ApplyResources(this.groupBox46, "groupBox46");
             this.groupBox46.Name = "groupBox46";
@@ -3243,10 +3243,10 @@
             this.rb_eff_from.UseVisualStyleBackColor = true;
             this.rb_eff_from.Name = "rb_eff_from";
             // 
-            // label48
+            // lb_efftgt_from
             // 
-            resources.ApplyResources(this.label48, "label48");
-            this.label48.Name = "label48";
+            resources.ApplyResources(this.lb_efftgt_from, "lb_efftgt_from");
+            this.lb_efftgt_from.Name = "lb_efftgt_from";
             // 
             // tb_efftgt_from
             // 
@@ -3271,14 +3271,14 @@
             // 
             // tab_mix
             // 
-            this.tab_mix.Controls.Add(this.label51);
+            this.tab_mix.Controls.Add(this.lb_mix_source);
             this.tab_mix.Controls.Add(this.tb_mix_source);
             this.tab_mix.Controls.Add(this.bn_mixsource_select);
             this.tab_mix.Controls.Add(this.bn_mixsource_go);
             this.tab_mix.Controls.Add(this.dg_mix_source);
             this.tab_mix.Controls.Add(this.bn_mix_source_print);
             this.tab_mix.Controls.Add(this.bn_mix_takeover);
-            this.tab_mix.Controls.Add(this.label45);
+            this.tab_mix.Controls.Add(this.lb_mix_target);
             this.tab_mix.Controls.Add(this.tb_mix_target);
             this.tab_mix.Controls.Add(this.bn_mixtarget_select);
             this.tab_mix.Controls.Add(this.bn_mixtarget_go);
@@ -3290,10 +3290,10 @@
             this.tab_mix.UseVisualStyleBackColor = true;
             this.tab_mix.Name = "tab_mix";
             // 
-            // label51
+            // lb_mix_source
             // 
-            resources.ApplyResources(this.label51, "label51");
-            this.label51.Name = "label51";
+            resources.ApplyResources(this.lb_mix_source, "lb_mix_source");
+            this.lb_mix_source.Name = "lb_mix_source";
             // 
             // tb_mix_source
             // 
@@ -3346,10 +3346,10 @@
             this.bn_mix_takeover.Enabled = false;
             this.bn_mix_takeover.Click += new System.EventHandler(this.bn_mix_takeover_Click);
             // 
-            // label45
+            // lb_mix_target
             // 
-            resources.ApplyResources(this.label45, "label45");
-            this.label45.Name = "label45";
+            resources.ApplyResources(this.lb_mix_target, "lb_mix_target");
+            this.lb_mix_target.Name = "lb_mix_target";
             // 
             // tb_mix_target
             // 
@@ -3391,7 +3391,7 @@
             // 
             this.groupBox47.Controls.Add(this.rb_mix_nr);
             this.groupBox47.Controls.Add(this.rb_mix_from);
-            this.groupBox47.Controls.Add(this.label66);
+            this.groupBox47.Controls.Add(this.lb_mixtgt_from);
             this.groupBox47.Controls.Add(this.tb_mixtgt_from);
             resources.ApplyResources(this.groupBox47, "groupBox47");
             this.groupBox47.Name = "groupBox47";
@@ -3408,10 +3408,10 @@
             this.rb_mix_from.UseVisualStyleBackColor = true;
             this.rb_mix_from.Name = "rb_mix_from";
             // 
-            // label66
+            // lb_mixtgt_from
             // 
-            resources.ApplyResources(this.label66, "label66");
-            this.label66.Name = "label66";
+            resources.ApplyResources(this.lb_mixtgt_from, "lb_mixtgt_from");
+            this.lb_mixtgt_from.Name = "lb_mixtgt_from";
             // 
             // tb_mixtgt_from
             // 
@@ -3436,14 +3436,14 @@
             // 
             // tab_map
             // 
-            this.tab_map.Controls.Add(this.label79);
+            this.tab_map.Controls.Add(this.lb_map_source);
             this.tab_map.Controls.Add(this.tb_map_source);
             this.tab_map.Controls.Add(this.bn_mapsource_select);
             this.tab_map.Controls.Add(this.bn_mapsource_go);
             this.tab_map.Controls.Add(this.dg_map_source);
             this.tab_map.Controls.Add(this.bn_map_source_print);
             this.tab_map.Controls.Add(this.bn_map_takeover);
-            this.tab_map.Controls.Add(this.label90);
+            this.tab_map.Controls.Add(this.lb_map_target);
             this.tab_map.Controls.Add(this.tb_map_target);
             this.tab_map.Controls.Add(this.bn_maptarget_select);
             this.tab_map.Controls.Add(this.bn_maptarget_go);
@@ -3455,10 +3455,10 @@
             this.tab_map.UseVisualStyleBackColor = true;
             this.tab_map.Name = "tab_map";
             // 
-            // label79
+            // lb_map_source
             // 
-            resources.ApplyResources(this.label79, "label79");
-            this.label79.Name = "label79";
+            resources.ApplyResources(this.lb_map_source, "lb_map_source");
+            this.lb_map_source.Name = "lb_map_source";
             // 
             // tb_map_source
             // 
@@ -3513,10 +3513,10 @@
             this.bn_map_takeover.Enabled = false;
             this.bn_map_takeover.Click += new System.EventHandler(this.bn_map_takeover_Click);
             // 
-            // label90
+            // lb_map_target
             // 
-            resources.ApplyResources(this.label90, "label90");
-            this.label90.Name = "label90";
+            resources.ApplyResources(this.lb_map_target, "lb_map_target");
+            this.lb_map_target.Name = "lb_map_target";
             // 
             // tb_map_target
             // 
@@ -3560,13 +3560,13 @@
             // 
             this.groupBox49.Controls.Add(this.rb_map_nr);
             this.groupBox49.Controls.Add(this.rb_map_banknr);
-            this.groupBox49.Controls.Add(this.label93);
+            this.groupBox49.Controls.Add(this.lb_map_bank);
             this.groupBox49.Controls.Add(this.cb_map_bank);
-            this.groupBox49.Controls.Add(this.label94);
-            this.groupBox49.Controls.Add(this.label92);
+            this.groupBox49.Controls.Add(this.lb_map_bank_range);
+            this.groupBox49.Controls.Add(this.lb_map_nr);
             this.groupBox49.Controls.Add(this.cb_map_nr);
-            this.groupBox49.Controls.Add(this.label95);
-            this.groupBox49.Controls.Add(this.label91);
+            this.groupBox49.Controls.Add(this.lb_map_nr_range);
+            this.groupBox49.Controls.Add(this.lb_map_banknr);
             resources.ApplyResources(this.groupBox49, "groupBox49");
             this.groupBox49.Name = "groupBox49";
             // 
@@ -3582,10 +3582,10 @@
             this.rb_map_banknr.UseVisualStyleBackColor = true;
             this.rb_map_banknr.Name = "rb_map_banknr";
             // 
-            // label93
+            // lb_map_bank
             // 
-            resources.ApplyResources(this.label93, "label93");
-            this.label93.Name = "label93";
+            resources.ApplyResources(this.lb_map_bank, "lb_map_bank");
+            this.lb_map_bank.Name = "lb_map_bank";
             // 
             // cb_map_bank
             // 
@@ -3593,15 +3593,15 @@
             this.cb_map_bank.Name = "cb_map_bank";
             this.cb_map_bank.SelectedIndexChanged += new System.EventHandler(this.cb_map_bank_SelectedIndexChanged);
             // 
-            // label94
+            // lb_map_bank_range
             // 
-            resources.ApplyResources(this.label94, "label94");
-            this.label94.Name = "label94";
+            resources.ApplyResources(this.lb_map_bank_range, "lb_map_bank_range");
+            this.lb_map_bank_range.Name = "lb_map_bank_range";
             // 
-            // label92
+            // lb_map_nr
             // 
-            resources.ApplyResources(this.label92, "label92");
-            this.label92.Name = "label92";
+            resources.ApplyResources(this.lb_map_nr, "lb_map_nr");
+            this.lb_map_nr.Name = "lb_map_nr";
             // 
             // cb_map_nr
             // 
@@ -3609,15 +3609,15 @@
             this.cb_map_nr.Name = "cb_map_nr";
             this.cb_map_nr.SelectedIndexChanged += new System.EventHandler(this.cb_map_nr_SelectedIndexChanged);
             // 
-            // label95
+            // lb_map_nr_range
             // 
-            resources.ApplyResources(this.label95, "label95");
-            this.label95.Name = "label95";
+            resources.ApplyResources(this.lb_map_nr_range, "lb_map_nr_range");
+            this.lb_map_nr_range.Name = "lb_map_nr_range";
             // 
-            // label91
+            // lb_map_banknr
             // 
-            resources.ApplyResources(this.label91, "label91");
-            this.label91.Name = "label91";
+            resources.ApplyResources(this.lb_map_banknr, "lb_map_banknr");
+            this.lb_map_banknr.Name = "lb_map_banknr";
             // 
             // bn_maptgt_store
             // 
@@ -3637,14 +3637,14 @@
             // 
             // tab_sty
             // 
-            this.tab_sty.Controls.Add(this.label54);
+            this.tab_sty.Controls.Add(this.lb_sty_source);
             this.tab_sty.Controls.Add(this.tb_sty_source);
             this.tab_sty.Controls.Add(this.bn_sty_source_select);
             this.tab_sty.Controls.Add(this.bn_sty_source_go);
             this.tab_sty.Controls.Add(this.dg_sty_source);
             this.tab_sty.Controls.Add(this.bn_sty_source_print);
             this.tab_sty.Controls.Add(this.bn_sty_takeover);
-            this.tab_sty.Controls.Add(this.label68);
+            this.tab_sty.Controls.Add(this.lb_sty_target);
             this.tab_sty.Controls.Add(this.tb_sty_target);
             this.tab_sty.Controls.Add(this.bn_sty_target_select);
             this.tab_sty.Controls.Add(this.bn_sty_target_go);
@@ -3656,10 +3656,10 @@
             this.tab_sty.UseVisualStyleBackColor = true;
             this.tab_sty.Name = "tab_sty";
             // 
-            // label54
+            // lb_sty_source
             // 
-            resources.ApplyResources(this.label54, "label54");
-            this.label54.Name = "label54";
+            resources.ApplyResources(this.lb_sty_source, "lb_sty_source");
+            this.lb_sty_source.Name = "lb_sty_source";
             // 
             // tb_sty_source
             // 
@@ -3716,10 +3716,10 @@
             this.bn_sty_takeover.Enabled = false;
             this.bn_sty_takeover.Click += new System.EventHandler(this.bn_sty_takeover_Click);
             // 
-            // label68
+            // lb_sty_target
             // 
-            resources.ApplyResources(this.label68, "label68");
-            this.label68.Name = "label68";
+            resources.ApplyResources(this.lb_sty_target, "lb_sty_target");
+            this.lb_sty_target.Name = "lb_sty_target";
             // 
             // tb_sty_target
             // 
@@ -3765,13 +3765,13 @@
             // 
             this.groupBox48.Controls.Add(this.rb_sty_nr);
             this.groupBox48.Controls.Add(this.rb_sty_from);
-            this.groupBox48.Controls.Add(this.label70);
+            this.groupBox48.Controls.Add(this.lb_sty_from);
             this.groupBox48.Controls.Add(this.tb_sty_from);
             this.groupBox48.Controls.Add(this.rb_sty_bank);
             this.groupBox48.Controls.Add(this.cb_sty_bank);
             this.groupBox48.Controls.Add(this.cb_sty_grp);
             this.groupBox48.Controls.Add(this.cb_sty_nr);
-            this.groupBox48.Controls.Add(this.label96);
+            this.groupBox48.Controls.Add(this.lb_sty_bankgrpnr);
             resources.ApplyResources(this.groupBox48, "groupBox48");
             this.groupBox48.Name = "groupBox48";
             // 
@@ -3787,10 +3787,10 @@
             this.rb_sty_from.UseVisualStyleBackColor = true;
             this.rb_sty_from.Name = "rb_sty_from";
             // 
-            // label70
+            // lb_sty_from
             // 
-            resources.ApplyResources(this.label70, "label70");
-            this.label70.Name = "label70";
+            resources.ApplyResources(this.lb_sty_from, "lb_sty_from");
+            this.lb_sty_from.Name = "lb_sty_from";
             // 
             // tb_sty_from
             // 
@@ -3818,10 +3818,10 @@
             resources.ApplyResources(this.cb_sty_nr, "cb_sty_nr");
             this.cb_sty_nr.Name = "cb_sty_nr";
             // 
-            // label96
+            // lb_sty_bankgrpnr
             // 
-            resources.ApplyResources(this.label96, "label96");
-            this.label96.Name = "label96";
+            resources.ApplyResources(this.lb_sty_bankgrpnr, "lb_sty_bankgrpnr");
+            this.lb_sty_bankgrpnr.Name = "lb_sty_bankgrpnr";
             // 
             // bn_sty_store
             // 
@@ -3841,14 +3841,14 @@
             // 
             // tab_gsp
             // 
-            this.tab_gsp.Controls.Add(this.label99);
+            this.tab_gsp.Controls.Add(this.lb_gsp_source);
             this.tab_gsp.Controls.Add(this.tb_gsp_source);
             this.tab_gsp.Controls.Add(this.bn_gspsource_select);
             this.tab_gsp.Controls.Add(this.bn_gspsource_go);
             this.tab_gsp.Controls.Add(this.dg_gsp_source);
             this.tab_gsp.Controls.Add(this.bn_gsp_source_print);
             this.tab_gsp.Controls.Add(this.bn_gsp_takeover);
-            this.tab_gsp.Controls.Add(this.label98);
+            this.tab_gsp.Controls.Add(this.lb_gsp_target);
             this.tab_gsp.Controls.Add(this.tb_gsp_target);
             this.tab_gsp.Controls.Add(this.bn_gsptarget_select);
             this.tab_gsp.Controls.Add(this.bn_gsptarget_go);
@@ -3860,10 +3860,10 @@
             this.tab_gsp.UseVisualStyleBackColor = true;
             this.tab_gsp.Name = "tab_gsp";
             // 
-            // label99
+            // lb_gsp_source
             // 
-            resources.ApplyResources(this.label99, "label99");
-            this.label99.Name = "label99";
+            resources.ApplyResources(this.lb_gsp_source, "lb_gsp_source");
+            this.lb_gsp_source.Name = "lb_gsp_source";
             // 
             // tb_gsp_source
             // 
@@ -3916,10 +3916,10 @@
             this.bn_gsp_takeover.Enabled = false;
             this.bn_gsp_takeover.Click += new System.EventHandler(this.bn_gsp_takeover_Click);
             // 
-            // label98
+            // lb_gsp_target
             // 
-            resources.ApplyResources(this.label98, "label98");
-            this.label98.Name = "label98";
+            resources.ApplyResources(this.lb_gsp_target, "lb_gsp_target");
+            this.lb_gsp_target.Name = "lb_gsp_target";
             // 
             // tb_gsp_target
             // 
@@ -3961,7 +3961,7 @@
             // 
             this.groupBox25.Controls.Add(this.rb_gsp_nr);
             this.groupBox25.Controls.Add(this.rb_gsp_from);
-            this.groupBox25.Controls.Add(this.label97);
+            this.groupBox25.Controls.Add(this.lb_gsp_from);
             this.groupBox25.Controls.Add(this.tb_gsp_from);
             resources.ApplyResources(this.groupBox25, "groupBox25");
             this.groupBox25.Name = "groupBox25";
@@ -3978,10 +3978,10 @@
             this.rb_gsp_from.UseVisualStyleBackColor = true;
             this.rb_gsp_from.Name = "rb_gsp_from";
             // 
-            // label97
+            // lb_gsp_from
             // 
-            resources.ApplyResources(this.label97, "label97");
-            this.label97.Name = "label97";
+            resources.ApplyResources(this.lb_gsp_from, "lb_gsp_from");
+            this.lb_gsp_from.Name = "lb_gsp_from";
             // 
             // tb_gsp_from
             // 
@@ -4006,14 +4006,14 @@
             // 
             // tab_dki
             // 
-            this.tab_dki.Controls.Add(this.label102);
+            this.tab_dki.Controls.Add(this.lb_dki_source);
             this.tab_dki.Controls.Add(this.tb_dki_source);
             this.tab_dki.Controls.Add(this.bn_dkisource_select);
             this.tab_dki.Controls.Add(this.bn_dkisource_go);
             this.tab_dki.Controls.Add(this.dg_dki_source);
             this.tab_dki.Controls.Add(this.bn_dki_source_print);
             this.tab_dki.Controls.Add(this.bn_dki_takeover);
-            this.tab_dki.Controls.Add(this.label101);
+            this.tab_dki.Controls.Add(this.lb_dki_target);
             this.tab_dki.Controls.Add(this.tb_dki_target);
             this.tab_dki.Controls.Add(this.bn_dkitarget_select);
             this.tab_dki.Controls.Add(this.bn_dkitarget_go);
@@ -4025,10 +4025,10 @@
             this.tab_dki.UseVisualStyleBackColor = true;
             this.tab_dki.Name = "tab_dki";
             // 
-            // label102
+            // lb_dki_source
             // 
-            resources.ApplyResources(this.label102, "label102");
-            this.label102.Name = "label102";
+            resources.ApplyResources(this.lb_dki_source, "lb_dki_source");
+            this.lb_dki_source.Name = "lb_dki_source";
             // 
             // tb_dki_source
             // 
@@ -4081,10 +4081,10 @@
             this.bn_dki_takeover.Enabled = false;
             this.bn_dki_takeover.Click += new System.EventHandler(this.bn_dki_takeover_Click);
             // 
-            // label101
+            // lb_dki_target
             // 
-            resources.ApplyResources(this.label101, "label101");
-            this.label101.Name = "label101";
+            resources.ApplyResources(this.lb_dki_target, "lb_dki_target");
+            this.lb_dki_target.Name = "lb_dki_target";
             // 
             // tb_dki_target
             // 
@@ -4126,7 +4126,7 @@
             // 
             this.groupBox50.Controls.Add(this.rb_dki_nr);
             this.groupBox50.Controls.Add(this.rb_dki_from);
-            this.groupBox50.Controls.Add(this.label100);
+            this.groupBox50.Controls.Add(this.lb_dki_from);
             this.groupBox50.Controls.Add(this.tb_dki_from);
             resources.ApplyResources(this.groupBox50, "groupBox50");
             this.groupBox50.Name = "groupBox50";
@@ -4143,10 +4143,10 @@
             this.rb_dki_from.UseVisualStyleBackColor = true;
             this.rb_dki_from.Name = "rb_dki_from";
             // 
-            // label100
+            // lb_dki_from
             // 
-            resources.ApplyResources(this.label100, "label100");
-            this.label100.Name = "label100";
+            resources.ApplyResources(this.lb_dki_from, "lb_dki_from");
+            this.lb_dki_from.Name = "lb_dki_from";
             // 
             // tb_dki_from
             // 
