@@ -34,32 +34,32 @@
             this.tabgpc_glob = new System.Windows.Forms.TabPage();
             this.lb_gp_name = new System.Windows.Forms.Label();
             this.tb_gp_name = new System.Windows.Forms.TextBox();
-            this.groupBox29 = new System.Windows.Forms.GroupBox();
-            this.groupBox35 = new System.Windows.Forms.GroupBox();
+            this.gb_eff_mix_hall = new System.Windows.Forms.GroupBox();
+            this.gb_globtrans = new System.Windows.Forms.GroupBox();
             this.cb_globtrans_in_gp = new System.Windows.Forms.CheckBox();
             this.lb_gtrans = new System.Windows.Forms.Label();
             this.cmb_gtrans = new System.Windows.Forms.ComboBox();
-            this.groupBox34 = new System.Windows.Forms.GroupBox();
+            this.gb_taster = new System.Windows.Forms.GroupBox();
             this.lb_taster = new System.Windows.Forms.Label();
             this.cb_taster = new System.Windows.Forms.ComboBox();
-            this.groupBox33 = new System.Windows.Forms.GroupBox();
+            this.gb_sinus = new System.Windows.Forms.GroupBox();
             this.lb_sinus = new System.Windows.Forms.Label();
             this.cb_sinus = new System.Windows.Forms.ComboBox();
-            this.groupBox32 = new System.Windows.Forms.GroupBox();
+            this.gb_hall = new System.Windows.Forms.GroupBox();
             this.lb_hall_curr = new System.Windows.Forms.Label();
             this.cb_hall_b = new System.Windows.Forms.ComboBox();
             this.cb_hall_a = new System.Windows.Forms.ComboBox();
             this.lb_hall_a = new System.Windows.Forms.Label();
             this.lb_hall_b = new System.Windows.Forms.Label();
             this.cb_hall_curr = new System.Windows.Forms.ComboBox();
-            this.groupBox31 = new System.Windows.Forms.GroupBox();
+            this.gb_mix = new System.Windows.Forms.GroupBox();
             this.lb_mix_curr = new System.Windows.Forms.Label();
             this.cb_mix_b = new System.Windows.Forms.ComboBox();
             this.cb_mix_a = new System.Windows.Forms.ComboBox();
             this.lb_mix_a = new System.Windows.Forms.Label();
             this.lb_mix_b = new System.Windows.Forms.Label();
             this.cb_mix_curr = new System.Windows.Forms.ComboBox();
-            this.groupBox30 = new System.Windows.Forms.GroupBox();
+            this.gb_eff = new System.Windows.Forms.GroupBox();
             this.lb_eff_curr = new System.Windows.Forms.Label();
             this.cb_eff_d = new System.Windows.Forms.ComboBox();
             this.cb_eff_b = new System.Windows.Forms.ComboBox();
@@ -71,7 +71,7 @@
             this.lb_eff_a = new System.Windows.Forms.Label();
             this.cb_eff_curr = new System.Windows.Forms.ComboBox();
             this.tb_gp_nr = new System.Windows.Forms.TextBox();
-            this.groupBox18 = new System.Windows.Forms.GroupBox();
+            this.gb_submix = new System.Windows.Forms.GroupBox();
             this.gb_subm_seq = new System.Windows.Forms.GroupBox();
             this.groupBox20 = new System.Windows.Forms.GroupBox();
             this.checkBox2 = new System.Windows.Forms.CheckBox();
@@ -109,7 +109,7 @@
             this.trb_subm_om = new System.Windows.Forms.TrackBar();
             this.lb_gp_nr = new System.Windows.Forms.Label();
             this.tabgpc_part = new System.Windows.Forms.TabPage();
-            this.groupBox41 = new System.Windows.Forms.GroupBox();
+            this.gb_part = new System.Windows.Forms.GroupBox();
             this.tb_part_trans = new System.Windows.Forms.TextBox();
             this.cb_part_globtrans = new System.Windows.Forms.CheckBox();
             this.lb_part_trans = new System.Windows.Forms.Label();
@@ -122,7 +122,7 @@
             this.lb_sound = new System.Windows.Forms.Label();
             this.tb_part = new System.Windows.Forms.TextBox();
             this.lb_part = new System.Windows.Forms.Label();
-            this.groupBox45 = new System.Windows.Forms.GroupBox();
+            this.gb_part_more = new System.Windows.Forms.GroupBox();
             this.lb_part_memorymode = new System.Windows.Forms.Label();
             this.cb_part_pitchr = new System.Windows.Forms.ComboBox();
             this.tb_part_detune = new System.Windows.Forms.TextBox();
@@ -142,7 +142,7 @@
             this.cb_part_portamento = new System.Windows.Forms.CheckBox();
             this.cb_part_sustain = new System.Windows.Forms.CheckBox();
             this.cb_part_mono = new System.Windows.Forms.CheckBox();
-            this.groupBox44 = new System.Windows.Forms.GroupBox();
+            this.gb_part_dyn = new System.Windows.Forms.GroupBox();
             this.lb_part_dyn_curve = new System.Windows.Forms.Label();
             this.tb_part_dyn_int = new System.Windows.Forms.TextBox();
             this.tb_part_dyn_off = new System.Windows.Forms.TextBox();
@@ -182,15 +182,15 @@
             this.lb_part_vol = new System.Windows.Forms.Label();
             this.trb_part_vol = new System.Windows.Forms.TrackBar();
             this.tabgpc_style = new System.Windows.Forms.TabPage();
-            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.gb_solochord = new System.Windows.Forms.GroupBox();
             this.cb_solochord = new System.Windows.Forms.ComboBox();
             this.lb_solochord = new System.Windows.Forms.Label();
             this.pb_solochord = new System.Windows.Forms.PictureBox();
-            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.gb_onefinger = new System.Windows.Forms.GroupBox();
             this.cb_onefinger = new System.Windows.Forms.ComboBox();
             this.lb_onef = new System.Windows.Forms.Label();
             this.pb_onef = new System.Windows.Forms.PictureBox();
-            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.gb_acc_func = new System.Windows.Forms.GroupBox();
             this.pb_lbass = new System.Windows.Forms.PictureBox();
             this.pb_mbass = new System.Windows.Forms.PictureBox();
             this.pb_mem = new System.Windows.Forms.PictureBox();
@@ -199,7 +199,7 @@
             this.lb_lbass = new System.Windows.Forms.Label();
             this.lb_mem = new System.Windows.Forms.Label();
             this.lb_acc = new System.Windows.Forms.Label();
-            this.groupBox14 = new System.Windows.Forms.GroupBox();
+            this.gb_sync = new System.Windows.Forms.GroupBox();
             this.pb_syncstop = new System.Windows.Forms.PictureBox();
             this.pb_syncstart = new System.Windows.Forms.PictureBox();
             this.lb_syncstop = new System.Windows.Forms.Label();
@@ -211,7 +211,7 @@
             this.pb_var12 = new System.Windows.Forms.PictureBox();
             this.lb_var12_nrs = new System.Windows.Forms.Label();
             this.lb_var34_nrs = new System.Windows.Forms.Label();
-            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.gb_drums_mute = new System.Windows.Forms.GroupBox();
             this.pb_m_perc2 = new System.Windows.Forms.PictureBox();
             this.pb_m_perc1 = new System.Windows.Forms.PictureBox();
             this.pb_m_tam = new System.Windows.Forms.PictureBox();
@@ -230,7 +230,7 @@
             this.lb_m_bdrum = new System.Windows.Forms.Label();
             this.tb_beat = new System.Windows.Forms.TextBox();
             this.lb_beat = new System.Windows.Forms.Label();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gb_accomp = new System.Windows.Forms.GroupBox();
             this.gb_drums = new System.Windows.Forms.GroupBox();
             this.lb_m_drums = new System.Windows.Forms.Label();
             this.pb_m_drums = new System.Windows.Forms.PictureBox();
@@ -310,7 +310,7 @@
             this.lb_eff_source = new System.Windows.Forms.Label();
             this.tb_eff_source = new System.Windows.Forms.TextBox();
             this.dg_eff_source = new System.Windows.Forms.DataGridView();
-            this.groupBox46 = new System.Windows.Forms.GroupBox();
+            this.gb_eff_takeover = new System.Windows.Forms.GroupBox();
             this.lb_efftgt_from = new System.Windows.Forms.Label();
             this.tb_efftgt_from = new System.Windows.Forms.TextBox();
             this.rb_eff_from = new System.Windows.Forms.RadioButton();
@@ -328,7 +328,7 @@
             this.bn_mix_takeover = new System.Windows.Forms.Button();
             this.tb_mix_target = new System.Windows.Forms.TextBox();
             this.dg_mix_target = new System.Windows.Forms.DataGridView();
-            this.groupBox47 = new System.Windows.Forms.GroupBox();
+            this.gb_mix_takeover = new System.Windows.Forms.GroupBox();
             this.lb_mixtgt_from = new System.Windows.Forms.Label();
             this.tb_mixtgt_from = new System.Windows.Forms.TextBox();
             this.rb_mix_from = new System.Windows.Forms.RadioButton();
@@ -365,7 +365,7 @@
             this.bn_sty_takeover = new System.Windows.Forms.Button();
             this.tb_sty_target = new System.Windows.Forms.TextBox();
             this.dg_sty_target = new System.Windows.Forms.DataGridView();
-            this.groupBox48 = new System.Windows.Forms.GroupBox();
+            this.gb_sty_takeover = new System.Windows.Forms.GroupBox();
             this.lb_sty_from = new System.Windows.Forms.Label();
             this.tb_sty_from = new System.Windows.Forms.TextBox();
             this.rb_sty_from = new System.Windows.Forms.RadioButton();
@@ -399,7 +399,7 @@
             this.tb_map_target = new System.Windows.Forms.TextBox();
             this.dg_map_target = new System.Windows.Forms.DataGridView();
             this.bn_maptgt_store = new System.Windows.Forms.Button();
-            this.groupBox49 = new System.Windows.Forms.GroupBox();
+            this.gb_map_takeover = new System.Windows.Forms.GroupBox();
             this.lb_map_banknr = new System.Windows.Forms.Label();
             this.rb_map_banknr = new System.Windows.Forms.RadioButton();
             this.rb_map_nr = new System.Windows.Forms.RadioButton();
@@ -453,7 +453,7 @@
             this.bn_gsp_target_print = new System.Windows.Forms.Button();
             this.bn_gsp_source_print = new System.Windows.Forms.Button();
             this.bn_gsp_takeover = new System.Windows.Forms.Button();
-            this.groupBox25 = new System.Windows.Forms.GroupBox();
+            this.gb_gsp_takeover = new System.Windows.Forms.GroupBox();
             this.lb_gsp_from = new System.Windows.Forms.Label();
             this.tb_gsp_from = new System.Windows.Forms.TextBox();
             this.rb_gsp_from = new System.Windows.Forms.RadioButton();
@@ -478,7 +478,7 @@
             this.bn_dki_target_print = new System.Windows.Forms.Button();
             this.bn_dki_source_print = new System.Windows.Forms.Button();
             this.bn_dki_takeover = new System.Windows.Forms.Button();
-            this.groupBox50 = new System.Windows.Forms.GroupBox();
+            this.gb_dki_takeover = new System.Windows.Forms.GroupBox();
             this.lb_dki_from = new System.Windows.Forms.Label();
             this.tb_dki_from = new System.Windows.Forms.TextBox();
             this.rb_dki_from = new System.Windows.Forms.RadioButton();
@@ -553,14 +553,14 @@
             this.tab_gp.SuspendLayout();
             this.tabGPContent.SuspendLayout();
             this.tabgpc_glob.SuspendLayout();
-            this.groupBox29.SuspendLayout();
-            this.groupBox35.SuspendLayout();
-            this.groupBox34.SuspendLayout();
-            this.groupBox33.SuspendLayout();
-            this.groupBox32.SuspendLayout();
-            this.groupBox31.SuspendLayout();
-            this.groupBox30.SuspendLayout();
-            this.groupBox18.SuspendLayout();
+            this.gb_eff_mix_hall.SuspendLayout();
+            this.gb_globtrans.SuspendLayout();
+            this.gb_taster.SuspendLayout();
+            this.gb_sinus.SuspendLayout();
+            this.gb_hall.SuspendLayout();
+            this.gb_mix.SuspendLayout();
+            this.gb_eff.SuspendLayout();
+            this.gb_submix.SuspendLayout();
             this.gb_subm_seq.SuspendLayout();
             this.groupBox20.SuspendLayout();
             this.gb_subm_ped.SuspendLayout();
@@ -572,9 +572,9 @@
             this.gb_subm_om.SuspendLayout();
             this.groupBox28.SuspendLayout();
             this.tabgpc_part.SuspendLayout();
-            this.groupBox41.SuspendLayout();
-            this.groupBox45.SuspendLayout();
-            this.groupBox44.SuspendLayout();
+            this.gb_part.SuspendLayout();
+            this.gb_part_more.SuspendLayout();
+            this.gb_part_dyn.SuspendLayout();
             this.gb_panorama.SuspendLayout();
             this.gb_keyrange.SuspendLayout();
             this.gb_part_reverb.SuspendLayout();
@@ -583,13 +583,13 @@
             this.gb_part_vol.SuspendLayout();
             this.groupBox37.SuspendLayout();
             this.tabgpc_style.SuspendLayout();
-            this.groupBox17.SuspendLayout();
-            this.groupBox16.SuspendLayout();
-            this.groupBox15.SuspendLayout();
-            this.groupBox14.SuspendLayout();
+            this.gb_solochord.SuspendLayout();
+            this.gb_onefinger.SuspendLayout();
+            this.gb_acc_func.SuspendLayout();
+            this.gb_sync.SuspendLayout();
             this.gb_var.SuspendLayout();
-            this.groupBox12.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.gb_drums_mute.SuspendLayout();
+            this.gb_accomp.SuspendLayout();
             this.gb_drums.SuspendLayout();
             this.groupBox11.SuspendLayout();
             this.gb_combo3.SuspendLayout();
@@ -607,22 +607,22 @@
             this.tab_mix.SuspendLayout();
             this.tab_sty.SuspendLayout();
             this.gb_tr_takeover.SuspendLayout();
-            this.groupBox46.SuspendLayout();
-            this.groupBox47.SuspendLayout();
-            this.groupBox48.SuspendLayout();
+            this.gb_eff_takeover.SuspendLayout();
+            this.gb_mix_takeover.SuspendLayout();
+            this.gb_sty_takeover.SuspendLayout();
             this.cms_tr.SuspendLayout();
             this.cms_mix.SuspendLayout();
             this.cms_eff.SuspendLayout();
             this.tab_map.SuspendLayout();
-            this.groupBox49.SuspendLayout();
+            this.gb_map_takeover.SuspendLayout();
             this.cms_map.SuspendLayout();
             this.cms_sty.SuspendLayout();
             this.gb_beat.SuspendLayout();
             this.tab_gsp.SuspendLayout();
-            this.groupBox25.SuspendLayout();
+            this.gb_gsp_takeover.SuspendLayout();
             this.cms_gsp.SuspendLayout();
             this.tab_dki.SuspendLayout();
-            this.groupBox50.SuspendLayout();
+            this.gb_dki_takeover.SuspendLayout();
             this.cms_dki.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dg_parts)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_gp)).BeginInit();
@@ -986,8 +986,8 @@
             this.tabgpc_glob.Controls.Add(this.tb_gp_name);
             this.tabgpc_glob.Controls.Add(this.lb_gp_nr);
             this.tabgpc_glob.Controls.Add(this.tb_gp_nr);
-            this.tabgpc_glob.Controls.Add(this.groupBox18);
-            this.tabgpc_glob.Controls.Add(this.groupBox29);
+            this.tabgpc_glob.Controls.Add(this.gb_submix);
+            this.tabgpc_glob.Controls.Add(this.gb_eff_mix_hall);
             resources.ApplyResources(this.tabgpc_glob, "tabgpc_glob");
             this.tabgpc_glob.UseVisualStyleBackColor = true;
             this.tabgpc_glob.Name = "tabgpc_glob";
@@ -1012,15 +1012,15 @@
             resources.ApplyResources(this.tb_gp_nr, "tb_gp_nr");
             this.tb_gp_nr.Name = "tb_gp_nr";
             // 
-            // groupBox18
+            // gb_submix
             // 
-            this.groupBox18.Controls.Add(this.gb_subm_om);
-            this.groupBox18.Controls.Add(this.gb_mm);
-            this.groupBox18.Controls.Add(this.gb_subm_um);
-            this.groupBox18.Controls.Add(this.gb_subm_ped);
-            this.groupBox18.Controls.Add(this.gb_subm_seq);
-            resources.ApplyResources(this.groupBox18, "groupBox18");
-            this.groupBox18.Name = "groupBox18";
+            this.gb_submix.Controls.Add(this.gb_subm_om);
+            this.gb_submix.Controls.Add(this.gb_mm);
+            this.gb_submix.Controls.Add(this.gb_subm_um);
+            this.gb_submix.Controls.Add(this.gb_subm_ped);
+            this.gb_submix.Controls.Add(this.gb_subm_seq);
+            resources.ApplyResources(this.gb_submix, "gb_submix");
+            this.gb_submix.Name = "gb_submix";
             // 
             // gb_subm_om
             // 
@@ -1268,31 +1268,31 @@
             this.lb_submix_seq.Name = "lb_submix_seq";
             this.lb_submix_seq.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // groupBox29
+            // gb_eff_mix_hall
             // 
-            this.groupBox29.Controls.Add(this.groupBox30);
-            this.groupBox29.Controls.Add(this.groupBox31);
-            this.groupBox29.Controls.Add(this.groupBox32);
-            this.groupBox29.Controls.Add(this.groupBox33);
-            this.groupBox29.Controls.Add(this.groupBox34);
-            this.groupBox29.Controls.Add(this.groupBox35);
-            resources.ApplyResources(this.groupBox29, "groupBox29");
-            this.groupBox29.Name = "groupBox29";
+            this.gb_eff_mix_hall.Controls.Add(this.gb_eff);
+            this.gb_eff_mix_hall.Controls.Add(this.gb_mix);
+            this.gb_eff_mix_hall.Controls.Add(this.gb_hall);
+            this.gb_eff_mix_hall.Controls.Add(this.gb_sinus);
+            this.gb_eff_mix_hall.Controls.Add(this.gb_taster);
+            this.gb_eff_mix_hall.Controls.Add(this.gb_globtrans);
+            resources.ApplyResources(this.gb_eff_mix_hall, "gb_eff_mix_hall");
+            this.gb_eff_mix_hall.Name = "gb_eff_mix_hall";
             // 
-            // groupBox30
+            // gb_eff
             // 
-            this.groupBox30.Controls.Add(this.lb_eff_curr);
-            this.groupBox30.Controls.Add(this.cb_eff_curr);
-            this.groupBox30.Controls.Add(this.lb_eff_a);
-            this.groupBox30.Controls.Add(this.cb_eff_a);
-            this.groupBox30.Controls.Add(this.lb_eff_b);
-            this.groupBox30.Controls.Add(this.cb_eff_b);
-            this.groupBox30.Controls.Add(this.lb_eff_c);
-            this.groupBox30.Controls.Add(this.cb_eff_c);
-            this.groupBox30.Controls.Add(this.lb_eff_d);
-            this.groupBox30.Controls.Add(this.cb_eff_d);
-            resources.ApplyResources(this.groupBox30, "groupBox30");
-            this.groupBox30.Name = "groupBox30";
+            this.gb_eff.Controls.Add(this.lb_eff_curr);
+            this.gb_eff.Controls.Add(this.cb_eff_curr);
+            this.gb_eff.Controls.Add(this.lb_eff_a);
+            this.gb_eff.Controls.Add(this.cb_eff_a);
+            this.gb_eff.Controls.Add(this.lb_eff_b);
+            this.gb_eff.Controls.Add(this.cb_eff_b);
+            this.gb_eff.Controls.Add(this.lb_eff_c);
+            this.gb_eff.Controls.Add(this.cb_eff_c);
+            this.gb_eff.Controls.Add(this.lb_eff_d);
+            this.gb_eff.Controls.Add(this.cb_eff_d);
+            resources.ApplyResources(this.gb_eff, "gb_eff");
+            this.gb_eff.Name = "gb_eff";
             // 
             // lb_eff_curr
             // 
@@ -1349,16 +1349,16 @@
             this.cb_eff_d.Name = "cb_eff_d";
             this.cb_eff_d.SelectedIndexChanged += new System.EventHandler(this.cb_eff_d_SelectedIndexChanged);
             // 
-            // groupBox31
+            // gb_mix
             // 
-            this.groupBox31.Controls.Add(this.lb_mix_curr);
-            this.groupBox31.Controls.Add(this.cb_mix_curr);
-            this.groupBox31.Controls.Add(this.lb_mix_a);
-            this.groupBox31.Controls.Add(this.cb_mix_a);
-            this.groupBox31.Controls.Add(this.lb_mix_b);
-            this.groupBox31.Controls.Add(this.cb_mix_b);
-            resources.ApplyResources(this.groupBox31, "groupBox31");
-            this.groupBox31.Name = "groupBox31";
+            this.gb_mix.Controls.Add(this.lb_mix_curr);
+            this.gb_mix.Controls.Add(this.cb_mix_curr);
+            this.gb_mix.Controls.Add(this.lb_mix_a);
+            this.gb_mix.Controls.Add(this.cb_mix_a);
+            this.gb_mix.Controls.Add(this.lb_mix_b);
+            this.gb_mix.Controls.Add(this.cb_mix_b);
+            resources.ApplyResources(this.gb_mix, "gb_mix");
+            this.gb_mix.Name = "gb_mix";
             // 
             // lb_mix_curr
             // 
@@ -1393,16 +1393,16 @@
             this.cb_mix_b.Name = "cb_mix_b";
             this.cb_mix_b.SelectedIndexChanged += new System.EventHandler(this.cb_mix_b_SelectedIndexChanged);
             // 
-            // groupBox32
+            // gb_hall
             // 
-            this.groupBox32.Controls.Add(this.lb_hall_curr);
-            this.groupBox32.Controls.Add(this.cb_hall_curr);
-            this.groupBox32.Controls.Add(this.lb_hall_a);
-            this.groupBox32.Controls.Add(this.cb_hall_a);
-            this.groupBox32.Controls.Add(this.lb_hall_b);
-            this.groupBox32.Controls.Add(this.cb_hall_b);
-            resources.ApplyResources(this.groupBox32, "groupBox32");
-            this.groupBox32.Name = "groupBox32";
+            this.gb_hall.Controls.Add(this.lb_hall_curr);
+            this.gb_hall.Controls.Add(this.cb_hall_curr);
+            this.gb_hall.Controls.Add(this.lb_hall_a);
+            this.gb_hall.Controls.Add(this.cb_hall_a);
+            this.gb_hall.Controls.Add(this.lb_hall_b);
+            this.gb_hall.Controls.Add(this.cb_hall_b);
+            resources.ApplyResources(this.gb_hall, "gb_hall");
+            this.gb_hall.Name = "gb_hall";
             // 
             // lb_hall_curr
             // 
@@ -1437,12 +1437,12 @@
             this.cb_hall_b.Name = "cb_hall_b";
             this.cb_hall_b.SelectedIndexChanged += new System.EventHandler(this.cb_hall_b_SelectedIndexChanged);
             // 
-            // groupBox33
+            // gb_sinus
             // 
-            this.groupBox33.Controls.Add(this.lb_sinus);
-            this.groupBox33.Controls.Add(this.cb_sinus);
-            resources.ApplyResources(this.groupBox33, "groupBox33");
-            this.groupBox33.Name = "groupBox33";
+            this.gb_sinus.Controls.Add(this.lb_sinus);
+            this.gb_sinus.Controls.Add(this.cb_sinus);
+            resources.ApplyResources(this.gb_sinus, "gb_sinus");
+            this.gb_sinus.Name = "gb_sinus";
             // 
             // lb_sinus
             // 
@@ -1455,12 +1455,12 @@
             this.cb_sinus.Name = "cb_sinus";
             this.cb_sinus.SelectedIndexChanged += new System.EventHandler(this.cb_sinus_SelectedIndexChanged);
             // 
-            // groupBox34
+            // gb_taster
             // 
-            this.groupBox34.Controls.Add(this.lb_taster);
-            this.groupBox34.Controls.Add(this.cb_taster);
-            resources.ApplyResources(this.groupBox34, "groupBox34");
-            this.groupBox34.Name = "groupBox34";
+            this.gb_taster.Controls.Add(this.lb_taster);
+            this.gb_taster.Controls.Add(this.cb_taster);
+            resources.ApplyResources(this.gb_taster, "gb_taster");
+            this.gb_taster.Name = "gb_taster";
             // 
             // lb_taster
             // 
@@ -1473,13 +1473,13 @@
             this.cb_taster.Name = "cb_taster";
             this.cb_taster.SelectedIndexChanged += new System.EventHandler(this.cb_taster_SelectedIndexChanged);
             // 
-            // groupBox35
+            // gb_globtrans
             // 
-            this.groupBox35.Controls.Add(this.cb_globtrans_in_gp);
-            this.groupBox35.Controls.Add(this.lb_gtrans);
-            this.groupBox35.Controls.Add(this.cmb_gtrans);
-            resources.ApplyResources(this.groupBox35, "groupBox35");
-            this.groupBox35.Name = "groupBox35";
+            this.gb_globtrans.Controls.Add(this.cb_globtrans_in_gp);
+            this.gb_globtrans.Controls.Add(this.lb_gtrans);
+            this.gb_globtrans.Controls.Add(this.cmb_gtrans);
+            resources.ApplyResources(this.gb_globtrans, "gb_globtrans");
+            this.gb_globtrans.Name = "gb_globtrans";
             // 
             // cb_globtrans_in_gp
             // 
@@ -1499,37 +1499,37 @@
             // 
             // tabgpc_part
             // 
-            this.tabgpc_part.Controls.Add(this.groupBox41);
+            this.tabgpc_part.Controls.Add(this.gb_part);
             this.tabgpc_part.Controls.Add(this.gb_part_vol);
             this.tabgpc_part.Controls.Add(this.gb_part_reverb);
             this.tabgpc_part.Controls.Add(this.gb_part_chor);
             this.tabgpc_part.Controls.Add(this.gb_keyrange);
             this.tabgpc_part.Controls.Add(this.gb_panorama);
-            this.tabgpc_part.Controls.Add(this.groupBox44);
-            this.tabgpc_part.Controls.Add(this.groupBox45);
+            this.tabgpc_part.Controls.Add(this.gb_part_dyn);
+            this.tabgpc_part.Controls.Add(this.gb_part_more);
             resources.ApplyResources(this.tabgpc_part, "tabgpc_part");
             this.tabgpc_part.UseVisualStyleBackColor = true;
             this.tabgpc_part.Name = "tabgpc_part";
             // 
-            // groupBox41
+            // gb_part
             // 
-            this.groupBox41.Controls.Add(this.lb_part);
-            this.groupBox41.Controls.Add(this.tb_part);
-            this.groupBox41.Controls.Add(this.cb_part_muted);
-            this.groupBox41.Controls.Add(this.lb_sound);
-            this.groupBox41.Controls.Add(this.tb_sound);
-            this.groupBox41.Controls.Add(this.lb_sbank);
-            this.groupBox41.Controls.Add(this.tb_sbank);
-            this.groupBox41.Controls.Add(this.lb_snr);
-            this.groupBox41.Controls.Add(this.tb_snr);
-            this.groupBox41.Controls.Add(this.lb_part_trans);
-            this.groupBox41.Controls.Add(this.tb_part_trans);
-            this.groupBox41.Controls.Add(this.lb_minus);
-            this.groupBox41.Controls.Add(this.lb_plus);
-            this.groupBox41.Controls.Add(this.lb_val);
-            this.groupBox41.Controls.Add(this.cb_part_globtrans);
-            resources.ApplyResources(this.groupBox41, "groupBox41");
-            this.groupBox41.Name = "groupBox41";
+            this.gb_part.Controls.Add(this.lb_part);
+            this.gb_part.Controls.Add(this.tb_part);
+            this.gb_part.Controls.Add(this.cb_part_muted);
+            this.gb_part.Controls.Add(this.lb_sound);
+            this.gb_part.Controls.Add(this.tb_sound);
+            this.gb_part.Controls.Add(this.lb_sbank);
+            this.gb_part.Controls.Add(this.tb_sbank);
+            this.gb_part.Controls.Add(this.lb_snr);
+            this.gb_part.Controls.Add(this.tb_snr);
+            this.gb_part.Controls.Add(this.lb_part_trans);
+            this.gb_part.Controls.Add(this.tb_part_trans);
+            this.gb_part.Controls.Add(this.lb_minus);
+            this.gb_part.Controls.Add(this.lb_plus);
+            this.gb_part.Controls.Add(this.lb_val);
+            this.gb_part.Controls.Add(this.cb_part_globtrans);
+            resources.ApplyResources(this.gb_part, "gb_part");
+            this.gb_part.Name = "gb_part";
             // 
             // lb_part
             // 
@@ -1879,30 +1879,30 @@
             this.panorama.Name = "panorama";
             this.panorama.TabStop = false;
             // 
-            // groupBox44
+            // gb_part_dyn
             // 
-            this.groupBox44.Controls.Add(this.lb_part_dyn_off);
-            this.groupBox44.Controls.Add(this.tb_part_dyn_off);
-            this.groupBox44.Controls.Add(this.lb_part_dyn_int);
-            this.groupBox44.Controls.Add(this.tb_part_dyn_int);
-            this.groupBox44.Controls.Add(this.lb_part_dyn_curve);
-            this.groupBox44.Controls.Add(this.pb_dyn0);
-            this.groupBox44.Controls.Add(this.pb_dyn1);
-            this.groupBox44.Controls.Add(this.pb_dyn2);
-            this.groupBox44.Controls.Add(this.pb_dyn3);
-            this.groupBox44.Controls.Add(this.pb_dyn4);
-            this.groupBox44.Controls.Add(this.pb_dyn5);
-            this.groupBox44.Controls.Add(this.pb_dyn6);
-            this.groupBox44.Controls.Add(this.pb_dyn7);
-            this.groupBox44.Controls.Add(this.pb_dyn8);
-            this.groupBox44.Controls.Add(this.pb_dyn9);
-            this.groupBox44.Controls.Add(this.pb_dyn10);
-            this.groupBox44.Controls.Add(this.pb_dyn11);
-            this.groupBox44.Controls.Add(this.pb_dyn12);
-            this.groupBox44.Controls.Add(this.pb_dyn13);
-            this.groupBox44.Controls.Add(this.pb_dyn14);
-            resources.ApplyResources(this.groupBox44, "groupBox44");
-            this.groupBox44.Name = "groupBox44";
+            this.gb_part_dyn.Controls.Add(this.lb_part_dyn_off);
+            this.gb_part_dyn.Controls.Add(this.tb_part_dyn_off);
+            this.gb_part_dyn.Controls.Add(this.lb_part_dyn_int);
+            this.gb_part_dyn.Controls.Add(this.tb_part_dyn_int);
+            this.gb_part_dyn.Controls.Add(this.lb_part_dyn_curve);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn0);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn1);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn2);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn3);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn4);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn5);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn6);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn7);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn8);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn9);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn10);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn11);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn12);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn13);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn14);
+            resources.ApplyResources(this.gb_part_dyn, "gb_part_dyn");
+            this.gb_part_dyn.Name = "gb_part_dyn";
             // 
             // lb_part_dyn_off
             // 
@@ -2066,29 +2066,29 @@
             this.pb_dyn14.Image = global::OrganizerPro.Properties.Resources.dyn14;
             this.pb_dyn14.Visible = false;
             // 
-            // groupBox45
+            // gb_part_more
             // 
-            this.groupBox45.Controls.Add(this.lb_part_split);
-            this.groupBox45.Controls.Add(this.cb_part_split);
-            this.groupBox45.Controls.Add(this.lb_part_aftertouch);
-            this.groupBox45.Controls.Add(this.cb_part_aftertouch);
-            this.groupBox45.Controls.Add(this.lb_part_pitchr);
-            this.groupBox45.Controls.Add(this.cb_part_pitchr);
-            this.groupBox45.Controls.Add(this.lb_hawaii_part_int);
-            this.groupBox45.Controls.Add(this.cb_hawaii_part_int);
-            this.groupBox45.Controls.Add(this.lb_hawaii_part_tempo);
-            this.groupBox45.Controls.Add(this.cb_hawaii_part_tempo);
-            this.groupBox45.Controls.Add(this.lb_part_submix);
-            this.groupBox45.Controls.Add(this.cb_part_submix);
-            this.groupBox45.Controls.Add(this.lb_part_memorymode);
-            this.groupBox45.Controls.Add(this.cb_part_memorymode);
-            this.groupBox45.Controls.Add(this.tb_part_detune);
-            this.groupBox45.Controls.Add(this.cb_part_pitch);
-            this.groupBox45.Controls.Add(this.cb_part_mono);
-            this.groupBox45.Controls.Add(this.cb_part_sustain);
-            this.groupBox45.Controls.Add(this.cb_part_portamento);
-            resources.ApplyResources(this.groupBox45, "groupBox45");
-            this.groupBox45.Name = "groupBox45";
+            this.gb_part_more.Controls.Add(this.lb_part_split);
+            this.gb_part_more.Controls.Add(this.cb_part_split);
+            this.gb_part_more.Controls.Add(this.lb_part_aftertouch);
+            this.gb_part_more.Controls.Add(this.cb_part_aftertouch);
+            this.gb_part_more.Controls.Add(this.lb_part_pitchr);
+            this.gb_part_more.Controls.Add(this.cb_part_pitchr);
+            this.gb_part_more.Controls.Add(this.lb_hawaii_part_int);
+            this.gb_part_more.Controls.Add(this.cb_hawaii_part_int);
+            this.gb_part_more.Controls.Add(this.lb_hawaii_part_tempo);
+            this.gb_part_more.Controls.Add(this.cb_hawaii_part_tempo);
+            this.gb_part_more.Controls.Add(this.lb_part_submix);
+            this.gb_part_more.Controls.Add(this.cb_part_submix);
+            this.gb_part_more.Controls.Add(this.lb_part_memorymode);
+            this.gb_part_more.Controls.Add(this.cb_part_memorymode);
+            this.gb_part_more.Controls.Add(this.tb_part_detune);
+            this.gb_part_more.Controls.Add(this.cb_part_pitch);
+            this.gb_part_more.Controls.Add(this.cb_part_mono);
+            this.gb_part_more.Controls.Add(this.cb_part_sustain);
+            this.gb_part_more.Controls.Add(this.cb_part_portamento);
+            resources.ApplyResources(this.gb_part_more, "gb_part_more");
+            this.gb_part_more.Name = "gb_part_more";
             // 
             // lb_part_split
             // 
@@ -2198,13 +2198,13 @@
             this.tabgpc_style.Controls.Add(this.lb_style);
             this.tabgpc_style.Controls.Add(this.cb_style);
             this.tabgpc_style.Controls.Add(this.gb_beat);
-            this.tabgpc_style.Controls.Add(this.groupBox1);
-            this.tabgpc_style.Controls.Add(this.groupBox12);
-            this.tabgpc_style.Controls.Add(this.groupBox15);
-            this.tabgpc_style.Controls.Add(this.groupBox14);
+            this.tabgpc_style.Controls.Add(this.gb_accomp);
+            this.tabgpc_style.Controls.Add(this.gb_drums_mute);
+            this.tabgpc_style.Controls.Add(this.gb_acc_func);
+            this.tabgpc_style.Controls.Add(this.gb_sync);
             this.tabgpc_style.Controls.Add(this.gb_var);
-            this.tabgpc_style.Controls.Add(this.groupBox16);
-            this.tabgpc_style.Controls.Add(this.groupBox17);
+            this.tabgpc_style.Controls.Add(this.gb_onefinger);
+            this.tabgpc_style.Controls.Add(this.gb_solochord);
             resources.ApplyResources(this.tabgpc_style, "tabgpc_style");
             this.tabgpc_style.UseVisualStyleBackColor = true;
             this.tabgpc_style.Name = "tabgpc_style";
@@ -2260,15 +2260,15 @@
             this.trb_beat.Name = "trb_beat";
             this.trb_beat.Scroll += new System.EventHandler(this.trb_beat_Scroll);
             // 
-            // groupBox1
+            // gb_accomp
             // 
-            this.groupBox1.Controls.Add(this.gb_bass);
-            this.groupBox1.Controls.Add(this.gb_combo1);
-            this.groupBox1.Controls.Add(this.gb_combo2);
-            this.groupBox1.Controls.Add(this.gb_combo3);
-            this.groupBox1.Controls.Add(this.gb_drums);
-            resources.ApplyResources(this.groupBox1, "groupBox1");
-            this.groupBox1.Name = "groupBox1";
+            this.gb_accomp.Controls.Add(this.gb_bass);
+            this.gb_accomp.Controls.Add(this.gb_combo1);
+            this.gb_accomp.Controls.Add(this.gb_combo2);
+            this.gb_accomp.Controls.Add(this.gb_combo3);
+            this.gb_accomp.Controls.Add(this.gb_drums);
+            resources.ApplyResources(this.gb_accomp, "gb_accomp");
+            this.gb_accomp.Name = "gb_accomp";
             // 
             // gb_bass
             // 
@@ -2595,26 +2595,26 @@
             this.pb_m_drums.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_drums.Click += new System.EventHandler(this.pb_m_drums_Click);
             // 
-            // groupBox12
+            // gb_drums_mute
             // 
-            this.groupBox12.Controls.Add(this.lb_m_bdrum);
-            this.groupBox12.Controls.Add(this.pb_m_bdrum);
-            this.groupBox12.Controls.Add(this.lb_m_snare);
-            this.groupBox12.Controls.Add(this.pb_m_snare);
-            this.groupBox12.Controls.Add(this.lb_m_hihat);
-            this.groupBox12.Controls.Add(this.pb_m_hihat);
-            this.groupBox12.Controls.Add(this.lb_m_crash);
-            this.groupBox12.Controls.Add(this.pb_m_crash);
-            this.groupBox12.Controls.Add(this.lb_m_tom);
-            this.groupBox12.Controls.Add(this.pb_m_tom);
-            this.groupBox12.Controls.Add(this.lb_m_tam);
-            this.groupBox12.Controls.Add(this.pb_m_tam);
-            this.groupBox12.Controls.Add(this.lb_m_perc1);
-            this.groupBox12.Controls.Add(this.pb_m_perc1);
-            this.groupBox12.Controls.Add(this.lb_m_perc2);
-            this.groupBox12.Controls.Add(this.pb_m_perc2);
-            resources.ApplyResources(this.groupBox12, "groupBox12");
-            this.groupBox12.Name = "groupBox12";
+            this.gb_drums_mute.Controls.Add(this.lb_m_bdrum);
+            this.gb_drums_mute.Controls.Add(this.pb_m_bdrum);
+            this.gb_drums_mute.Controls.Add(this.lb_m_snare);
+            this.gb_drums_mute.Controls.Add(this.pb_m_snare);
+            this.gb_drums_mute.Controls.Add(this.lb_m_hihat);
+            this.gb_drums_mute.Controls.Add(this.pb_m_hihat);
+            this.gb_drums_mute.Controls.Add(this.lb_m_crash);
+            this.gb_drums_mute.Controls.Add(this.pb_m_crash);
+            this.gb_drums_mute.Controls.Add(this.lb_m_tom);
+            this.gb_drums_mute.Controls.Add(this.pb_m_tom);
+            this.gb_drums_mute.Controls.Add(this.lb_m_tam);
+            this.gb_drums_mute.Controls.Add(this.pb_m_tam);
+            this.gb_drums_mute.Controls.Add(this.lb_m_perc1);
+            this.gb_drums_mute.Controls.Add(this.pb_m_perc1);
+            this.gb_drums_mute.Controls.Add(this.lb_m_perc2);
+            this.gb_drums_mute.Controls.Add(this.pb_m_perc2);
+            resources.ApplyResources(this.gb_drums_mute, "gb_drums_mute");
+            this.gb_drums_mute.Name = "gb_drums_mute";
             // 
             // lb_m_bdrum
             // 
@@ -2728,18 +2728,18 @@
             this.pb_m_perc2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_perc2.Click += new System.EventHandler(this.pb_m_perc2_Click);
             // 
-            // groupBox15
+            // gb_acc_func
             // 
-            this.groupBox15.Controls.Add(this.lb_acc);
-            this.groupBox15.Controls.Add(this.pb_acc);
-            this.groupBox15.Controls.Add(this.lb_mem);
-            this.groupBox15.Controls.Add(this.pb_mem);
-            this.groupBox15.Controls.Add(this.lb_mbass);
-            this.groupBox15.Controls.Add(this.pb_mbass);
-            this.groupBox15.Controls.Add(this.lb_lbass);
-            this.groupBox15.Controls.Add(this.pb_lbass);
-            resources.ApplyResources(this.groupBox15, "groupBox15");
-            this.groupBox15.Name = "groupBox15";
+            this.gb_acc_func.Controls.Add(this.lb_acc);
+            this.gb_acc_func.Controls.Add(this.pb_acc);
+            this.gb_acc_func.Controls.Add(this.lb_mem);
+            this.gb_acc_func.Controls.Add(this.pb_mem);
+            this.gb_acc_func.Controls.Add(this.lb_mbass);
+            this.gb_acc_func.Controls.Add(this.pb_mbass);
+            this.gb_acc_func.Controls.Add(this.lb_lbass);
+            this.gb_acc_func.Controls.Add(this.pb_lbass);
+            resources.ApplyResources(this.gb_acc_func, "gb_acc_func");
+            this.gb_acc_func.Name = "gb_acc_func";
             // 
             // lb_acc
             // 
@@ -2797,14 +2797,14 @@
             this.pb_lbass.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_lbass.Click += new System.EventHandler(this.pb_lbass_Click);
             // 
-            // groupBox14
+            // gb_sync
             // 
-            this.groupBox14.Controls.Add(this.lb_syncstart);
-            this.groupBox14.Controls.Add(this.pb_syncstart);
-            this.groupBox14.Controls.Add(this.lb_syncstop);
-            this.groupBox14.Controls.Add(this.pb_syncstop);
-            resources.ApplyResources(this.groupBox14, "groupBox14");
-            this.groupBox14.Name = "groupBox14";
+            this.gb_sync.Controls.Add(this.lb_syncstart);
+            this.gb_sync.Controls.Add(this.pb_syncstart);
+            this.gb_sync.Controls.Add(this.lb_syncstop);
+            this.gb_sync.Controls.Add(this.pb_syncstop);
+            resources.ApplyResources(this.gb_sync, "gb_sync");
+            this.gb_sync.Name = "gb_sync";
             // 
             // lb_syncstart
             // 
@@ -2883,13 +2883,13 @@
             this.pb_var34.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_var34.Click += new System.EventHandler(this.pb_var34_Click);
             // 
-            // groupBox16
+            // gb_onefinger
             // 
-            this.groupBox16.Controls.Add(this.lb_onef);
-            this.groupBox16.Controls.Add(this.pb_onef);
-            this.groupBox16.Controls.Add(this.cb_onefinger);
-            resources.ApplyResources(this.groupBox16, "groupBox16");
-            this.groupBox16.Name = "groupBox16";
+            this.gb_onefinger.Controls.Add(this.lb_onef);
+            this.gb_onefinger.Controls.Add(this.pb_onef);
+            this.gb_onefinger.Controls.Add(this.cb_onefinger);
+            resources.ApplyResources(this.gb_onefinger, "gb_onefinger");
+            this.gb_onefinger.Name = "gb_onefinger";
             // 
             // lb_onef
             // 
@@ -2911,13 +2911,13 @@
             this.cb_onefinger.Name = "cb_onefinger";
             this.cb_onefinger.SelectionChangeCommitted += new System.EventHandler(this.cb_onefinger_SelectedIndexChanged);
             // 
-            // groupBox17
+            // gb_solochord
             // 
-            this.groupBox17.Controls.Add(this.lb_solochord);
-            this.groupBox17.Controls.Add(this.pb_solochord);
-            this.groupBox17.Controls.Add(this.cb_solochord);
-            resources.ApplyResources(this.groupBox17, "groupBox17");
-            this.groupBox17.Name = "groupBox17";
+            this.gb_solochord.Controls.Add(this.lb_solochord);
+            this.gb_solochord.Controls.Add(this.pb_solochord);
+            this.gb_solochord.Controls.Add(this.cb_solochord);
+            resources.ApplyResources(this.gb_solochord, "gb_solochord");
+            this.gb_solochord.Name = "gb_solochord";
             // 
             // lb_solochord
             // 
@@ -3118,7 +3118,7 @@
             this.tab_eff.Controls.Add(this.bn_efftarget_select);
             this.tab_eff.Controls.Add(this.bn_efftarget_go);
             this.tab_eff.Controls.Add(this.dg_eff_target);
-            this.tab_eff.Controls.Add(this.groupBox46);
+            this.tab_eff.Controls.Add(this.gb_eff_takeover);
             this.tab_eff.Controls.Add(this.bn_efftgt_store);
             this.tab_eff.Controls.Add(this.bn_eff_target_print);
             resources.ApplyResources(this.tab_eff, "tab_eff");
@@ -3222,14 +3222,14 @@
             resources.ApplyResources(this.dg_eff_target, "dg_eff_target");
             this.dg_eff_target.Name = "dg_eff_target";
             // 
-            // groupBox46
+            // gb_eff_takeover
             // 
-            this.groupBox46.Controls.Add(this.rb_eff_nr);
-            this.groupBox46.Controls.Add(this.rb_eff_from);
-            this.groupBox46.Controls.Add(this.lb_efftgt_from);
-            this.groupBox46.Controls.Add(this.tb_efftgt_from);
-            resources.ApplyResources(this.groupBox46, "groupBox46");
-            this.groupBox46.Name = "groupBox46";
+            this.gb_eff_takeover.Controls.Add(this.rb_eff_nr);
+            this.gb_eff_takeover.Controls.Add(this.rb_eff_from);
+            this.gb_eff_takeover.Controls.Add(this.lb_efftgt_from);
+            this.gb_eff_takeover.Controls.Add(this.tb_efftgt_from);
+            resources.ApplyResources(this.gb_eff_takeover, "gb_eff_takeover");
+            this.gb_eff_takeover.Name = "gb_eff_takeover";
             // 
             // rb_eff_nr
             // 
@@ -3283,7 +3283,7 @@
             this.tab_mix.Controls.Add(this.bn_mixtarget_select);
             this.tab_mix.Controls.Add(this.bn_mixtarget_go);
             this.tab_mix.Controls.Add(this.dg_mix_target);
-            this.tab_mix.Controls.Add(this.groupBox47);
+            this.tab_mix.Controls.Add(this.gb_mix_takeover);
             this.tab_mix.Controls.Add(this.bn_mixtgt_store);
             this.tab_mix.Controls.Add(this.bn_mix_target_print);
             resources.ApplyResources(this.tab_mix, "tab_mix");
@@ -3387,14 +3387,14 @@
             resources.ApplyResources(this.dg_mix_target, "dg_mix_target");
             this.dg_mix_target.Name = "dg_mix_target";
             // 
-            // groupBox47
+            // gb_mix_takeover
             // 
-            this.groupBox47.Controls.Add(this.rb_mix_nr);
-            this.groupBox47.Controls.Add(this.rb_mix_from);
-            this.groupBox47.Controls.Add(this.lb_mixtgt_from);
-            this.groupBox47.Controls.Add(this.tb_mixtgt_from);
-            resources.ApplyResources(this.groupBox47, "groupBox47");
-            this.groupBox47.Name = "groupBox47";
+            this.gb_mix_takeover.Controls.Add(this.rb_mix_nr);
+            this.gb_mix_takeover.Controls.Add(this.rb_mix_from);
+            this.gb_mix_takeover.Controls.Add(this.lb_mixtgt_from);
+            this.gb_mix_takeover.Controls.Add(this.tb_mixtgt_from);
+            resources.ApplyResources(this.gb_mix_takeover, "gb_mix_takeover");
+            this.gb_mix_takeover.Name = "gb_mix_takeover";
             // 
             // rb_mix_nr
             // 
@@ -3448,7 +3448,7 @@
             this.tab_map.Controls.Add(this.bn_maptarget_select);
             this.tab_map.Controls.Add(this.bn_maptarget_go);
             this.tab_map.Controls.Add(this.dg_map_target);
-            this.tab_map.Controls.Add(this.groupBox49);
+            this.tab_map.Controls.Add(this.gb_map_takeover);
             this.tab_map.Controls.Add(this.bn_maptgt_store);
             this.tab_map.Controls.Add(this.bn_map_target_print);
             resources.ApplyResources(this.tab_map, "tab_map");
@@ -3556,19 +3556,19 @@
             resources.ApplyResources(this.dg_map_target, "dg_map_target");
             this.dg_map_target.Name = "dg_map_target";
             // 
-            // groupBox49
+            // gb_map_takeover
             // 
-            this.groupBox49.Controls.Add(this.rb_map_nr);
-            this.groupBox49.Controls.Add(this.rb_map_banknr);
-            this.groupBox49.Controls.Add(this.lb_map_bank);
-            this.groupBox49.Controls.Add(this.cb_map_bank);
-            this.groupBox49.Controls.Add(this.lb_map_bank_range);
-            this.groupBox49.Controls.Add(this.lb_map_nr);
-            this.groupBox49.Controls.Add(this.cb_map_nr);
-            this.groupBox49.Controls.Add(this.lb_map_nr_range);
-            this.groupBox49.Controls.Add(this.lb_map_banknr);
-            resources.ApplyResources(this.groupBox49, "groupBox49");
-            this.groupBox49.Name = "groupBox49";
+            this.gb_map_takeover.Controls.Add(this.rb_map_nr);
+            this.gb_map_takeover.Controls.Add(this.rb_map_banknr);
+            this.gb_map_takeover.Controls.Add(this.lb_map_bank);
+            this.gb_map_takeover.Controls.Add(this.cb_map_bank);
+            this.gb_map_takeover.Controls.Add(this.lb_map_bank_range);
+            this.gb_map_takeover.Controls.Add(this.lb_map_nr);
+            this.gb_map_takeover.Controls.Add(this.cb_map_nr);
+            this.gb_map_takeover.Controls.Add(this.lb_map_nr_range);
+            this.gb_map_takeover.Controls.Add(this.lb_map_banknr);
+            resources.ApplyResources(this.gb_map_takeover, "gb_map_takeover");
+            this.gb_map_takeover.Name = "gb_map_takeover";
             // 
             // rb_map_nr
             // 
@@ -3649,7 +3649,7 @@
             this.tab_sty.Controls.Add(this.bn_sty_target_select);
             this.tab_sty.Controls.Add(this.bn_sty_target_go);
             this.tab_sty.Controls.Add(this.dg_sty_target);
-            this.tab_sty.Controls.Add(this.groupBox48);
+            this.tab_sty.Controls.Add(this.gb_sty_takeover);
             this.tab_sty.Controls.Add(this.bn_sty_store);
             this.tab_sty.Controls.Add(this.bn_sty_target_print);
             resources.ApplyResources(this.tab_sty, "tab_sty");
@@ -3761,19 +3761,19 @@
             resources.ApplyResources(this.dg_sty_target, "dg_sty_target");
             this.dg_sty_target.Name = "dg_sty_target";
             // 
-            // groupBox48
+            // gb_sty_takeover
             // 
-            this.groupBox48.Controls.Add(this.rb_sty_nr);
-            this.groupBox48.Controls.Add(this.rb_sty_from);
-            this.groupBox48.Controls.Add(this.lb_sty_from);
-            this.groupBox48.Controls.Add(this.tb_sty_from);
-            this.groupBox48.Controls.Add(this.rb_sty_bank);
-            this.groupBox48.Controls.Add(this.cb_sty_bank);
-            this.groupBox48.Controls.Add(this.cb_sty_grp);
-            this.groupBox48.Controls.Add(this.cb_sty_nr);
-            this.groupBox48.Controls.Add(this.lb_sty_bankgrpnr);
-            resources.ApplyResources(this.groupBox48, "groupBox48");
-            this.groupBox48.Name = "groupBox48";
+            this.gb_sty_takeover.Controls.Add(this.rb_sty_nr);
+            this.gb_sty_takeover.Controls.Add(this.rb_sty_from);
+            this.gb_sty_takeover.Controls.Add(this.lb_sty_from);
+            this.gb_sty_takeover.Controls.Add(this.tb_sty_from);
+            this.gb_sty_takeover.Controls.Add(this.rb_sty_bank);
+            this.gb_sty_takeover.Controls.Add(this.cb_sty_bank);
+            this.gb_sty_takeover.Controls.Add(this.cb_sty_grp);
+            this.gb_sty_takeover.Controls.Add(this.cb_sty_nr);
+            this.gb_sty_takeover.Controls.Add(this.lb_sty_bankgrpnr);
+            resources.ApplyResources(this.gb_sty_takeover, "gb_sty_takeover");
+            this.gb_sty_takeover.Name = "gb_sty_takeover";
             // 
             // rb_sty_nr
             // 
@@ -3853,7 +3853,7 @@
             this.tab_gsp.Controls.Add(this.bn_gsptarget_select);
             this.tab_gsp.Controls.Add(this.bn_gsptarget_go);
             this.tab_gsp.Controls.Add(this.dg_gsp_target);
-            this.tab_gsp.Controls.Add(this.groupBox25);
+            this.tab_gsp.Controls.Add(this.gb_gsp_takeover);
             this.tab_gsp.Controls.Add(this.bn_gsptgt_store);
             this.tab_gsp.Controls.Add(this.bn_gsp_target_print);
             resources.ApplyResources(this.tab_gsp, "tab_gsp");
@@ -3957,14 +3957,14 @@
             resources.ApplyResources(this.dg_gsp_target, "dg_gsp_target");
             this.dg_gsp_target.Name = "dg_gsp_target";
             // 
-            // groupBox25
+            // gb_gsp_takeover
             // 
-            this.groupBox25.Controls.Add(this.rb_gsp_nr);
-            this.groupBox25.Controls.Add(this.rb_gsp_from);
-            this.groupBox25.Controls.Add(this.lb_gsp_from);
-            this.groupBox25.Controls.Add(this.tb_gsp_from);
-            resources.ApplyResources(this.groupBox25, "groupBox25");
-            this.groupBox25.Name = "groupBox25";
+            this.gb_gsp_takeover.Controls.Add(this.rb_gsp_nr);
+            this.gb_gsp_takeover.Controls.Add(this.rb_gsp_from);
+            this.gb_gsp_takeover.Controls.Add(this.lb_gsp_from);
+            this.gb_gsp_takeover.Controls.Add(this.tb_gsp_from);
+            resources.ApplyResources(this.gb_gsp_takeover, "gb_gsp_takeover");
+            this.gb_gsp_takeover.Name = "gb_gsp_takeover";
             // 
             // rb_gsp_nr
             // 
@@ -4018,7 +4018,7 @@
             this.tab_dki.Controls.Add(this.bn_dkitarget_select);
             this.tab_dki.Controls.Add(this.bn_dkitarget_go);
             this.tab_dki.Controls.Add(this.dg_dki_target);
-            this.tab_dki.Controls.Add(this.groupBox50);
+            this.tab_dki.Controls.Add(this.gb_dki_takeover);
             this.tab_dki.Controls.Add(this.bn_dkitgt_store);
             this.tab_dki.Controls.Add(this.bn_dki_target_print);
             resources.ApplyResources(this.tab_dki, "tab_dki");
@@ -4122,14 +4122,14 @@
             resources.ApplyResources(this.dg_dki_target, "dg_dki_target");
             this.dg_dki_target.Name = "dg_dki_target";
             // 
-            // groupBox50
+            // gb_dki_takeover
             // 
-            this.groupBox50.Controls.Add(this.rb_dki_nr);
-            this.groupBox50.Controls.Add(this.rb_dki_from);
-            this.groupBox50.Controls.Add(this.lb_dki_from);
-            this.groupBox50.Controls.Add(this.tb_dki_from);
-            resources.ApplyResources(this.groupBox50, "groupBox50");
-            this.groupBox50.Name = "groupBox50";
+            this.gb_dki_takeover.Controls.Add(this.rb_dki_nr);
+            this.gb_dki_takeover.Controls.Add(this.rb_dki_from);
+            this.gb_dki_takeover.Controls.Add(this.lb_dki_from);
+            this.gb_dki_takeover.Controls.Add(this.tb_dki_from);
+            resources.ApplyResources(this.gb_dki_takeover, "gb_dki_takeover");
+            this.gb_dki_takeover.Name = "gb_dki_takeover";
             // 
             // rb_dki_nr
             // 
@@ -4807,22 +4807,22 @@
             this.tabGPContent.ResumeLayout(false);
             this.tabgpc_glob.ResumeLayout(false);
             this.tabgpc_glob.PerformLayout();
-            this.groupBox29.ResumeLayout(false);
-            this.groupBox29.PerformLayout();
-            this.groupBox35.ResumeLayout(false);
-            this.groupBox35.PerformLayout();
-            this.groupBox34.ResumeLayout(false);
-            this.groupBox34.PerformLayout();
-            this.groupBox33.ResumeLayout(false);
-            this.groupBox33.PerformLayout();
-            this.groupBox32.ResumeLayout(false);
-            this.groupBox32.PerformLayout();
-            this.groupBox31.ResumeLayout(false);
-            this.groupBox31.PerformLayout();
-            this.groupBox30.ResumeLayout(false);
-            this.groupBox30.PerformLayout();
-            this.groupBox18.ResumeLayout(false);
-            this.groupBox18.PerformLayout();
+            this.gb_eff_mix_hall.ResumeLayout(false);
+            this.gb_eff_mix_hall.PerformLayout();
+            this.gb_globtrans.ResumeLayout(false);
+            this.gb_globtrans.PerformLayout();
+            this.gb_taster.ResumeLayout(false);
+            this.gb_taster.PerformLayout();
+            this.gb_sinus.ResumeLayout(false);
+            this.gb_sinus.PerformLayout();
+            this.gb_hall.ResumeLayout(false);
+            this.gb_hall.PerformLayout();
+            this.gb_mix.ResumeLayout(false);
+            this.gb_mix.PerformLayout();
+            this.gb_eff.ResumeLayout(false);
+            this.gb_eff.PerformLayout();
+            this.gb_submix.ResumeLayout(false);
+            this.gb_submix.PerformLayout();
             this.gb_subm_seq.ResumeLayout(false);
             this.gb_subm_seq.PerformLayout();
             this.groupBox20.ResumeLayout(false);
@@ -4845,12 +4845,12 @@
             this.groupBox28.PerformLayout();
             this.tabgpc_part.ResumeLayout(false);
             this.tabgpc_part.PerformLayout();
-            this.groupBox41.ResumeLayout(false);
-            this.groupBox41.PerformLayout();
-            this.groupBox45.ResumeLayout(false);
-            this.groupBox45.PerformLayout();
-            this.groupBox44.ResumeLayout(false);
-            this.groupBox44.PerformLayout();
+            this.gb_part.ResumeLayout(false);
+            this.gb_part.PerformLayout();
+            this.gb_part_more.ResumeLayout(false);
+            this.gb_part_more.PerformLayout();
+            this.gb_part_dyn.ResumeLayout(false);
+            this.gb_part_dyn.PerformLayout();
             this.gb_panorama.ResumeLayout(false);
             this.gb_panorama.PerformLayout();
             this.gb_keyrange.ResumeLayout(false);
@@ -4867,20 +4867,20 @@
             this.groupBox37.PerformLayout();
             this.tabgpc_style.ResumeLayout(false);
             this.tabgpc_style.PerformLayout();
-            this.groupBox17.ResumeLayout(false);
-            this.groupBox17.PerformLayout();
-            this.groupBox16.ResumeLayout(false);
-            this.groupBox16.PerformLayout();
-            this.groupBox15.ResumeLayout(false);
-            this.groupBox15.PerformLayout();
-            this.groupBox14.ResumeLayout(false);
-            this.groupBox14.PerformLayout();
+            this.gb_solochord.ResumeLayout(false);
+            this.gb_solochord.PerformLayout();
+            this.gb_onefinger.ResumeLayout(false);
+            this.gb_onefinger.PerformLayout();
+            this.gb_acc_func.ResumeLayout(false);
+            this.gb_acc_func.PerformLayout();
+            this.gb_sync.ResumeLayout(false);
+            this.gb_sync.PerformLayout();
             this.gb_var.ResumeLayout(false);
             this.gb_var.PerformLayout();
-            this.groupBox12.ResumeLayout(false);
-            this.groupBox12.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.gb_drums_mute.ResumeLayout(false);
+            this.gb_drums_mute.PerformLayout();
+            this.gb_accomp.ResumeLayout(false);
+            this.gb_accomp.PerformLayout();
             this.gb_drums.ResumeLayout(false);
             this.gb_drums.PerformLayout();
             this.groupBox11.ResumeLayout(false);
@@ -4914,32 +4914,32 @@
             this.tab_sty.PerformLayout();
             this.gb_tr_takeover.ResumeLayout(false);
             this.gb_tr_takeover.PerformLayout();
-            this.groupBox46.ResumeLayout(false);
-            this.groupBox46.PerformLayout();
-            this.groupBox47.ResumeLayout(false);
-            this.groupBox47.PerformLayout();
-            this.groupBox48.ResumeLayout(false);
-            this.groupBox48.PerformLayout();
+            this.gb_eff_takeover.ResumeLayout(false);
+            this.gb_eff_takeover.PerformLayout();
+            this.gb_mix_takeover.ResumeLayout(false);
+            this.gb_mix_takeover.PerformLayout();
+            this.gb_sty_takeover.ResumeLayout(false);
+            this.gb_sty_takeover.PerformLayout();
             this.cms_tr.ResumeLayout(false);
             this.cms_mix.ResumeLayout(false);
             this.cms_eff.ResumeLayout(false);
             this.tab_map.ResumeLayout(false);
             this.tab_map.PerformLayout();
-            this.groupBox49.ResumeLayout(false);
-            this.groupBox49.PerformLayout();
+            this.gb_map_takeover.ResumeLayout(false);
+            this.gb_map_takeover.PerformLayout();
             this.cms_map.ResumeLayout(false);
             this.cms_sty.ResumeLayout(false);
             this.gb_beat.ResumeLayout(false);
             this.gb_beat.PerformLayout();
             this.tab_gsp.ResumeLayout(false);
             this.tab_gsp.PerformLayout();
-            this.groupBox25.ResumeLayout(false);
-            this.groupBox25.PerformLayout();
+            this.gb_gsp_takeover.ResumeLayout(false);
+            this.gb_gsp_takeover.PerformLayout();
             this.cms_gsp.ResumeLayout(false);
             this.tab_dki.ResumeLayout(false);
             this.tab_dki.PerformLayout();
-            this.groupBox50.ResumeLayout(false);
-            this.groupBox50.PerformLayout();
+            this.gb_dki_takeover.ResumeLayout(false);
+            this.gb_dki_takeover.PerformLayout();
             this.cms_dki.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
