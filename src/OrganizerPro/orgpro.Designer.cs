@@ -150,7 +150,7 @@
             this.lb_part_dyn_off = new System.Windows.Forms.Label();
             this.gb_panorama = new System.Windows.Forms.GroupBox();
             this.panorama = new System.Windows.Forms.PictureBox();
-            this.pictureBox26 = new System.Windows.Forms.PictureBox();
+            this.pb_panorama = new System.Windows.Forms.PictureBox();
             this.gb_keyrange = new System.Windows.Forms.GroupBox();
             this.keyrange = new System.Windows.Forms.PictureBox();
             this.tb_tkey = new System.Windows.Forms.TextBox();
@@ -162,7 +162,7 @@
             this.lb_fpres = new System.Windows.Forms.Label();
             this.lb_tkey = new System.Windows.Forms.Label();
             this.lb_fkey = new System.Windows.Forms.Label();
-            this.pictureBox25 = new System.Windows.Forms.PictureBox();
+            this.pb_keyboard = new System.Windows.Forms.PictureBox();
             this.lb_keyrange_hint = new System.Windows.Forms.Label();
             this.gb_part_reverb = new System.Windows.Forms.GroupBox();
             this.groupBox39 = new System.Windows.Forms.GroupBox();
@@ -276,13 +276,13 @@
             this.trackBar6 = new System.Windows.Forms.TrackBar();
             this.lb_bass = new System.Windows.Forms.Label();
             this.trb_bass = new System.Windows.Forms.TrackBar();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pb_style_acc = new System.Windows.Forms.PictureBox();
             this.lb_style = new System.Windows.Forms.Label();
             this.lb_style_acc = new System.Windows.Forms.Label();
             this.tb_gpfile = new System.Windows.Forms.TextBox();
             this.tab_start = new System.Windows.Forms.TabPage();
             this.tb_main = new System.Windows.Forms.TextBox();
-            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.pb_start = new System.Windows.Forms.PictureBox();
             this.tab_presets = new System.Windows.Forms.TabControl();
             this.tab_tr = new System.Windows.Forms.TabPage();
             this.tab_eff = new System.Windows.Forms.TabPage();
@@ -637,9 +637,9 @@
             ((System.ComponentModel.ISupportInitialize)(this.trackBar19)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_subm_om)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panorama)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_panorama)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.keyrange)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_keyboard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBar23)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_part_reverb)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_part_chor)).BeginInit();
@@ -678,8 +678,8 @@
             ((System.ComponentModel.ISupportInitialize)(this.pb_m_bass)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBar6)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_bass)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_style_acc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_start)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_tr_source)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_tr_target)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_eff_source)).BeginInit();
@@ -867,7 +867,7 @@
             // tab_start
             // 
             this.tab_start.Controls.Add(this.tb_main);
-            this.tab_start.Controls.Add(this.pictureBox2);
+            this.tab_start.Controls.Add(this.pb_start);
             resources.ApplyResources(this.tab_start, "tab_start");
             this.tab_start.UseVisualStyleBackColor = true;
             this.tab_start.Name = "tab_start";
@@ -879,13 +879,13 @@
             this.tb_main.Multiline = true;
             this.tb_main.ReadOnly = true;
             // 
-            // pictureBox2
+            // pb_start
             // 
-            resources.ApplyResources(this.pictureBox2, "pictureBox2");
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.TabStop = false;
-            this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox2.Image = global::OrganizerPro.Properties.Resources.sinfonia_spieltisch;
+            resources.ApplyResources(this.pb_start, "pb_start");
+            this.pb_start.Name = "pb_start";
+            this.pb_start.TabStop = false;
+            this.pb_start.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pb_start.Image = global::OrganizerPro.Properties.Resources.sinfonia_spieltisch;
             // 
             // tab_gp
             // 
@@ -1746,7 +1746,7 @@
             // gb_keyrange
             // 
             this.gb_keyrange.Controls.Add(this.pb_from_min);
-            this.gb_keyrange.Controls.Add(this.pictureBox25);
+            this.gb_keyrange.Controls.Add(this.pb_keyboard);
             this.gb_keyrange.Controls.Add(this.pb_to_max);
             this.gb_keyrange.Controls.Add(this.keyrange);
             this.gb_keyrange.Controls.Add(this.lb_keyrange_hint);
@@ -1772,16 +1772,16 @@
             this.toolTip1.SetToolTip(this.pb_from_min, "Untergrenze: tiefste Taste");
             this.pb_from_min.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pb_from_min_MouseDown);
             // 
-            // pictureBox25
+            // pb_keyboard
             // 
-            this.pictureBox25.Cursor = System.Windows.Forms.Cursors.Hand;
-            resources.ApplyResources(this.pictureBox25, "pictureBox25");
-            this.pictureBox25.Name = "pictureBox25";
-            this.pictureBox25.TabStop = false;
-            this.pictureBox25.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox25.Image = global::OrganizerPro.Properties.Resources.keyboard5;
-            this.toolTip1.SetToolTip(this.pictureBox25, "Oben klicken: Untergrenze, unten klicken: Obergrenze");
-            this.pictureBox25.MouseDown += new System.Windows.Forms.MouseEventHandler(this.keyboard_mousedown);
+            this.pb_keyboard.Cursor = System.Windows.Forms.Cursors.Hand;
+            resources.ApplyResources(this.pb_keyboard, "pb_keyboard");
+            this.pb_keyboard.Name = "pb_keyboard";
+            this.pb_keyboard.TabStop = false;
+            this.pb_keyboard.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pb_keyboard.Image = global::OrganizerPro.Properties.Resources.keyboard5;
+            this.toolTip1.SetToolTip(this.pb_keyboard, "Oben klicken: Untergrenze, unten klicken: Obergrenze");
+            this.pb_keyboard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.keyboard_mousedown);
             // 
             // pb_to_max
             // 
@@ -1856,21 +1856,21 @@
             // 
             // gb_panorama
             // 
-            this.gb_panorama.Controls.Add(this.pictureBox26);
+            this.gb_panorama.Controls.Add(this.pb_panorama);
             this.gb_panorama.Controls.Add(this.panorama);
             resources.ApplyResources(this.gb_panorama, "gb_panorama");
             this.gb_panorama.Name = "gb_panorama";
             // 
-            // pictureBox26
+            // pb_panorama
             // 
-            this.pictureBox26.Cursor = System.Windows.Forms.Cursors.Hand;
-            resources.ApplyResources(this.pictureBox26, "pictureBox26");
-            this.pictureBox26.Name = "pictureBox26";
-            this.pictureBox26.TabStop = false;
-            this.pictureBox26.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox26.Image = global::OrganizerPro.Properties.Resources.panorama;
-            this.toolTip1.SetToolTip(this.pictureBox26, "Klicken setzt das Panorama");
-            this.pictureBox26.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panorama_MouseDown);
+            this.pb_panorama.Cursor = System.Windows.Forms.Cursors.Hand;
+            resources.ApplyResources(this.pb_panorama, "pb_panorama");
+            this.pb_panorama.Name = "pb_panorama";
+            this.pb_panorama.TabStop = false;
+            this.pb_panorama.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pb_panorama.Image = global::OrganizerPro.Properties.Resources.panorama;
+            this.toolTip1.SetToolTip(this.pb_panorama, "Klicken setzt das Panorama");
+            this.pb_panorama.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panorama_MouseDown);
             // 
             // panorama
             // 
@@ -2193,7 +2193,7 @@
             // 
             // tabgpc_style
             // 
-            this.tabgpc_style.Controls.Add(this.pictureBox1);
+            this.tabgpc_style.Controls.Add(this.pb_style_acc);
             this.tabgpc_style.Controls.Add(this.lb_style_acc);
             this.tabgpc_style.Controls.Add(this.lb_style);
             this.tabgpc_style.Controls.Add(this.cb_style);
@@ -2209,13 +2209,13 @@
             this.tabgpc_style.UseVisualStyleBackColor = true;
             this.tabgpc_style.Name = "tabgpc_style";
             // 
-            // pictureBox1
+            // pb_style_acc
             // 
-            resources.ApplyResources(this.pictureBox1, "pictureBox1");
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox1.Image = global::OrganizerPro.Properties.Resources.music;
+            resources.ApplyResources(this.pb_style_acc, "pb_style_acc");
+            this.pb_style_acc.Name = "pb_style_acc";
+            this.pb_style_acc.TabStop = false;
+            this.pb_style_acc.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pb_style_acc.Image = global::OrganizerPro.Properties.Resources.music;
             // 
             // lb_style_acc
             // 
@@ -4723,9 +4723,9 @@
             ((System.ComponentModel.ISupportInitialize)(this.trackBar19)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_subm_om)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panorama)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_panorama)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.keyrange)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_keyboard)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBar23)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_part_reverb)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_part_chor)).EndInit();
@@ -4764,8 +4764,8 @@
             ((System.ComponentModel.ISupportInitialize)(this.pb_m_bass)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBar6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_bass)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_style_acc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_start)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_tr_source)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_tr_target)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_eff_source)).EndInit();

@@ -161,7 +161,7 @@ namespace OrganizerPro
     private Label lb_part_dyn_off;
     private GroupBox gb_panorama;
     private PictureBox panorama;
-    private PictureBox pictureBox26;
+    private PictureBox pb_panorama;
     private GroupBox gb_keyrange;
     private PictureBox keyrange;
     private TextBox tb_tkey;
@@ -173,7 +173,7 @@ namespace OrganizerPro
     private Label lb_fpres;
     private Label lb_tkey;
     private Label lb_fkey;
-    private PictureBox pictureBox25;
+    private PictureBox pb_keyboard;
     private Label lb_keyrange_hint;
     private GroupBox gb_part_reverb;
     private GroupBox groupBox39;
@@ -287,13 +287,13 @@ namespace OrganizerPro
     private TrackBar trackBar6;
     private Label lb_bass;
     private TrackBar trb_bass;
-    private PictureBox pictureBox1;
+    private PictureBox pb_style_acc;
     private Label lb_style;
     private Label lb_style_acc;
     private TextBox tb_gpfile;
     private TabPage tab_start;
     private TextBox tb_main;
-    private PictureBox pictureBox2;
+    private PictureBox pb_start;
     private TabControl tab_presets;
     private TabPage tab_tr;
     private TabPage tab_eff;

@@ -268,7 +268,7 @@ namespace OrganizerPro.Tests
                 ui.call(f, "trb_bass_Scroll", bass, EventArgs.Empty);
                 ui.call(f, "pb_m_crash_Click", null, EventArgs.Empty);
                 ui.field<ComboBox>(f, "cb_taster").SelectedItem = 3;
-                PictureBox keys = ui.field<PictureBox>(f, "pictureBox25"), pan = ui.field<PictureBox>(f, "pictureBox26");
+                PictureBox keys = ui.field<PictureBox>(f, "pb_keyboard"), pan = ui.field<PictureBox>(f, "pb_panorama");
                 ui.call(f, "keyboard_mousedown", keys, new MouseEventArgs(MouseButtons.Left, 1, 40, 5, 0));     // upper strip: lowest key
                 ui.call(f, "keyboard_mousedown", keys, new MouseEventArgs(MouseButtons.Left, 1, 20, 30, 0));    // lower strip below it: refused
                 ui.call(f, "panorama_MouseDown", pan, new MouseEventArgs(MouseButtons.Left, 1, 20, 5, 0));
