@@ -32,46 +32,46 @@
             this.cb_show_muted = new System.Windows.Forms.CheckBox();
             this.tabGPContent = new System.Windows.Forms.TabControl();
             this.tabgpc_glob = new System.Windows.Forms.TabPage();
-            this.label64 = new System.Windows.Forms.Label();
+            this.lb_gp_name = new System.Windows.Forms.Label();
             this.tb_gp_name = new System.Windows.Forms.TextBox();
-            this.groupBox29 = new System.Windows.Forms.GroupBox();
-            this.groupBox35 = new System.Windows.Forms.GroupBox();
+            this.gb_eff_mix_hall = new System.Windows.Forms.GroupBox();
+            this.gb_globtrans = new System.Windows.Forms.GroupBox();
             this.cb_globtrans_in_gp = new System.Windows.Forms.CheckBox();
-            this.label63 = new System.Windows.Forms.Label();
+            this.lb_gtrans = new System.Windows.Forms.Label();
             this.cmb_gtrans = new System.Windows.Forms.ComboBox();
-            this.groupBox34 = new System.Windows.Forms.GroupBox();
-            this.label62 = new System.Windows.Forms.Label();
+            this.gb_taster = new System.Windows.Forms.GroupBox();
+            this.lb_taster = new System.Windows.Forms.Label();
             this.cb_taster = new System.Windows.Forms.ComboBox();
-            this.groupBox33 = new System.Windows.Forms.GroupBox();
-            this.label61 = new System.Windows.Forms.Label();
+            this.gb_sinus = new System.Windows.Forms.GroupBox();
+            this.lb_sinus = new System.Windows.Forms.Label();
             this.cb_sinus = new System.Windows.Forms.ComboBox();
-            this.groupBox32 = new System.Windows.Forms.GroupBox();
-            this.label55 = new System.Windows.Forms.Label();
+            this.gb_hall = new System.Windows.Forms.GroupBox();
+            this.lb_hall_curr = new System.Windows.Forms.Label();
             this.cb_hall_b = new System.Windows.Forms.ComboBox();
             this.cb_hall_a = new System.Windows.Forms.ComboBox();
             this.lb_hall_a = new System.Windows.Forms.Label();
             this.lb_hall_b = new System.Windows.Forms.Label();
             this.cb_hall_curr = new System.Windows.Forms.ComboBox();
-            this.groupBox31 = new System.Windows.Forms.GroupBox();
-            this.label59 = new System.Windows.Forms.Label();
+            this.gb_mix = new System.Windows.Forms.GroupBox();
+            this.lb_mix_curr = new System.Windows.Forms.Label();
             this.cb_mix_b = new System.Windows.Forms.ComboBox();
             this.cb_mix_a = new System.Windows.Forms.ComboBox();
             this.lb_mix_a = new System.Windows.Forms.Label();
             this.lb_mix_b = new System.Windows.Forms.Label();
             this.cb_mix_curr = new System.Windows.Forms.ComboBox();
-            this.groupBox30 = new System.Windows.Forms.GroupBox();
-            this.label40 = new System.Windows.Forms.Label();
+            this.gb_eff = new System.Windows.Forms.GroupBox();
+            this.lb_eff_curr = new System.Windows.Forms.Label();
             this.cb_eff_d = new System.Windows.Forms.ComboBox();
             this.cb_eff_b = new System.Windows.Forms.ComboBox();
             this.cb_eff_c = new System.Windows.Forms.ComboBox();
             this.cb_eff_a = new System.Windows.Forms.ComboBox();
             this.lb_eff_d = new System.Windows.Forms.Label();
             this.lb_eff_c = new System.Windows.Forms.Label();
-            this.label46 = new System.Windows.Forms.Label();
-            this.label43 = new System.Windows.Forms.Label();
+            this.lb_eff_b = new System.Windows.Forms.Label();
+            this.lb_eff_a = new System.Windows.Forms.Label();
             this.cb_eff_curr = new System.Windows.Forms.ComboBox();
             this.tb_gp_nr = new System.Windows.Forms.TextBox();
-            this.groupBox18 = new System.Windows.Forms.GroupBox();
+            this.gb_submix = new System.Windows.Forms.GroupBox();
             this.gb_subm_seq = new System.Windows.Forms.GroupBox();
             this.groupBox20 = new System.Windows.Forms.GroupBox();
             this.checkBox2 = new System.Windows.Forms.CheckBox();
@@ -107,23 +107,23 @@
             this.trackBar19 = new System.Windows.Forms.TrackBar();
             this.lb_submix_om = new System.Windows.Forms.Label();
             this.trb_subm_om = new System.Windows.Forms.TrackBar();
-            this.label8 = new System.Windows.Forms.Label();
+            this.lb_gp_nr = new System.Windows.Forms.Label();
             this.tabgpc_part = new System.Windows.Forms.TabPage();
-            this.groupBox41 = new System.Windows.Forms.GroupBox();
+            this.gb_part = new System.Windows.Forms.GroupBox();
             this.tb_part_trans = new System.Windows.Forms.TextBox();
             this.cb_part_globtrans = new System.Windows.Forms.CheckBox();
             this.lb_part_trans = new System.Windows.Forms.Label();
             this.tb_snr = new System.Windows.Forms.TextBox();
             this.tb_sbank = new System.Windows.Forms.TextBox();
-            this.label84 = new System.Windows.Forms.Label();
-            this.label82 = new System.Windows.Forms.Label();
+            this.lb_sbank = new System.Windows.Forms.Label();
+            this.lb_snr = new System.Windows.Forms.Label();
             this.cb_part_muted = new System.Windows.Forms.CheckBox();
             this.tb_sound = new System.Windows.Forms.TextBox();
-            this.label81 = new System.Windows.Forms.Label();
+            this.lb_sound = new System.Windows.Forms.Label();
             this.tb_part = new System.Windows.Forms.TextBox();
-            this.label69 = new System.Windows.Forms.Label();
-            this.groupBox45 = new System.Windows.Forms.GroupBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lb_part = new System.Windows.Forms.Label();
+            this.gb_part_more = new System.Windows.Forms.GroupBox();
+            this.lb_part_memorymode = new System.Windows.Forms.Label();
             this.cb_part_pitchr = new System.Windows.Forms.ComboBox();
             this.tb_part_detune = new System.Windows.Forms.TextBox();
             this.cb_part_submix = new System.Windows.Forms.ComboBox();
@@ -134,36 +134,36 @@
             this.cb_part_aftertouch = new System.Windows.Forms.ComboBox();
             this.cb_part_split = new System.Windows.Forms.ComboBox();
             this.lb_part_submix = new System.Windows.Forms.Label();
-            this.label87 = new System.Windows.Forms.Label();
-            this.label86 = new System.Windows.Forms.Label();
-            this.label85 = new System.Windows.Forms.Label();
-            this.label83 = new System.Windows.Forms.Label();
-            this.label80 = new System.Windows.Forms.Label();
+            this.lb_hawaii_part_tempo = new System.Windows.Forms.Label();
+            this.lb_hawaii_part_int = new System.Windows.Forms.Label();
+            this.lb_part_pitchr = new System.Windows.Forms.Label();
+            this.lb_part_aftertouch = new System.Windows.Forms.Label();
+            this.lb_part_split = new System.Windows.Forms.Label();
             this.cb_part_portamento = new System.Windows.Forms.CheckBox();
             this.cb_part_sustain = new System.Windows.Forms.CheckBox();
             this.cb_part_mono = new System.Windows.Forms.CheckBox();
-            this.groupBox44 = new System.Windows.Forms.GroupBox();
+            this.gb_part_dyn = new System.Windows.Forms.GroupBox();
             this.lb_part_dyn_curve = new System.Windows.Forms.Label();
             this.tb_part_dyn_int = new System.Windows.Forms.TextBox();
             this.tb_part_dyn_off = new System.Windows.Forms.TextBox();
-            this.label78 = new System.Windows.Forms.Label();
-            this.label77 = new System.Windows.Forms.Label();
+            this.lb_part_dyn_int = new System.Windows.Forms.Label();
+            this.lb_part_dyn_off = new System.Windows.Forms.Label();
             this.gb_panorama = new System.Windows.Forms.GroupBox();
             this.panorama = new System.Windows.Forms.PictureBox();
-            this.pictureBox26 = new System.Windows.Forms.PictureBox();
+            this.pb_panorama = new System.Windows.Forms.PictureBox();
             this.gb_keyrange = new System.Windows.Forms.GroupBox();
             this.keyrange = new System.Windows.Forms.PictureBox();
             this.tb_tkey = new System.Windows.Forms.TextBox();
             this.tb_tpres = new System.Windows.Forms.TextBox();
             this.tb_fpres = new System.Windows.Forms.TextBox();
             this.tb_fkey = new System.Windows.Forms.TextBox();
-            this.label76 = new System.Windows.Forms.Label();
-            this.label75 = new System.Windows.Forms.Label();
-            this.label74 = new System.Windows.Forms.Label();
-            this.label73 = new System.Windows.Forms.Label();
-            this.label72 = new System.Windows.Forms.Label();
-            this.pictureBox25 = new System.Windows.Forms.PictureBox();
-            this.label71 = new System.Windows.Forms.Label();
+            this.lb_key_nr = new System.Windows.Forms.Label();
+            this.lb_tpres = new System.Windows.Forms.Label();
+            this.lb_fpres = new System.Windows.Forms.Label();
+            this.lb_tkey = new System.Windows.Forms.Label();
+            this.lb_fkey = new System.Windows.Forms.Label();
+            this.pb_keyboard = new System.Windows.Forms.PictureBox();
+            this.lb_keyrange_hint = new System.Windows.Forms.Label();
             this.gb_part_reverb = new System.Windows.Forms.GroupBox();
             this.groupBox39 = new System.Windows.Forms.GroupBox();
             this.checkBox14 = new System.Windows.Forms.CheckBox();
@@ -182,15 +182,15 @@
             this.lb_part_vol = new System.Windows.Forms.Label();
             this.trb_part_vol = new System.Windows.Forms.TrackBar();
             this.tabgpc_style = new System.Windows.Forms.TabPage();
-            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.gb_solochord = new System.Windows.Forms.GroupBox();
             this.cb_solochord = new System.Windows.Forms.ComboBox();
             this.lb_solochord = new System.Windows.Forms.Label();
             this.pb_solochord = new System.Windows.Forms.PictureBox();
-            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.gb_onefinger = new System.Windows.Forms.GroupBox();
             this.cb_onefinger = new System.Windows.Forms.ComboBox();
             this.lb_onef = new System.Windows.Forms.Label();
             this.pb_onef = new System.Windows.Forms.PictureBox();
-            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.gb_acc_func = new System.Windows.Forms.GroupBox();
             this.pb_lbass = new System.Windows.Forms.PictureBox();
             this.pb_mbass = new System.Windows.Forms.PictureBox();
             this.pb_mem = new System.Windows.Forms.PictureBox();
@@ -199,19 +199,19 @@
             this.lb_lbass = new System.Windows.Forms.Label();
             this.lb_mem = new System.Windows.Forms.Label();
             this.lb_acc = new System.Windows.Forms.Label();
-            this.groupBox14 = new System.Windows.Forms.GroupBox();
+            this.gb_sync = new System.Windows.Forms.GroupBox();
             this.pb_syncstop = new System.Windows.Forms.PictureBox();
             this.pb_syncstart = new System.Windows.Forms.PictureBox();
             this.lb_syncstop = new System.Windows.Forms.Label();
             this.lb_syncstart = new System.Windows.Forms.Label();
             this.gb_var = new System.Windows.Forms.GroupBox();
-            this.label23 = new System.Windows.Forms.Label();
+            this.lb_var12 = new System.Windows.Forms.Label();
             this.pb_var34 = new System.Windows.Forms.PictureBox();
-            this.label28 = new System.Windows.Forms.Label();
+            this.lb_var34 = new System.Windows.Forms.Label();
             this.pb_var12 = new System.Windows.Forms.PictureBox();
-            this.label29 = new System.Windows.Forms.Label();
-            this.label30 = new System.Windows.Forms.Label();
-            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.lb_var12_nrs = new System.Windows.Forms.Label();
+            this.lb_var34_nrs = new System.Windows.Forms.Label();
+            this.gb_drums_mute = new System.Windows.Forms.GroupBox();
             this.pb_m_perc2 = new System.Windows.Forms.PictureBox();
             this.pb_m_perc1 = new System.Windows.Forms.PictureBox();
             this.pb_m_tam = new System.Windows.Forms.PictureBox();
@@ -229,8 +229,8 @@
             this.lb_m_snare = new System.Windows.Forms.Label();
             this.lb_m_bdrum = new System.Windows.Forms.Label();
             this.tb_beat = new System.Windows.Forms.TextBox();
-            this.label13 = new System.Windows.Forms.Label();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.lb_beat = new System.Windows.Forms.Label();
+            this.gb_accomp = new System.Windows.Forms.GroupBox();
             this.gb_drums = new System.Windows.Forms.GroupBox();
             this.lb_m_drums = new System.Windows.Forms.Label();
             this.pb_m_drums = new System.Windows.Forms.PictureBox();
@@ -276,13 +276,13 @@
             this.trackBar6 = new System.Windows.Forms.TrackBar();
             this.lb_bass = new System.Windows.Forms.Label();
             this.trb_bass = new System.Windows.Forms.TrackBar();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.label14 = new System.Windows.Forms.Label();
-            this.label7 = new System.Windows.Forms.Label();
+            this.pb_style_acc = new System.Windows.Forms.PictureBox();
+            this.lb_style = new System.Windows.Forms.Label();
+            this.lb_style_acc = new System.Windows.Forms.Label();
             this.tb_gpfile = new System.Windows.Forms.TextBox();
             this.tab_start = new System.Windows.Forms.TabPage();
             this.tb_main = new System.Windows.Forms.TextBox();
-            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.pb_start = new System.Windows.Forms.PictureBox();
             this.tab_presets = new System.Windows.Forms.TabControl();
             this.tab_tr = new System.Windows.Forms.TabPage();
             this.tab_eff = new System.Windows.Forms.TabPage();
@@ -290,53 +290,53 @@
             this.tab_sty = new System.Windows.Forms.TabPage();
             this.bn_trsource_select = new System.Windows.Forms.Button();
             this.bn_trsource_go = new System.Windows.Forms.Button();
-            this.label3 = new System.Windows.Forms.Label();
+            this.lb_tr_source = new System.Windows.Forms.Label();
             this.tb_tr_source = new System.Windows.Forms.TextBox();
             this.dg_tr_source = new System.Windows.Forms.DataGridView();
             this.bn_trtarget_go = new System.Windows.Forms.Button();
-            this.label5 = new System.Windows.Forms.Label();
+            this.lb_tr_target = new System.Windows.Forms.Label();
             this.bn_trtarget_select = new System.Windows.Forms.Button();
             this.tb_tr_target = new System.Windows.Forms.TextBox();
             this.dg_tr_target = new System.Windows.Forms.DataGridView();
             this.bn_trtgt_store = new System.Windows.Forms.Button();
             this.bn_tr_takeover = new System.Windows.Forms.Button();
             this.gb_tr_takeover = new System.Windows.Forms.GroupBox();
-            this.label10 = new System.Windows.Forms.Label();
+            this.lb_trtgt_from = new System.Windows.Forms.Label();
             this.tb_trtgt_from = new System.Windows.Forms.TextBox();
             this.rb_tr_from = new System.Windows.Forms.RadioButton();
             this.rb_tr_nr = new System.Windows.Forms.RadioButton();
             this.bn_effsource_select = new System.Windows.Forms.Button();
             this.bn_effsource_go = new System.Windows.Forms.Button();
-            this.label12 = new System.Windows.Forms.Label();
+            this.lb_eff_source = new System.Windows.Forms.Label();
             this.tb_eff_source = new System.Windows.Forms.TextBox();
             this.dg_eff_source = new System.Windows.Forms.DataGridView();
-            this.groupBox46 = new System.Windows.Forms.GroupBox();
-            this.label48 = new System.Windows.Forms.Label();
+            this.gb_eff_takeover = new System.Windows.Forms.GroupBox();
+            this.lb_efftgt_from = new System.Windows.Forms.Label();
             this.tb_efftgt_from = new System.Windows.Forms.TextBox();
             this.rb_eff_from = new System.Windows.Forms.RadioButton();
             this.rb_eff_nr = new System.Windows.Forms.RadioButton();
             this.bn_eff_takeover = new System.Windows.Forms.Button();
             this.bn_efftgt_store = new System.Windows.Forms.Button();
             this.bn_efftarget_go = new System.Windows.Forms.Button();
-            this.label42 = new System.Windows.Forms.Label();
+            this.lb_eff_target = new System.Windows.Forms.Label();
             this.bn_efftarget_select = new System.Windows.Forms.Button();
             this.tb_eff_target = new System.Windows.Forms.TextBox();
             this.dg_eff_target = new System.Windows.Forms.DataGridView();
             this.bn_mixtarget_go = new System.Windows.Forms.Button();
-            this.label45 = new System.Windows.Forms.Label();
+            this.lb_mix_target = new System.Windows.Forms.Label();
             this.bn_mixtarget_select = new System.Windows.Forms.Button();
             this.bn_mix_takeover = new System.Windows.Forms.Button();
             this.tb_mix_target = new System.Windows.Forms.TextBox();
             this.dg_mix_target = new System.Windows.Forms.DataGridView();
-            this.groupBox47 = new System.Windows.Forms.GroupBox();
-            this.label66 = new System.Windows.Forms.Label();
+            this.gb_mix_takeover = new System.Windows.Forms.GroupBox();
+            this.lb_mixtgt_from = new System.Windows.Forms.Label();
             this.tb_mixtgt_from = new System.Windows.Forms.TextBox();
             this.rb_mix_from = new System.Windows.Forms.RadioButton();
             this.rb_mix_nr = new System.Windows.Forms.RadioButton();
             this.bn_mixtgt_store = new System.Windows.Forms.Button();
             this.bn_mixsource_select = new System.Windows.Forms.Button();
             this.bn_mixsource_go = new System.Windows.Forms.Button();
-            this.label51 = new System.Windows.Forms.Label();
+            this.lb_mix_source = new System.Windows.Forms.Label();
             this.tb_mix_source = new System.Windows.Forms.TextBox();
             this.dg_mix_source = new System.Windows.Forms.DataGridView();
             this.pb_dyn0 = new System.Windows.Forms.PictureBox();
@@ -356,17 +356,17 @@
             this.pb_dyn1 = new System.Windows.Forms.PictureBox();
             this.bn_sty_source_select = new System.Windows.Forms.Button();
             this.bn_sty_source_go = new System.Windows.Forms.Button();
-            this.label54 = new System.Windows.Forms.Label();
+            this.lb_sty_source = new System.Windows.Forms.Label();
             this.tb_sty_source = new System.Windows.Forms.TextBox();
             this.dg_sty_source = new System.Windows.Forms.DataGridView();
             this.bn_sty_target_go = new System.Windows.Forms.Button();
-            this.label68 = new System.Windows.Forms.Label();
+            this.lb_sty_target = new System.Windows.Forms.Label();
             this.bn_sty_target_select = new System.Windows.Forms.Button();
             this.bn_sty_takeover = new System.Windows.Forms.Button();
             this.tb_sty_target = new System.Windows.Forms.TextBox();
             this.dg_sty_target = new System.Windows.Forms.DataGridView();
-            this.groupBox48 = new System.Windows.Forms.GroupBox();
-            this.label70 = new System.Windows.Forms.Label();
+            this.gb_sty_takeover = new System.Windows.Forms.GroupBox();
+            this.lb_sty_from = new System.Windows.Forms.Label();
             this.tb_sty_from = new System.Windows.Forms.TextBox();
             this.rb_sty_from = new System.Windows.Forms.RadioButton();
             this.rb_sty_nr = new System.Windows.Forms.RadioButton();
@@ -389,22 +389,22 @@
             this.tab_map = new System.Windows.Forms.TabPage();
             this.bn_mapsource_select = new System.Windows.Forms.Button();
             this.bn_mapsource_go = new System.Windows.Forms.Button();
-            this.label79 = new System.Windows.Forms.Label();
+            this.lb_map_source = new System.Windows.Forms.Label();
             this.tb_map_source = new System.Windows.Forms.TextBox();
             this.dg_map_source = new System.Windows.Forms.DataGridView();
             this.bn_maptarget_go = new System.Windows.Forms.Button();
-            this.label90 = new System.Windows.Forms.Label();
+            this.lb_map_target = new System.Windows.Forms.Label();
             this.bn_maptarget_select = new System.Windows.Forms.Button();
             this.bn_map_takeover = new System.Windows.Forms.Button();
             this.tb_map_target = new System.Windows.Forms.TextBox();
             this.dg_map_target = new System.Windows.Forms.DataGridView();
             this.bn_maptgt_store = new System.Windows.Forms.Button();
-            this.groupBox49 = new System.Windows.Forms.GroupBox();
-            this.label91 = new System.Windows.Forms.Label();
+            this.gb_map_takeover = new System.Windows.Forms.GroupBox();
+            this.lb_map_banknr = new System.Windows.Forms.Label();
             this.rb_map_banknr = new System.Windows.Forms.RadioButton();
             this.rb_map_nr = new System.Windows.Forms.RadioButton();
-            this.label93 = new System.Windows.Forms.Label();
-            this.label92 = new System.Windows.Forms.Label();
+            this.lb_map_bank = new System.Windows.Forms.Label();
+            this.lb_map_nr = new System.Windows.Forms.Label();
             this.cb_map_nr = new System.Windows.Forms.ComboBox();
             this.cb_map_bank = new System.Windows.Forms.ComboBox();
             this.cms_map = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -412,13 +412,13 @@
             this.move_map = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.del_map = new System.Windows.Forms.ToolStripMenuItem();
-            this.label95 = new System.Windows.Forms.Label();
-            this.label94 = new System.Windows.Forms.Label();
+            this.lb_map_nr_range = new System.Windows.Forms.Label();
+            this.lb_map_bank_range = new System.Windows.Forms.Label();
             this.rb_sty_bank = new System.Windows.Forms.RadioButton();
             this.cb_sty_nr = new System.Windows.Forms.ComboBox();
             this.cb_sty_grp = new System.Windows.Forms.ComboBox();
             this.cb_sty_bank = new System.Windows.Forms.ComboBox();
-            this.label96 = new System.Windows.Forms.Label();
+            this.lb_sty_bankgrpnr = new System.Windows.Forms.Label();
             this.cms_sty = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.cms_edit_sty = new System.Windows.Forms.ToolStripMenuItem();
             this.cms_move_sty = new System.Windows.Forms.ToolStripMenuItem();
@@ -453,20 +453,20 @@
             this.bn_gsp_target_print = new System.Windows.Forms.Button();
             this.bn_gsp_source_print = new System.Windows.Forms.Button();
             this.bn_gsp_takeover = new System.Windows.Forms.Button();
-            this.groupBox25 = new System.Windows.Forms.GroupBox();
-            this.label97 = new System.Windows.Forms.Label();
+            this.gb_gsp_takeover = new System.Windows.Forms.GroupBox();
+            this.lb_gsp_from = new System.Windows.Forms.Label();
             this.tb_gsp_from = new System.Windows.Forms.TextBox();
             this.rb_gsp_from = new System.Windows.Forms.RadioButton();
             this.rb_gsp_nr = new System.Windows.Forms.RadioButton();
             this.bn_gsptarget_go = new System.Windows.Forms.Button();
-            this.label98 = new System.Windows.Forms.Label();
+            this.lb_gsp_target = new System.Windows.Forms.Label();
             this.bn_gsptarget_select = new System.Windows.Forms.Button();
             this.tb_gsp_target = new System.Windows.Forms.TextBox();
             this.dg_gsp_target = new System.Windows.Forms.DataGridView();
             this.bn_gsptgt_store = new System.Windows.Forms.Button();
             this.bn_gspsource_select = new System.Windows.Forms.Button();
             this.bn_gspsource_go = new System.Windows.Forms.Button();
-            this.label99 = new System.Windows.Forms.Label();
+            this.lb_gsp_source = new System.Windows.Forms.Label();
             this.tb_gsp_source = new System.Windows.Forms.TextBox();
             this.dg_gsp_source = new System.Windows.Forms.DataGridView();
             this.cms_gsp = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -478,20 +478,20 @@
             this.bn_dki_target_print = new System.Windows.Forms.Button();
             this.bn_dki_source_print = new System.Windows.Forms.Button();
             this.bn_dki_takeover = new System.Windows.Forms.Button();
-            this.groupBox50 = new System.Windows.Forms.GroupBox();
-            this.label100 = new System.Windows.Forms.Label();
+            this.gb_dki_takeover = new System.Windows.Forms.GroupBox();
+            this.lb_dki_from = new System.Windows.Forms.Label();
             this.tb_dki_from = new System.Windows.Forms.TextBox();
             this.rb_dki_from = new System.Windows.Forms.RadioButton();
             this.rb_dki_nr = new System.Windows.Forms.RadioButton();
             this.bn_dkitarget_go = new System.Windows.Forms.Button();
-            this.label101 = new System.Windows.Forms.Label();
+            this.lb_dki_target = new System.Windows.Forms.Label();
             this.bn_dkitarget_select = new System.Windows.Forms.Button();
             this.tb_dki_target = new System.Windows.Forms.TextBox();
             this.dg_dki_target = new System.Windows.Forms.DataGridView();
             this.bn_dkitgt_store = new System.Windows.Forms.Button();
             this.bn_dkisource_select = new System.Windows.Forms.Button();
             this.bn_dkisource_go = new System.Windows.Forms.Button();
-            this.label102 = new System.Windows.Forms.Label();
+            this.lb_dki_source = new System.Windows.Forms.Label();
             this.tb_dki_source = new System.Windows.Forms.TextBox();
             this.dg_dki_source = new System.Windows.Forms.DataGridView();
             this.cms_dki = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -553,14 +553,14 @@
             this.tab_gp.SuspendLayout();
             this.tabGPContent.SuspendLayout();
             this.tabgpc_glob.SuspendLayout();
-            this.groupBox29.SuspendLayout();
-            this.groupBox35.SuspendLayout();
-            this.groupBox34.SuspendLayout();
-            this.groupBox33.SuspendLayout();
-            this.groupBox32.SuspendLayout();
-            this.groupBox31.SuspendLayout();
-            this.groupBox30.SuspendLayout();
-            this.groupBox18.SuspendLayout();
+            this.gb_eff_mix_hall.SuspendLayout();
+            this.gb_globtrans.SuspendLayout();
+            this.gb_taster.SuspendLayout();
+            this.gb_sinus.SuspendLayout();
+            this.gb_hall.SuspendLayout();
+            this.gb_mix.SuspendLayout();
+            this.gb_eff.SuspendLayout();
+            this.gb_submix.SuspendLayout();
             this.gb_subm_seq.SuspendLayout();
             this.groupBox20.SuspendLayout();
             this.gb_subm_ped.SuspendLayout();
@@ -572,9 +572,9 @@
             this.gb_subm_om.SuspendLayout();
             this.groupBox28.SuspendLayout();
             this.tabgpc_part.SuspendLayout();
-            this.groupBox41.SuspendLayout();
-            this.groupBox45.SuspendLayout();
-            this.groupBox44.SuspendLayout();
+            this.gb_part.SuspendLayout();
+            this.gb_part_more.SuspendLayout();
+            this.gb_part_dyn.SuspendLayout();
             this.gb_panorama.SuspendLayout();
             this.gb_keyrange.SuspendLayout();
             this.gb_part_reverb.SuspendLayout();
@@ -583,13 +583,13 @@
             this.gb_part_vol.SuspendLayout();
             this.groupBox37.SuspendLayout();
             this.tabgpc_style.SuspendLayout();
-            this.groupBox17.SuspendLayout();
-            this.groupBox16.SuspendLayout();
-            this.groupBox15.SuspendLayout();
-            this.groupBox14.SuspendLayout();
+            this.gb_solochord.SuspendLayout();
+            this.gb_onefinger.SuspendLayout();
+            this.gb_acc_func.SuspendLayout();
+            this.gb_sync.SuspendLayout();
             this.gb_var.SuspendLayout();
-            this.groupBox12.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.gb_drums_mute.SuspendLayout();
+            this.gb_accomp.SuspendLayout();
             this.gb_drums.SuspendLayout();
             this.groupBox11.SuspendLayout();
             this.gb_combo3.SuspendLayout();
@@ -607,22 +607,22 @@
             this.tab_mix.SuspendLayout();
             this.tab_sty.SuspendLayout();
             this.gb_tr_takeover.SuspendLayout();
-            this.groupBox46.SuspendLayout();
-            this.groupBox47.SuspendLayout();
-            this.groupBox48.SuspendLayout();
+            this.gb_eff_takeover.SuspendLayout();
+            this.gb_mix_takeover.SuspendLayout();
+            this.gb_sty_takeover.SuspendLayout();
             this.cms_tr.SuspendLayout();
             this.cms_mix.SuspendLayout();
             this.cms_eff.SuspendLayout();
             this.tab_map.SuspendLayout();
-            this.groupBox49.SuspendLayout();
+            this.gb_map_takeover.SuspendLayout();
             this.cms_map.SuspendLayout();
             this.cms_sty.SuspendLayout();
             this.gb_beat.SuspendLayout();
             this.tab_gsp.SuspendLayout();
-            this.groupBox25.SuspendLayout();
+            this.gb_gsp_takeover.SuspendLayout();
             this.cms_gsp.SuspendLayout();
             this.tab_dki.SuspendLayout();
-            this.groupBox50.SuspendLayout();
+            this.gb_dki_takeover.SuspendLayout();
             this.cms_dki.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dg_parts)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_gp)).BeginInit();
@@ -637,9 +637,9 @@
             ((System.ComponentModel.ISupportInitialize)(this.trackBar19)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_subm_om)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panorama)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_panorama)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.keyrange)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_keyboard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBar23)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_part_reverb)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_part_chor)).BeginInit();
@@ -678,8 +678,8 @@
             ((System.ComponentModel.ISupportInitialize)(this.pb_m_bass)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBar6)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_bass)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_style_acc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_start)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_tr_source)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_tr_target)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_eff_source)).BeginInit();
@@ -867,7 +867,7 @@
             // tab_start
             // 
             this.tab_start.Controls.Add(this.tb_main);
-            this.tab_start.Controls.Add(this.pictureBox2);
+            this.tab_start.Controls.Add(this.pb_start);
             resources.ApplyResources(this.tab_start, "tab_start");
             this.tab_start.UseVisualStyleBackColor = true;
             this.tab_start.Name = "tab_start";
@@ -879,13 +879,13 @@
             this.tb_main.Multiline = true;
             this.tb_main.ReadOnly = true;
             // 
-            // pictureBox2
+            // pb_start
             // 
-            resources.ApplyResources(this.pictureBox2, "pictureBox2");
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.TabStop = false;
-            this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox2.Image = global::OrganizerPro.Properties.Resources.sinfonia_spieltisch;
+            resources.ApplyResources(this.pb_start, "pb_start");
+            this.pb_start.Name = "pb_start";
+            this.pb_start.TabStop = false;
+            this.pb_start.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pb_start.Image = global::OrganizerPro.Properties.Resources.sinfonia_spieltisch;
             // 
             // tab_gp
             // 
@@ -982,45 +982,45 @@
             // 
             // tabgpc_glob
             // 
-            this.tabgpc_glob.Controls.Add(this.label64);
+            this.tabgpc_glob.Controls.Add(this.lb_gp_name);
             this.tabgpc_glob.Controls.Add(this.tb_gp_name);
-            this.tabgpc_glob.Controls.Add(this.label8);
+            this.tabgpc_glob.Controls.Add(this.lb_gp_nr);
             this.tabgpc_glob.Controls.Add(this.tb_gp_nr);
-            this.tabgpc_glob.Controls.Add(this.groupBox18);
-            this.tabgpc_glob.Controls.Add(this.groupBox29);
+            this.tabgpc_glob.Controls.Add(this.gb_submix);
+            this.tabgpc_glob.Controls.Add(this.gb_eff_mix_hall);
             resources.ApplyResources(this.tabgpc_glob, "tabgpc_glob");
             this.tabgpc_glob.UseVisualStyleBackColor = true;
             this.tabgpc_glob.Name = "tabgpc_glob";
             // 
-            // label64
+            // lb_gp_name
             // 
-            resources.ApplyResources(this.label64, "label64");
-            this.label64.Name = "label64";
+            resources.ApplyResources(this.lb_gp_name, "lb_gp_name");
+            this.lb_gp_name.Name = "lb_gp_name";
             // 
             // tb_gp_name
             // 
             resources.ApplyResources(this.tb_gp_name, "tb_gp_name");
             this.tb_gp_name.Name = "tb_gp_name";
             // 
-            // label8
+            // lb_gp_nr
             // 
-            resources.ApplyResources(this.label8, "label8");
-            this.label8.Name = "label8";
+            resources.ApplyResources(this.lb_gp_nr, "lb_gp_nr");
+            this.lb_gp_nr.Name = "lb_gp_nr";
             // 
             // tb_gp_nr
             // 
             resources.ApplyResources(this.tb_gp_nr, "tb_gp_nr");
             this.tb_gp_nr.Name = "tb_gp_nr";
             // 
-            // groupBox18
+            // gb_submix
             // 
-            this.groupBox18.Controls.Add(this.gb_subm_om);
-            this.groupBox18.Controls.Add(this.gb_mm);
-            this.groupBox18.Controls.Add(this.gb_subm_um);
-            this.groupBox18.Controls.Add(this.gb_subm_ped);
-            this.groupBox18.Controls.Add(this.gb_subm_seq);
-            resources.ApplyResources(this.groupBox18, "groupBox18");
-            this.groupBox18.Name = "groupBox18";
+            this.gb_submix.Controls.Add(this.gb_subm_om);
+            this.gb_submix.Controls.Add(this.gb_mm);
+            this.gb_submix.Controls.Add(this.gb_subm_um);
+            this.gb_submix.Controls.Add(this.gb_subm_ped);
+            this.gb_submix.Controls.Add(this.gb_subm_seq);
+            resources.ApplyResources(this.gb_submix, "gb_submix");
+            this.gb_submix.Name = "gb_submix";
             // 
             // gb_subm_om
             // 
@@ -1268,36 +1268,36 @@
             this.lb_submix_seq.Name = "lb_submix_seq";
             this.lb_submix_seq.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // groupBox29
+            // gb_eff_mix_hall
             // 
-            this.groupBox29.Controls.Add(this.groupBox30);
-            this.groupBox29.Controls.Add(this.groupBox31);
-            this.groupBox29.Controls.Add(this.groupBox32);
-            this.groupBox29.Controls.Add(this.groupBox33);
-            this.groupBox29.Controls.Add(this.groupBox34);
-            this.groupBox29.Controls.Add(this.groupBox35);
-            resources.ApplyResources(this.groupBox29, "groupBox29");
-            this.groupBox29.Name = "groupBox29";
+            this.gb_eff_mix_hall.Controls.Add(this.gb_eff);
+            this.gb_eff_mix_hall.Controls.Add(this.gb_mix);
+            this.gb_eff_mix_hall.Controls.Add(this.gb_hall);
+            this.gb_eff_mix_hall.Controls.Add(this.gb_sinus);
+            this.gb_eff_mix_hall.Controls.Add(this.gb_taster);
+            this.gb_eff_mix_hall.Controls.Add(this.gb_globtrans);
+            resources.ApplyResources(this.gb_eff_mix_hall, "gb_eff_mix_hall");
+            this.gb_eff_mix_hall.Name = "gb_eff_mix_hall";
             // 
-            // groupBox30
+            // gb_eff
             // 
-            this.groupBox30.Controls.Add(this.label40);
-            this.groupBox30.Controls.Add(this.cb_eff_curr);
-            this.groupBox30.Controls.Add(this.label43);
-            this.groupBox30.Controls.Add(this.cb_eff_a);
-            this.groupBox30.Controls.Add(this.label46);
-            this.groupBox30.Controls.Add(this.cb_eff_b);
-            this.groupBox30.Controls.Add(this.lb_eff_c);
-            this.groupBox30.Controls.Add(this.cb_eff_c);
-            this.groupBox30.Controls.Add(this.lb_eff_d);
-            this.groupBox30.Controls.Add(this.cb_eff_d);
-            resources.ApplyResources(this.groupBox30, "groupBox30");
-            this.groupBox30.Name = "groupBox30";
+            this.gb_eff.Controls.Add(this.lb_eff_curr);
+            this.gb_eff.Controls.Add(this.cb_eff_curr);
+            this.gb_eff.Controls.Add(this.lb_eff_a);
+            this.gb_eff.Controls.Add(this.cb_eff_a);
+            this.gb_eff.Controls.Add(this.lb_eff_b);
+            this.gb_eff.Controls.Add(this.cb_eff_b);
+            this.gb_eff.Controls.Add(this.lb_eff_c);
+            this.gb_eff.Controls.Add(this.cb_eff_c);
+            this.gb_eff.Controls.Add(this.lb_eff_d);
+            this.gb_eff.Controls.Add(this.cb_eff_d);
+            resources.ApplyResources(this.gb_eff, "gb_eff");
+            this.gb_eff.Name = "gb_eff";
             // 
-            // label40
+            // lb_eff_curr
             // 
-            resources.ApplyResources(this.label40, "label40");
-            this.label40.Name = "label40";
+            resources.ApplyResources(this.lb_eff_curr, "lb_eff_curr");
+            this.lb_eff_curr.Name = "lb_eff_curr";
             // 
             // cb_eff_curr
             // 
@@ -1305,10 +1305,10 @@
             this.cb_eff_curr.Name = "cb_eff_curr";
             this.cb_eff_curr.SelectedIndexChanged += new System.EventHandler(this.cb_eff_curr_SelectedIndexChanged);
             // 
-            // label43
+            // lb_eff_a
             // 
-            resources.ApplyResources(this.label43, "label43");
-            this.label43.Name = "label43";
+            resources.ApplyResources(this.lb_eff_a, "lb_eff_a");
+            this.lb_eff_a.Name = "lb_eff_a";
             // 
             // cb_eff_a
             // 
@@ -1316,10 +1316,10 @@
             this.cb_eff_a.Name = "cb_eff_a";
             this.cb_eff_a.SelectedIndexChanged += new System.EventHandler(this.cb_eff_a_SelectedIndexChanged);
             // 
-            // label46
+            // lb_eff_b
             // 
-            resources.ApplyResources(this.label46, "label46");
-            this.label46.Name = "label46";
+            resources.ApplyResources(this.lb_eff_b, "lb_eff_b");
+            this.lb_eff_b.Name = "lb_eff_b";
             // 
             // cb_eff_b
             // 
@@ -1349,21 +1349,21 @@
             this.cb_eff_d.Name = "cb_eff_d";
             this.cb_eff_d.SelectedIndexChanged += new System.EventHandler(this.cb_eff_d_SelectedIndexChanged);
             // 
-            // groupBox31
+            // gb_mix
             // 
-            this.groupBox31.Controls.Add(this.label59);
-            this.groupBox31.Controls.Add(this.cb_mix_curr);
-            this.groupBox31.Controls.Add(this.lb_mix_a);
-            this.groupBox31.Controls.Add(this.cb_mix_a);
-            this.groupBox31.Controls.Add(this.lb_mix_b);
-            this.groupBox31.Controls.Add(this.cb_mix_b);
-            resources.ApplyResources(this.groupBox31, "groupBox31");
-            this.groupBox31.Name = "groupBox31";
+            this.gb_mix.Controls.Add(this.lb_mix_curr);
+            this.gb_mix.Controls.Add(this.cb_mix_curr);
+            this.gb_mix.Controls.Add(this.lb_mix_a);
+            this.gb_mix.Controls.Add(this.cb_mix_a);
+            this.gb_mix.Controls.Add(this.lb_mix_b);
+            this.gb_mix.Controls.Add(this.cb_mix_b);
+            resources.ApplyResources(this.gb_mix, "gb_mix");
+            this.gb_mix.Name = "gb_mix";
             // 
-            // label59
+            // lb_mix_curr
             // 
-            resources.ApplyResources(this.label59, "label59");
-            this.label59.Name = "label59";
+            resources.ApplyResources(this.lb_mix_curr, "lb_mix_curr");
+            this.lb_mix_curr.Name = "lb_mix_curr";
             // 
             // cb_mix_curr
             // 
@@ -1393,21 +1393,21 @@
             this.cb_mix_b.Name = "cb_mix_b";
             this.cb_mix_b.SelectedIndexChanged += new System.EventHandler(this.cb_mix_b_SelectedIndexChanged);
             // 
-            // groupBox32
+            // gb_hall
             // 
-            this.groupBox32.Controls.Add(this.label55);
-            this.groupBox32.Controls.Add(this.cb_hall_curr);
-            this.groupBox32.Controls.Add(this.lb_hall_a);
-            this.groupBox32.Controls.Add(this.cb_hall_a);
-            this.groupBox32.Controls.Add(this.lb_hall_b);
-            this.groupBox32.Controls.Add(this.cb_hall_b);
-            resources.ApplyResources(this.groupBox32, "groupBox32");
-            this.groupBox32.Name = "groupBox32";
+            this.gb_hall.Controls.Add(this.lb_hall_curr);
+            this.gb_hall.Controls.Add(this.cb_hall_curr);
+            this.gb_hall.Controls.Add(this.lb_hall_a);
+            this.gb_hall.Controls.Add(this.cb_hall_a);
+            this.gb_hall.Controls.Add(this.lb_hall_b);
+            this.gb_hall.Controls.Add(this.cb_hall_b);
+            resources.ApplyResources(this.gb_hall, "gb_hall");
+            this.gb_hall.Name = "gb_hall";
             // 
-            // label55
+            // lb_hall_curr
             // 
-            resources.ApplyResources(this.label55, "label55");
-            this.label55.Name = "label55";
+            resources.ApplyResources(this.lb_hall_curr, "lb_hall_curr");
+            this.lb_hall_curr.Name = "lb_hall_curr";
             // 
             // cb_hall_curr
             // 
@@ -1437,17 +1437,17 @@
             this.cb_hall_b.Name = "cb_hall_b";
             this.cb_hall_b.SelectedIndexChanged += new System.EventHandler(this.cb_hall_b_SelectedIndexChanged);
             // 
-            // groupBox33
+            // gb_sinus
             // 
-            this.groupBox33.Controls.Add(this.label61);
-            this.groupBox33.Controls.Add(this.cb_sinus);
-            resources.ApplyResources(this.groupBox33, "groupBox33");
-            this.groupBox33.Name = "groupBox33";
+            this.gb_sinus.Controls.Add(this.lb_sinus);
+            this.gb_sinus.Controls.Add(this.cb_sinus);
+            resources.ApplyResources(this.gb_sinus, "gb_sinus");
+            this.gb_sinus.Name = "gb_sinus";
             // 
-            // label61
+            // lb_sinus
             // 
-            resources.ApplyResources(this.label61, "label61");
-            this.label61.Name = "label61";
+            resources.ApplyResources(this.lb_sinus, "lb_sinus");
+            this.lb_sinus.Name = "lb_sinus";
             // 
             // cb_sinus
             // 
@@ -1455,17 +1455,17 @@
             this.cb_sinus.Name = "cb_sinus";
             this.cb_sinus.SelectedIndexChanged += new System.EventHandler(this.cb_sinus_SelectedIndexChanged);
             // 
-            // groupBox34
+            // gb_taster
             // 
-            this.groupBox34.Controls.Add(this.label62);
-            this.groupBox34.Controls.Add(this.cb_taster);
-            resources.ApplyResources(this.groupBox34, "groupBox34");
-            this.groupBox34.Name = "groupBox34";
+            this.gb_taster.Controls.Add(this.lb_taster);
+            this.gb_taster.Controls.Add(this.cb_taster);
+            resources.ApplyResources(this.gb_taster, "gb_taster");
+            this.gb_taster.Name = "gb_taster";
             // 
-            // label62
+            // lb_taster
             // 
-            resources.ApplyResources(this.label62, "label62");
-            this.label62.Name = "label62";
+            resources.ApplyResources(this.lb_taster, "lb_taster");
+            this.lb_taster.Name = "lb_taster";
             // 
             // cb_taster
             // 
@@ -1473,13 +1473,13 @@
             this.cb_taster.Name = "cb_taster";
             this.cb_taster.SelectedIndexChanged += new System.EventHandler(this.cb_taster_SelectedIndexChanged);
             // 
-            // groupBox35
+            // gb_globtrans
             // 
-            this.groupBox35.Controls.Add(this.cb_globtrans_in_gp);
-            this.groupBox35.Controls.Add(this.label63);
-            this.groupBox35.Controls.Add(this.cmb_gtrans);
-            resources.ApplyResources(this.groupBox35, "groupBox35");
-            this.groupBox35.Name = "groupBox35";
+            this.gb_globtrans.Controls.Add(this.cb_globtrans_in_gp);
+            this.gb_globtrans.Controls.Add(this.lb_gtrans);
+            this.gb_globtrans.Controls.Add(this.cmb_gtrans);
+            resources.ApplyResources(this.gb_globtrans, "gb_globtrans");
+            this.gb_globtrans.Name = "gb_globtrans";
             // 
             // cb_globtrans_in_gp
             // 
@@ -1487,10 +1487,10 @@
             this.cb_globtrans_in_gp.UseVisualStyleBackColor = true;
             this.cb_globtrans_in_gp.Name = "cb_globtrans_in_gp";
             // 
-            // label63
+            // lb_gtrans
             // 
-            resources.ApplyResources(this.label63, "label63");
-            this.label63.Name = "label63";
+            resources.ApplyResources(this.lb_gtrans, "lb_gtrans");
+            this.lb_gtrans.Name = "lb_gtrans";
             // 
             // cmb_gtrans
             // 
@@ -1499,42 +1499,42 @@
             // 
             // tabgpc_part
             // 
-            this.tabgpc_part.Controls.Add(this.groupBox41);
+            this.tabgpc_part.Controls.Add(this.gb_part);
             this.tabgpc_part.Controls.Add(this.gb_part_vol);
             this.tabgpc_part.Controls.Add(this.gb_part_reverb);
             this.tabgpc_part.Controls.Add(this.gb_part_chor);
             this.tabgpc_part.Controls.Add(this.gb_keyrange);
             this.tabgpc_part.Controls.Add(this.gb_panorama);
-            this.tabgpc_part.Controls.Add(this.groupBox44);
-            this.tabgpc_part.Controls.Add(this.groupBox45);
+            this.tabgpc_part.Controls.Add(this.gb_part_dyn);
+            this.tabgpc_part.Controls.Add(this.gb_part_more);
             resources.ApplyResources(this.tabgpc_part, "tabgpc_part");
             this.tabgpc_part.UseVisualStyleBackColor = true;
             this.tabgpc_part.Name = "tabgpc_part";
             // 
-            // groupBox41
+            // gb_part
             // 
-            this.groupBox41.Controls.Add(this.label69);
-            this.groupBox41.Controls.Add(this.tb_part);
-            this.groupBox41.Controls.Add(this.cb_part_muted);
-            this.groupBox41.Controls.Add(this.label81);
-            this.groupBox41.Controls.Add(this.tb_sound);
-            this.groupBox41.Controls.Add(this.label84);
-            this.groupBox41.Controls.Add(this.tb_sbank);
-            this.groupBox41.Controls.Add(this.label82);
-            this.groupBox41.Controls.Add(this.tb_snr);
-            this.groupBox41.Controls.Add(this.lb_part_trans);
-            this.groupBox41.Controls.Add(this.tb_part_trans);
-            this.groupBox41.Controls.Add(this.lb_minus);
-            this.groupBox41.Controls.Add(this.lb_plus);
-            this.groupBox41.Controls.Add(this.lb_val);
-            this.groupBox41.Controls.Add(this.cb_part_globtrans);
-            resources.ApplyResources(this.groupBox41, "groupBox41");
-            this.groupBox41.Name = "groupBox41";
+            this.gb_part.Controls.Add(this.lb_part);
+            this.gb_part.Controls.Add(this.tb_part);
+            this.gb_part.Controls.Add(this.cb_part_muted);
+            this.gb_part.Controls.Add(this.lb_sound);
+            this.gb_part.Controls.Add(this.tb_sound);
+            this.gb_part.Controls.Add(this.lb_sbank);
+            this.gb_part.Controls.Add(this.tb_sbank);
+            this.gb_part.Controls.Add(this.lb_snr);
+            this.gb_part.Controls.Add(this.tb_snr);
+            this.gb_part.Controls.Add(this.lb_part_trans);
+            this.gb_part.Controls.Add(this.tb_part_trans);
+            this.gb_part.Controls.Add(this.lb_minus);
+            this.gb_part.Controls.Add(this.lb_plus);
+            this.gb_part.Controls.Add(this.lb_val);
+            this.gb_part.Controls.Add(this.cb_part_globtrans);
+            resources.ApplyResources(this.gb_part, "gb_part");
+            this.gb_part.Name = "gb_part";
             // 
-            // label69
+            // lb_part
             // 
-            resources.ApplyResources(this.label69, "label69");
-            this.label69.Name = "label69";
+            resources.ApplyResources(this.lb_part, "lb_part");
+            this.lb_part.Name = "lb_part";
             // 
             // tb_part
             // 
@@ -1549,10 +1549,10 @@
             this.cb_part_muted.Name = "cb_part_muted";
             this.cb_part_muted.CheckedChanged += new System.EventHandler(this.cb_part_muted_CheckedChanged);
             // 
-            // label81
+            // lb_sound
             // 
-            resources.ApplyResources(this.label81, "label81");
-            this.label81.Name = "label81";
+            resources.ApplyResources(this.lb_sound, "lb_sound");
+            this.lb_sound.Name = "lb_sound";
             // 
             // tb_sound
             // 
@@ -1560,10 +1560,10 @@
             this.tb_sound.Name = "tb_sound";
             this.tb_sound.ReadOnly = true;
             // 
-            // label84
+            // lb_sbank
             // 
-            resources.ApplyResources(this.label84, "label84");
-            this.label84.Name = "label84";
+            resources.ApplyResources(this.lb_sbank, "lb_sbank");
+            this.lb_sbank.Name = "lb_sbank";
             // 
             // tb_sbank
             // 
@@ -1571,10 +1571,10 @@
             this.tb_sbank.Name = "tb_sbank";
             this.tb_sbank.ReadOnly = true;
             // 
-            // label82
+            // lb_snr
             // 
-            resources.ApplyResources(this.label82, "label82");
-            this.label82.Name = "label82";
+            resources.ApplyResources(this.lb_snr, "lb_snr");
+            this.lb_snr.Name = "lb_snr";
             // 
             // tb_snr
             // 
@@ -1746,19 +1746,19 @@
             // gb_keyrange
             // 
             this.gb_keyrange.Controls.Add(this.pb_from_min);
-            this.gb_keyrange.Controls.Add(this.pictureBox25);
+            this.gb_keyrange.Controls.Add(this.pb_keyboard);
             this.gb_keyrange.Controls.Add(this.pb_to_max);
             this.gb_keyrange.Controls.Add(this.keyrange);
-            this.gb_keyrange.Controls.Add(this.label71);
-            this.gb_keyrange.Controls.Add(this.label72);
+            this.gb_keyrange.Controls.Add(this.lb_keyrange_hint);
+            this.gb_keyrange.Controls.Add(this.lb_fkey);
             this.gb_keyrange.Controls.Add(this.tb_fkey);
-            this.gb_keyrange.Controls.Add(this.label73);
+            this.gb_keyrange.Controls.Add(this.lb_tkey);
             this.gb_keyrange.Controls.Add(this.tb_tkey);
-            this.gb_keyrange.Controls.Add(this.label74);
+            this.gb_keyrange.Controls.Add(this.lb_fpres);
             this.gb_keyrange.Controls.Add(this.tb_fpres);
-            this.gb_keyrange.Controls.Add(this.label75);
+            this.gb_keyrange.Controls.Add(this.lb_tpres);
             this.gb_keyrange.Controls.Add(this.tb_tpres);
-            this.gb_keyrange.Controls.Add(this.label76);
+            this.gb_keyrange.Controls.Add(this.lb_key_nr);
             resources.ApplyResources(this.gb_keyrange, "gb_keyrange");
             this.gb_keyrange.Name = "gb_keyrange";
             // 
@@ -1772,16 +1772,16 @@
             this.toolTip1.SetToolTip(this.pb_from_min, "Untergrenze: tiefste Taste");
             this.pb_from_min.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pb_from_min_MouseDown);
             // 
-            // pictureBox25
+            // pb_keyboard
             // 
-            this.pictureBox25.Cursor = System.Windows.Forms.Cursors.Hand;
-            resources.ApplyResources(this.pictureBox25, "pictureBox25");
-            this.pictureBox25.Name = "pictureBox25";
-            this.pictureBox25.TabStop = false;
-            this.pictureBox25.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox25.Image = global::OrganizerPro.Properties.Resources.keyboard5;
-            this.toolTip1.SetToolTip(this.pictureBox25, "Oben klicken: Untergrenze, unten klicken: Obergrenze");
-            this.pictureBox25.MouseDown += new System.Windows.Forms.MouseEventHandler(this.keyboard_mousedown);
+            this.pb_keyboard.Cursor = System.Windows.Forms.Cursors.Hand;
+            resources.ApplyResources(this.pb_keyboard, "pb_keyboard");
+            this.pb_keyboard.Name = "pb_keyboard";
+            this.pb_keyboard.TabStop = false;
+            this.pb_keyboard.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pb_keyboard.Image = global::OrganizerPro.Properties.Resources.keyboard5;
+            this.toolTip1.SetToolTip(this.pb_keyboard, "Oben klicken: Untergrenze, unten klicken: Obergrenze");
+            this.pb_keyboard.MouseDown += new System.Windows.Forms.MouseEventHandler(this.keyboard_mousedown);
             // 
             // pb_to_max
             // 
@@ -1800,15 +1800,15 @@
             this.keyrange.Name = "keyrange";
             this.keyrange.TabStop = false;
             // 
-            // label71
+            // lb_keyrange_hint
             // 
-            resources.ApplyResources(this.label71, "label71");
-            this.label71.Name = "label71";
+            resources.ApplyResources(this.lb_keyrange_hint, "lb_keyrange_hint");
+            this.lb_keyrange_hint.Name = "lb_keyrange_hint";
             // 
-            // label72
+            // lb_fkey
             // 
-            resources.ApplyResources(this.label72, "label72");
-            this.label72.Name = "label72";
+            resources.ApplyResources(this.lb_fkey, "lb_fkey");
+            this.lb_fkey.Name = "lb_fkey";
             // 
             // tb_fkey
             // 
@@ -1816,10 +1816,10 @@
             this.tb_fkey.Name = "tb_fkey";
             this.tb_fkey.ReadOnly = true;
             // 
-            // label73
+            // lb_tkey
             // 
-            resources.ApplyResources(this.label73, "label73");
-            this.label73.Name = "label73";
+            resources.ApplyResources(this.lb_tkey, "lb_tkey");
+            this.lb_tkey.Name = "lb_tkey";
             // 
             // tb_tkey
             // 
@@ -1827,10 +1827,10 @@
             this.tb_tkey.Name = "tb_tkey";
             this.tb_tkey.ReadOnly = true;
             // 
-            // label74
+            // lb_fpres
             // 
-            resources.ApplyResources(this.label74, "label74");
-            this.label74.Name = "label74";
+            resources.ApplyResources(this.lb_fpres, "lb_fpres");
+            this.lb_fpres.Name = "lb_fpres";
             // 
             // tb_fpres
             // 
@@ -1838,10 +1838,10 @@
             this.tb_fpres.Name = "tb_fpres";
             this.tb_fpres.ReadOnly = true;
             // 
-            // label75
+            // lb_tpres
             // 
-            resources.ApplyResources(this.label75, "label75");
-            this.label75.Name = "label75";
+            resources.ApplyResources(this.lb_tpres, "lb_tpres");
+            this.lb_tpres.Name = "lb_tpres";
             // 
             // tb_tpres
             // 
@@ -1849,28 +1849,28 @@
             this.tb_tpres.Name = "tb_tpres";
             this.tb_tpres.ReadOnly = true;
             // 
-            // label76
+            // lb_key_nr
             // 
-            resources.ApplyResources(this.label76, "label76");
-            this.label76.Name = "label76";
+            resources.ApplyResources(this.lb_key_nr, "lb_key_nr");
+            this.lb_key_nr.Name = "lb_key_nr";
             // 
             // gb_panorama
             // 
-            this.gb_panorama.Controls.Add(this.pictureBox26);
+            this.gb_panorama.Controls.Add(this.pb_panorama);
             this.gb_panorama.Controls.Add(this.panorama);
             resources.ApplyResources(this.gb_panorama, "gb_panorama");
             this.gb_panorama.Name = "gb_panorama";
             // 
-            // pictureBox26
+            // pb_panorama
             // 
-            this.pictureBox26.Cursor = System.Windows.Forms.Cursors.Hand;
-            resources.ApplyResources(this.pictureBox26, "pictureBox26");
-            this.pictureBox26.Name = "pictureBox26";
-            this.pictureBox26.TabStop = false;
-            this.pictureBox26.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox26.Image = global::OrganizerPro.Properties.Resources.panorama;
-            this.toolTip1.SetToolTip(this.pictureBox26, "Klicken setzt das Panorama");
-            this.pictureBox26.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panorama_MouseDown);
+            this.pb_panorama.Cursor = System.Windows.Forms.Cursors.Hand;
+            resources.ApplyResources(this.pb_panorama, "pb_panorama");
+            this.pb_panorama.Name = "pb_panorama";
+            this.pb_panorama.TabStop = false;
+            this.pb_panorama.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pb_panorama.Image = global::OrganizerPro.Properties.Resources.panorama;
+            this.toolTip1.SetToolTip(this.pb_panorama, "Klicken setzt das Panorama");
+            this.pb_panorama.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panorama_MouseDown);
             // 
             // panorama
             // 
@@ -1879,35 +1879,35 @@
             this.panorama.Name = "panorama";
             this.panorama.TabStop = false;
             // 
-            // groupBox44
+            // gb_part_dyn
             // 
-            this.groupBox44.Controls.Add(this.label77);
-            this.groupBox44.Controls.Add(this.tb_part_dyn_off);
-            this.groupBox44.Controls.Add(this.label78);
-            this.groupBox44.Controls.Add(this.tb_part_dyn_int);
-            this.groupBox44.Controls.Add(this.lb_part_dyn_curve);
-            this.groupBox44.Controls.Add(this.pb_dyn0);
-            this.groupBox44.Controls.Add(this.pb_dyn1);
-            this.groupBox44.Controls.Add(this.pb_dyn2);
-            this.groupBox44.Controls.Add(this.pb_dyn3);
-            this.groupBox44.Controls.Add(this.pb_dyn4);
-            this.groupBox44.Controls.Add(this.pb_dyn5);
-            this.groupBox44.Controls.Add(this.pb_dyn6);
-            this.groupBox44.Controls.Add(this.pb_dyn7);
-            this.groupBox44.Controls.Add(this.pb_dyn8);
-            this.groupBox44.Controls.Add(this.pb_dyn9);
-            this.groupBox44.Controls.Add(this.pb_dyn10);
-            this.groupBox44.Controls.Add(this.pb_dyn11);
-            this.groupBox44.Controls.Add(this.pb_dyn12);
-            this.groupBox44.Controls.Add(this.pb_dyn13);
-            this.groupBox44.Controls.Add(this.pb_dyn14);
-            resources.ApplyResources(this.groupBox44, "groupBox44");
-            this.groupBox44.Name = "groupBox44";
+            this.gb_part_dyn.Controls.Add(this.lb_part_dyn_off);
+            this.gb_part_dyn.Controls.Add(this.tb_part_dyn_off);
+            this.gb_part_dyn.Controls.Add(this.lb_part_dyn_int);
+            this.gb_part_dyn.Controls.Add(this.tb_part_dyn_int);
+            this.gb_part_dyn.Controls.Add(this.lb_part_dyn_curve);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn0);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn1);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn2);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn3);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn4);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn5);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn6);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn7);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn8);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn9);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn10);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn11);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn12);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn13);
+            this.gb_part_dyn.Controls.Add(this.pb_dyn14);
+            resources.ApplyResources(this.gb_part_dyn, "gb_part_dyn");
+            this.gb_part_dyn.Name = "gb_part_dyn";
             // 
-            // label77
+            // lb_part_dyn_off
             // 
-            resources.ApplyResources(this.label77, "label77");
-            this.label77.Name = "label77";
+            resources.ApplyResources(this.lb_part_dyn_off, "lb_part_dyn_off");
+            this.lb_part_dyn_off.Name = "lb_part_dyn_off";
             // 
             // tb_part_dyn_off
             // 
@@ -1915,10 +1915,10 @@
             this.tb_part_dyn_off.Name = "tb_part_dyn_off";
             this.tb_part_dyn_off.ReadOnly = true;
             // 
-            // label78
+            // lb_part_dyn_int
             // 
-            resources.ApplyResources(this.label78, "label78");
-            this.label78.Name = "label78";
+            resources.ApplyResources(this.lb_part_dyn_int, "lb_part_dyn_int");
+            this.lb_part_dyn_int.Name = "lb_part_dyn_int";
             // 
             // tb_part_dyn_int
             // 
@@ -2066,74 +2066,74 @@
             this.pb_dyn14.Image = global::OrganizerPro.Properties.Resources.dyn14;
             this.pb_dyn14.Visible = false;
             // 
-            // groupBox45
+            // gb_part_more
             // 
-            this.groupBox45.Controls.Add(this.label80);
-            this.groupBox45.Controls.Add(this.cb_part_split);
-            this.groupBox45.Controls.Add(this.label83);
-            this.groupBox45.Controls.Add(this.cb_part_aftertouch);
-            this.groupBox45.Controls.Add(this.label85);
-            this.groupBox45.Controls.Add(this.cb_part_pitchr);
-            this.groupBox45.Controls.Add(this.label86);
-            this.groupBox45.Controls.Add(this.cb_hawaii_part_int);
-            this.groupBox45.Controls.Add(this.label87);
-            this.groupBox45.Controls.Add(this.cb_hawaii_part_tempo);
-            this.groupBox45.Controls.Add(this.lb_part_submix);
-            this.groupBox45.Controls.Add(this.cb_part_submix);
-            this.groupBox45.Controls.Add(this.label1);
-            this.groupBox45.Controls.Add(this.cb_part_memorymode);
-            this.groupBox45.Controls.Add(this.tb_part_detune);
-            this.groupBox45.Controls.Add(this.cb_part_pitch);
-            this.groupBox45.Controls.Add(this.cb_part_mono);
-            this.groupBox45.Controls.Add(this.cb_part_sustain);
-            this.groupBox45.Controls.Add(this.cb_part_portamento);
-            resources.ApplyResources(this.groupBox45, "groupBox45");
-            this.groupBox45.Name = "groupBox45";
+            this.gb_part_more.Controls.Add(this.lb_part_split);
+            this.gb_part_more.Controls.Add(this.cb_part_split);
+            this.gb_part_more.Controls.Add(this.lb_part_aftertouch);
+            this.gb_part_more.Controls.Add(this.cb_part_aftertouch);
+            this.gb_part_more.Controls.Add(this.lb_part_pitchr);
+            this.gb_part_more.Controls.Add(this.cb_part_pitchr);
+            this.gb_part_more.Controls.Add(this.lb_hawaii_part_int);
+            this.gb_part_more.Controls.Add(this.cb_hawaii_part_int);
+            this.gb_part_more.Controls.Add(this.lb_hawaii_part_tempo);
+            this.gb_part_more.Controls.Add(this.cb_hawaii_part_tempo);
+            this.gb_part_more.Controls.Add(this.lb_part_submix);
+            this.gb_part_more.Controls.Add(this.cb_part_submix);
+            this.gb_part_more.Controls.Add(this.lb_part_memorymode);
+            this.gb_part_more.Controls.Add(this.cb_part_memorymode);
+            this.gb_part_more.Controls.Add(this.tb_part_detune);
+            this.gb_part_more.Controls.Add(this.cb_part_pitch);
+            this.gb_part_more.Controls.Add(this.cb_part_mono);
+            this.gb_part_more.Controls.Add(this.cb_part_sustain);
+            this.gb_part_more.Controls.Add(this.cb_part_portamento);
+            resources.ApplyResources(this.gb_part_more, "gb_part_more");
+            this.gb_part_more.Name = "gb_part_more";
             // 
-            // label80
+            // lb_part_split
             // 
-            resources.ApplyResources(this.label80, "label80");
-            this.label80.Name = "label80";
+            resources.ApplyResources(this.lb_part_split, "lb_part_split");
+            this.lb_part_split.Name = "lb_part_split";
             // 
             // cb_part_split
             // 
             resources.ApplyResources(this.cb_part_split, "cb_part_split");
             this.cb_part_split.Name = "cb_part_split";
             // 
-            // label83
+            // lb_part_aftertouch
             // 
-            resources.ApplyResources(this.label83, "label83");
-            this.label83.Name = "label83";
+            resources.ApplyResources(this.lb_part_aftertouch, "lb_part_aftertouch");
+            this.lb_part_aftertouch.Name = "lb_part_aftertouch";
             // 
             // cb_part_aftertouch
             // 
             resources.ApplyResources(this.cb_part_aftertouch, "cb_part_aftertouch");
             this.cb_part_aftertouch.Name = "cb_part_aftertouch";
             // 
-            // label85
+            // lb_part_pitchr
             // 
-            resources.ApplyResources(this.label85, "label85");
-            this.label85.Name = "label85";
+            resources.ApplyResources(this.lb_part_pitchr, "lb_part_pitchr");
+            this.lb_part_pitchr.Name = "lb_part_pitchr";
             // 
             // cb_part_pitchr
             // 
             resources.ApplyResources(this.cb_part_pitchr, "cb_part_pitchr");
             this.cb_part_pitchr.Name = "cb_part_pitchr";
             // 
-            // label86
+            // lb_hawaii_part_int
             // 
-            resources.ApplyResources(this.label86, "label86");
-            this.label86.Name = "label86";
+            resources.ApplyResources(this.lb_hawaii_part_int, "lb_hawaii_part_int");
+            this.lb_hawaii_part_int.Name = "lb_hawaii_part_int";
             // 
             // cb_hawaii_part_int
             // 
             resources.ApplyResources(this.cb_hawaii_part_int, "cb_hawaii_part_int");
             this.cb_hawaii_part_int.Name = "cb_hawaii_part_int";
             // 
-            // label87
+            // lb_hawaii_part_tempo
             // 
-            resources.ApplyResources(this.label87, "label87");
-            this.label87.Name = "label87";
+            resources.ApplyResources(this.lb_hawaii_part_tempo, "lb_hawaii_part_tempo");
+            this.lb_hawaii_part_tempo.Name = "lb_hawaii_part_tempo";
             // 
             // cb_hawaii_part_tempo
             // 
@@ -2151,10 +2151,10 @@
             this.cb_part_submix.Name = "cb_part_submix";
             this.cb_part_submix.SelectedIndexChanged += new System.EventHandler(this.cb_part_submix_SelectedIndexChanged);
             // 
-            // label1
+            // lb_part_memorymode
             // 
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            resources.ApplyResources(this.lb_part_memorymode, "lb_part_memorymode");
+            this.lb_part_memorymode.Name = "lb_part_memorymode";
             // 
             // cb_part_memorymode
             // 
@@ -2193,39 +2193,39 @@
             // 
             // tabgpc_style
             // 
-            this.tabgpc_style.Controls.Add(this.pictureBox1);
-            this.tabgpc_style.Controls.Add(this.label7);
-            this.tabgpc_style.Controls.Add(this.label14);
+            this.tabgpc_style.Controls.Add(this.pb_style_acc);
+            this.tabgpc_style.Controls.Add(this.lb_style_acc);
+            this.tabgpc_style.Controls.Add(this.lb_style);
             this.tabgpc_style.Controls.Add(this.cb_style);
             this.tabgpc_style.Controls.Add(this.gb_beat);
-            this.tabgpc_style.Controls.Add(this.groupBox1);
-            this.tabgpc_style.Controls.Add(this.groupBox12);
-            this.tabgpc_style.Controls.Add(this.groupBox15);
-            this.tabgpc_style.Controls.Add(this.groupBox14);
+            this.tabgpc_style.Controls.Add(this.gb_accomp);
+            this.tabgpc_style.Controls.Add(this.gb_drums_mute);
+            this.tabgpc_style.Controls.Add(this.gb_acc_func);
+            this.tabgpc_style.Controls.Add(this.gb_sync);
             this.tabgpc_style.Controls.Add(this.gb_var);
-            this.tabgpc_style.Controls.Add(this.groupBox16);
-            this.tabgpc_style.Controls.Add(this.groupBox17);
+            this.tabgpc_style.Controls.Add(this.gb_onefinger);
+            this.tabgpc_style.Controls.Add(this.gb_solochord);
             resources.ApplyResources(this.tabgpc_style, "tabgpc_style");
             this.tabgpc_style.UseVisualStyleBackColor = true;
             this.tabgpc_style.Name = "tabgpc_style";
             // 
-            // pictureBox1
+            // pb_style_acc
             // 
-            resources.ApplyResources(this.pictureBox1, "pictureBox1");
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pictureBox1.Image = global::OrganizerPro.Properties.Resources.music;
+            resources.ApplyResources(this.pb_style_acc, "pb_style_acc");
+            this.pb_style_acc.Name = "pb_style_acc";
+            this.pb_style_acc.TabStop = false;
+            this.pb_style_acc.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pb_style_acc.Image = global::OrganizerPro.Properties.Resources.music;
             // 
-            // label7
+            // lb_style_acc
             // 
-            resources.ApplyResources(this.label7, "label7");
-            this.label7.Name = "label7";
+            resources.ApplyResources(this.lb_style_acc, "lb_style_acc");
+            this.lb_style_acc.Name = "lb_style_acc";
             // 
-            // label14
+            // lb_style
             // 
-            resources.ApplyResources(this.label14, "label14");
-            this.label14.Name = "label14";
+            resources.ApplyResources(this.lb_style, "lb_style");
+            this.lb_style.Name = "lb_style";
             // 
             // cb_style
             // 
@@ -2235,16 +2235,16 @@
             // 
             // gb_beat
             // 
-            this.gb_beat.Controls.Add(this.label13);
+            this.gb_beat.Controls.Add(this.lb_beat);
             this.gb_beat.Controls.Add(this.tb_beat);
             this.gb_beat.Controls.Add(this.trb_beat);
             resources.ApplyResources(this.gb_beat, "gb_beat");
             this.gb_beat.Name = "gb_beat";
             // 
-            // label13
+            // lb_beat
             // 
-            resources.ApplyResources(this.label13, "label13");
-            this.label13.Name = "label13";
+            resources.ApplyResources(this.lb_beat, "lb_beat");
+            this.lb_beat.Name = "lb_beat";
             // 
             // tb_beat
             // 
@@ -2260,15 +2260,15 @@
             this.trb_beat.Name = "trb_beat";
             this.trb_beat.Scroll += new System.EventHandler(this.trb_beat_Scroll);
             // 
-            // groupBox1
+            // gb_accomp
             // 
-            this.groupBox1.Controls.Add(this.gb_bass);
-            this.groupBox1.Controls.Add(this.gb_combo1);
-            this.groupBox1.Controls.Add(this.gb_combo2);
-            this.groupBox1.Controls.Add(this.gb_combo3);
-            this.groupBox1.Controls.Add(this.gb_drums);
-            resources.ApplyResources(this.groupBox1, "groupBox1");
-            this.groupBox1.Name = "groupBox1";
+            this.gb_accomp.Controls.Add(this.gb_bass);
+            this.gb_accomp.Controls.Add(this.gb_combo1);
+            this.gb_accomp.Controls.Add(this.gb_combo2);
+            this.gb_accomp.Controls.Add(this.gb_combo3);
+            this.gb_accomp.Controls.Add(this.gb_drums);
+            resources.ApplyResources(this.gb_accomp, "gb_accomp");
+            this.gb_accomp.Name = "gb_accomp";
             // 
             // gb_bass
             // 
@@ -2595,26 +2595,26 @@
             this.pb_m_drums.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_drums.Click += new System.EventHandler(this.pb_m_drums_Click);
             // 
-            // groupBox12
+            // gb_drums_mute
             // 
-            this.groupBox12.Controls.Add(this.lb_m_bdrum);
-            this.groupBox12.Controls.Add(this.pb_m_bdrum);
-            this.groupBox12.Controls.Add(this.lb_m_snare);
-            this.groupBox12.Controls.Add(this.pb_m_snare);
-            this.groupBox12.Controls.Add(this.lb_m_hihat);
-            this.groupBox12.Controls.Add(this.pb_m_hihat);
-            this.groupBox12.Controls.Add(this.lb_m_crash);
-            this.groupBox12.Controls.Add(this.pb_m_crash);
-            this.groupBox12.Controls.Add(this.lb_m_tom);
-            this.groupBox12.Controls.Add(this.pb_m_tom);
-            this.groupBox12.Controls.Add(this.lb_m_tam);
-            this.groupBox12.Controls.Add(this.pb_m_tam);
-            this.groupBox12.Controls.Add(this.lb_m_perc1);
-            this.groupBox12.Controls.Add(this.pb_m_perc1);
-            this.groupBox12.Controls.Add(this.lb_m_perc2);
-            this.groupBox12.Controls.Add(this.pb_m_perc2);
-            resources.ApplyResources(this.groupBox12, "groupBox12");
-            this.groupBox12.Name = "groupBox12";
+            this.gb_drums_mute.Controls.Add(this.lb_m_bdrum);
+            this.gb_drums_mute.Controls.Add(this.pb_m_bdrum);
+            this.gb_drums_mute.Controls.Add(this.lb_m_snare);
+            this.gb_drums_mute.Controls.Add(this.pb_m_snare);
+            this.gb_drums_mute.Controls.Add(this.lb_m_hihat);
+            this.gb_drums_mute.Controls.Add(this.pb_m_hihat);
+            this.gb_drums_mute.Controls.Add(this.lb_m_crash);
+            this.gb_drums_mute.Controls.Add(this.pb_m_crash);
+            this.gb_drums_mute.Controls.Add(this.lb_m_tom);
+            this.gb_drums_mute.Controls.Add(this.pb_m_tom);
+            this.gb_drums_mute.Controls.Add(this.lb_m_tam);
+            this.gb_drums_mute.Controls.Add(this.pb_m_tam);
+            this.gb_drums_mute.Controls.Add(this.lb_m_perc1);
+            this.gb_drums_mute.Controls.Add(this.pb_m_perc1);
+            this.gb_drums_mute.Controls.Add(this.lb_m_perc2);
+            this.gb_drums_mute.Controls.Add(this.pb_m_perc2);
+            resources.ApplyResources(this.gb_drums_mute, "gb_drums_mute");
+            this.gb_drums_mute.Name = "gb_drums_mute";
             // 
             // lb_m_bdrum
             // 
@@ -2728,18 +2728,18 @@
             this.pb_m_perc2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_m_perc2.Click += new System.EventHandler(this.pb_m_perc2_Click);
             // 
-            // groupBox15
+            // gb_acc_func
             // 
-            this.groupBox15.Controls.Add(this.lb_acc);
-            this.groupBox15.Controls.Add(this.pb_acc);
-            this.groupBox15.Controls.Add(this.lb_mem);
-            this.groupBox15.Controls.Add(this.pb_mem);
-            this.groupBox15.Controls.Add(this.lb_mbass);
-            this.groupBox15.Controls.Add(this.pb_mbass);
-            this.groupBox15.Controls.Add(this.lb_lbass);
-            this.groupBox15.Controls.Add(this.pb_lbass);
-            resources.ApplyResources(this.groupBox15, "groupBox15");
-            this.groupBox15.Name = "groupBox15";
+            this.gb_acc_func.Controls.Add(this.lb_acc);
+            this.gb_acc_func.Controls.Add(this.pb_acc);
+            this.gb_acc_func.Controls.Add(this.lb_mem);
+            this.gb_acc_func.Controls.Add(this.pb_mem);
+            this.gb_acc_func.Controls.Add(this.lb_mbass);
+            this.gb_acc_func.Controls.Add(this.pb_mbass);
+            this.gb_acc_func.Controls.Add(this.lb_lbass);
+            this.gb_acc_func.Controls.Add(this.pb_lbass);
+            resources.ApplyResources(this.gb_acc_func, "gb_acc_func");
+            this.gb_acc_func.Name = "gb_acc_func";
             // 
             // lb_acc
             // 
@@ -2797,14 +2797,14 @@
             this.pb_lbass.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_lbass.Click += new System.EventHandler(this.pb_lbass_Click);
             // 
-            // groupBox14
+            // gb_sync
             // 
-            this.groupBox14.Controls.Add(this.lb_syncstart);
-            this.groupBox14.Controls.Add(this.pb_syncstart);
-            this.groupBox14.Controls.Add(this.lb_syncstop);
-            this.groupBox14.Controls.Add(this.pb_syncstop);
-            resources.ApplyResources(this.groupBox14, "groupBox14");
-            this.groupBox14.Name = "groupBox14";
+            this.gb_sync.Controls.Add(this.lb_syncstart);
+            this.gb_sync.Controls.Add(this.pb_syncstart);
+            this.gb_sync.Controls.Add(this.lb_syncstop);
+            this.gb_sync.Controls.Add(this.pb_syncstop);
+            resources.ApplyResources(this.gb_sync, "gb_sync");
+            this.gb_sync.Name = "gb_sync";
             // 
             // lb_syncstart
             // 
@@ -2836,29 +2836,29 @@
             // 
             // gb_var
             // 
-            this.gb_var.Controls.Add(this.label29);
-            this.gb_var.Controls.Add(this.label30);
-            this.gb_var.Controls.Add(this.label23);
+            this.gb_var.Controls.Add(this.lb_var12_nrs);
+            this.gb_var.Controls.Add(this.lb_var34_nrs);
+            this.gb_var.Controls.Add(this.lb_var12);
             this.gb_var.Controls.Add(this.pb_var12);
-            this.gb_var.Controls.Add(this.label28);
+            this.gb_var.Controls.Add(this.lb_var34);
             this.gb_var.Controls.Add(this.pb_var34);
             resources.ApplyResources(this.gb_var, "gb_var");
             this.gb_var.Name = "gb_var";
             // 
-            // label29
+            // lb_var12_nrs
             // 
-            resources.ApplyResources(this.label29, "label29");
-            this.label29.Name = "label29";
+            resources.ApplyResources(this.lb_var12_nrs, "lb_var12_nrs");
+            this.lb_var12_nrs.Name = "lb_var12_nrs";
             // 
-            // label30
+            // lb_var34_nrs
             // 
-            resources.ApplyResources(this.label30, "label30");
-            this.label30.Name = "label30";
+            resources.ApplyResources(this.lb_var34_nrs, "lb_var34_nrs");
+            this.lb_var34_nrs.Name = "lb_var34_nrs";
             // 
-            // label23
+            // lb_var12
             // 
-            resources.ApplyResources(this.label23, "label23");
-            this.label23.Name = "label23";
+            resources.ApplyResources(this.lb_var12, "lb_var12");
+            this.lb_var12.Name = "lb_var12";
             // 
             // pb_var12
             // 
@@ -2869,10 +2869,10 @@
             this.pb_var12.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_var12.Click += new System.EventHandler(this.pb_var12_Click);
             // 
-            // label28
+            // lb_var34
             // 
-            resources.ApplyResources(this.label28, "label28");
-            this.label28.Name = "label28";
+            resources.ApplyResources(this.lb_var34, "lb_var34");
+            this.lb_var34.Name = "lb_var34";
             // 
             // pb_var34
             // 
@@ -2883,13 +2883,13 @@
             this.pb_var34.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pb_var34.Click += new System.EventHandler(this.pb_var34_Click);
             // 
-            // groupBox16
+            // gb_onefinger
             // 
-            this.groupBox16.Controls.Add(this.lb_onef);
-            this.groupBox16.Controls.Add(this.pb_onef);
-            this.groupBox16.Controls.Add(this.cb_onefinger);
-            resources.ApplyResources(this.groupBox16, "groupBox16");
-            this.groupBox16.Name = "groupBox16";
+            this.gb_onefinger.Controls.Add(this.lb_onef);
+            this.gb_onefinger.Controls.Add(this.pb_onef);
+            this.gb_onefinger.Controls.Add(this.cb_onefinger);
+            resources.ApplyResources(this.gb_onefinger, "gb_onefinger");
+            this.gb_onefinger.Name = "gb_onefinger";
             // 
             // lb_onef
             // 
@@ -2911,13 +2911,13 @@
             this.cb_onefinger.Name = "cb_onefinger";
             this.cb_onefinger.SelectionChangeCommitted += new System.EventHandler(this.cb_onefinger_SelectedIndexChanged);
             // 
-            // groupBox17
+            // gb_solochord
             // 
-            this.groupBox17.Controls.Add(this.lb_solochord);
-            this.groupBox17.Controls.Add(this.pb_solochord);
-            this.groupBox17.Controls.Add(this.cb_solochord);
-            resources.ApplyResources(this.groupBox17, "groupBox17");
-            this.groupBox17.Name = "groupBox17";
+            this.gb_solochord.Controls.Add(this.lb_solochord);
+            this.gb_solochord.Controls.Add(this.pb_solochord);
+            this.gb_solochord.Controls.Add(this.cb_solochord);
+            resources.ApplyResources(this.gb_solochord, "gb_solochord");
+            this.gb_solochord.Name = "gb_solochord";
             // 
             // lb_solochord
             // 
@@ -2941,14 +2941,14 @@
             // 
             // tab_tr
             // 
-            this.tab_tr.Controls.Add(this.label3);
+            this.tab_tr.Controls.Add(this.lb_tr_source);
             this.tab_tr.Controls.Add(this.tb_tr_source);
             this.tab_tr.Controls.Add(this.bn_trsource_select);
             this.tab_tr.Controls.Add(this.bn_trsource_go);
             this.tab_tr.Controls.Add(this.dg_tr_source);
             this.tab_tr.Controls.Add(this.bn_tr_source_print);
             this.tab_tr.Controls.Add(this.bn_tr_takeover);
-            this.tab_tr.Controls.Add(this.label5);
+            this.tab_tr.Controls.Add(this.lb_tr_target);
             this.tab_tr.Controls.Add(this.tb_tr_target);
             this.tab_tr.Controls.Add(this.bn_trtarget_select);
             this.tab_tr.Controls.Add(this.bn_trtarget_go);
@@ -2960,10 +2960,10 @@
             this.tab_tr.UseVisualStyleBackColor = true;
             this.tab_tr.Name = "tab_tr";
             // 
-            // label3
+            // lb_tr_source
             // 
-            resources.ApplyResources(this.label3, "label3");
-            this.label3.Name = "label3";
+            resources.ApplyResources(this.lb_tr_source, "lb_tr_source");
+            this.lb_tr_source.Name = "lb_tr_source";
             // 
             // tb_tr_source
             // 
@@ -3016,10 +3016,10 @@
             this.bn_tr_takeover.Enabled = false;
             this.bn_tr_takeover.Click += new System.EventHandler(this.bn_tr_takeover_Click);
             // 
-            // label5
+            // lb_tr_target
             // 
-            resources.ApplyResources(this.label5, "label5");
-            this.label5.Name = "label5";
+            resources.ApplyResources(this.lb_tr_target, "lb_tr_target");
+            this.lb_tr_target.Name = "lb_tr_target";
             // 
             // tb_tr_target
             // 
@@ -3061,7 +3061,7 @@
             // 
             this.gb_tr_takeover.Controls.Add(this.rb_tr_nr);
             this.gb_tr_takeover.Controls.Add(this.rb_tr_from);
-            this.gb_tr_takeover.Controls.Add(this.label10);
+            this.gb_tr_takeover.Controls.Add(this.lb_trtgt_from);
             this.gb_tr_takeover.Controls.Add(this.tb_trtgt_from);
             resources.ApplyResources(this.gb_tr_takeover, "gb_tr_takeover");
             this.gb_tr_takeover.Name = "gb_tr_takeover";
@@ -3078,10 +3078,10 @@
             this.rb_tr_from.UseVisualStyleBackColor = true;
             this.rb_tr_from.Name = "rb_tr_from";
             // 
-            // label10
+            // lb_trtgt_from
             // 
-            resources.ApplyResources(this.label10, "label10");
-            this.label10.Name = "label10";
+            resources.ApplyResources(this.lb_trtgt_from, "lb_trtgt_from");
+            this.lb_trtgt_from.Name = "lb_trtgt_from";
             // 
             // tb_trtgt_from
             // 
@@ -3106,29 +3106,29 @@
             // 
             // tab_eff
             // 
-            this.tab_eff.Controls.Add(this.label12);
+            this.tab_eff.Controls.Add(this.lb_eff_source);
             this.tab_eff.Controls.Add(this.tb_eff_source);
             this.tab_eff.Controls.Add(this.bn_effsource_select);
             this.tab_eff.Controls.Add(this.bn_effsource_go);
             this.tab_eff.Controls.Add(this.dg_eff_source);
             this.tab_eff.Controls.Add(this.bn_eff_source_print);
             this.tab_eff.Controls.Add(this.bn_eff_takeover);
-            this.tab_eff.Controls.Add(this.label42);
+            this.tab_eff.Controls.Add(this.lb_eff_target);
             this.tab_eff.Controls.Add(this.tb_eff_target);
             this.tab_eff.Controls.Add(this.bn_efftarget_select);
             this.tab_eff.Controls.Add(this.bn_efftarget_go);
             this.tab_eff.Controls.Add(this.dg_eff_target);
-            this.tab_eff.Controls.Add(this.groupBox46);
+            this.tab_eff.Controls.Add(this.gb_eff_takeover);
             this.tab_eff.Controls.Add(this.bn_efftgt_store);
             this.tab_eff.Controls.Add(this.bn_eff_target_print);
             resources.ApplyResources(this.tab_eff, "tab_eff");
             this.tab_eff.UseVisualStyleBackColor = true;
             this.tab_eff.Name = "tab_eff";
             // 
-            // label12
+            // lb_eff_source
             // 
-            resources.ApplyResources(this.label12, "label12");
-            this.label12.Name = "label12";
+            resources.ApplyResources(this.lb_eff_source, "lb_eff_source");
+            this.lb_eff_source.Name = "lb_eff_source";
             // 
             // tb_eff_source
             // 
@@ -3181,10 +3181,10 @@
             this.bn_eff_takeover.Enabled = false;
             this.bn_eff_takeover.Click += new System.EventHandler(this.bn_eff_takeover_Click);
             // 
-            // label42
+            // lb_eff_target
             // 
-            resources.ApplyResources(this.label42, "label42");
-            this.label42.Name = "label42";
+            resources.ApplyResources(this.lb_eff_target, "lb_eff_target");
+            this.lb_eff_target.Name = "lb_eff_target";
             // 
             // tb_eff_target
             // 
@@ -3222,14 +3222,14 @@
             resources.ApplyResources(this.dg_eff_target, "dg_eff_target");
             this.dg_eff_target.Name = "dg_eff_target";
             // 
-            // groupBox46
+            // gb_eff_takeover
             // 
-            this.groupBox46.Controls.Add(this.rb_eff_nr);
-            this.groupBox46.Controls.Add(this.rb_eff_from);
-            this.groupBox46.Controls.Add(this.label48);
-            this.groupBox46.Controls.Add(this.tb_efftgt_from);
-            resources.ApplyResources(this.groupBox46, "groupBox46");
-            this.groupBox46.Name = "groupBox46";
+            this.gb_eff_takeover.Controls.Add(this.rb_eff_nr);
+            this.gb_eff_takeover.Controls.Add(this.rb_eff_from);
+            this.gb_eff_takeover.Controls.Add(this.lb_efftgt_from);
+            this.gb_eff_takeover.Controls.Add(this.tb_efftgt_from);
+            resources.ApplyResources(this.gb_eff_takeover, "gb_eff_takeover");
+            this.gb_eff_takeover.Name = "gb_eff_takeover";
             // 
             // rb_eff_nr
             // 
@@ -3243,10 +3243,10 @@
             this.rb_eff_from.UseVisualStyleBackColor = true;
             this.rb_eff_from.Name = "rb_eff_from";
             // 
-            // label48
+            // lb_efftgt_from
             // 
-            resources.ApplyResources(this.label48, "label48");
-            this.label48.Name = "label48";
+            resources.ApplyResources(this.lb_efftgt_from, "lb_efftgt_from");
+            this.lb_efftgt_from.Name = "lb_efftgt_from";
             // 
             // tb_efftgt_from
             // 
@@ -3271,29 +3271,29 @@
             // 
             // tab_mix
             // 
-            this.tab_mix.Controls.Add(this.label51);
+            this.tab_mix.Controls.Add(this.lb_mix_source);
             this.tab_mix.Controls.Add(this.tb_mix_source);
             this.tab_mix.Controls.Add(this.bn_mixsource_select);
             this.tab_mix.Controls.Add(this.bn_mixsource_go);
             this.tab_mix.Controls.Add(this.dg_mix_source);
             this.tab_mix.Controls.Add(this.bn_mix_source_print);
             this.tab_mix.Controls.Add(this.bn_mix_takeover);
-            this.tab_mix.Controls.Add(this.label45);
+            this.tab_mix.Controls.Add(this.lb_mix_target);
             this.tab_mix.Controls.Add(this.tb_mix_target);
             this.tab_mix.Controls.Add(this.bn_mixtarget_select);
             this.tab_mix.Controls.Add(this.bn_mixtarget_go);
             this.tab_mix.Controls.Add(this.dg_mix_target);
-            this.tab_mix.Controls.Add(this.groupBox47);
+            this.tab_mix.Controls.Add(this.gb_mix_takeover);
             this.tab_mix.Controls.Add(this.bn_mixtgt_store);
             this.tab_mix.Controls.Add(this.bn_mix_target_print);
             resources.ApplyResources(this.tab_mix, "tab_mix");
             this.tab_mix.UseVisualStyleBackColor = true;
             this.tab_mix.Name = "tab_mix";
             // 
-            // label51
+            // lb_mix_source
             // 
-            resources.ApplyResources(this.label51, "label51");
-            this.label51.Name = "label51";
+            resources.ApplyResources(this.lb_mix_source, "lb_mix_source");
+            this.lb_mix_source.Name = "lb_mix_source";
             // 
             // tb_mix_source
             // 
@@ -3346,10 +3346,10 @@
             this.bn_mix_takeover.Enabled = false;
             this.bn_mix_takeover.Click += new System.EventHandler(this.bn_mix_takeover_Click);
             // 
-            // label45
+            // lb_mix_target
             // 
-            resources.ApplyResources(this.label45, "label45");
-            this.label45.Name = "label45";
+            resources.ApplyResources(this.lb_mix_target, "lb_mix_target");
+            this.lb_mix_target.Name = "lb_mix_target";
             // 
             // tb_mix_target
             // 
@@ -3387,14 +3387,14 @@
             resources.ApplyResources(this.dg_mix_target, "dg_mix_target");
             this.dg_mix_target.Name = "dg_mix_target";
             // 
-            // groupBox47
+            // gb_mix_takeover
             // 
-            this.groupBox47.Controls.Add(this.rb_mix_nr);
-            this.groupBox47.Controls.Add(this.rb_mix_from);
-            this.groupBox47.Controls.Add(this.label66);
-            this.groupBox47.Controls.Add(this.tb_mixtgt_from);
-            resources.ApplyResources(this.groupBox47, "groupBox47");
-            this.groupBox47.Name = "groupBox47";
+            this.gb_mix_takeover.Controls.Add(this.rb_mix_nr);
+            this.gb_mix_takeover.Controls.Add(this.rb_mix_from);
+            this.gb_mix_takeover.Controls.Add(this.lb_mixtgt_from);
+            this.gb_mix_takeover.Controls.Add(this.tb_mixtgt_from);
+            resources.ApplyResources(this.gb_mix_takeover, "gb_mix_takeover");
+            this.gb_mix_takeover.Name = "gb_mix_takeover";
             // 
             // rb_mix_nr
             // 
@@ -3408,10 +3408,10 @@
             this.rb_mix_from.UseVisualStyleBackColor = true;
             this.rb_mix_from.Name = "rb_mix_from";
             // 
-            // label66
+            // lb_mixtgt_from
             // 
-            resources.ApplyResources(this.label66, "label66");
-            this.label66.Name = "label66";
+            resources.ApplyResources(this.lb_mixtgt_from, "lb_mixtgt_from");
+            this.lb_mixtgt_from.Name = "lb_mixtgt_from";
             // 
             // tb_mixtgt_from
             // 
@@ -3436,29 +3436,29 @@
             // 
             // tab_map
             // 
-            this.tab_map.Controls.Add(this.label79);
+            this.tab_map.Controls.Add(this.lb_map_source);
             this.tab_map.Controls.Add(this.tb_map_source);
             this.tab_map.Controls.Add(this.bn_mapsource_select);
             this.tab_map.Controls.Add(this.bn_mapsource_go);
             this.tab_map.Controls.Add(this.dg_map_source);
             this.tab_map.Controls.Add(this.bn_map_source_print);
             this.tab_map.Controls.Add(this.bn_map_takeover);
-            this.tab_map.Controls.Add(this.label90);
+            this.tab_map.Controls.Add(this.lb_map_target);
             this.tab_map.Controls.Add(this.tb_map_target);
             this.tab_map.Controls.Add(this.bn_maptarget_select);
             this.tab_map.Controls.Add(this.bn_maptarget_go);
             this.tab_map.Controls.Add(this.dg_map_target);
-            this.tab_map.Controls.Add(this.groupBox49);
+            this.tab_map.Controls.Add(this.gb_map_takeover);
             this.tab_map.Controls.Add(this.bn_maptgt_store);
             this.tab_map.Controls.Add(this.bn_map_target_print);
             resources.ApplyResources(this.tab_map, "tab_map");
             this.tab_map.UseVisualStyleBackColor = true;
             this.tab_map.Name = "tab_map";
             // 
-            // label79
+            // lb_map_source
             // 
-            resources.ApplyResources(this.label79, "label79");
-            this.label79.Name = "label79";
+            resources.ApplyResources(this.lb_map_source, "lb_map_source");
+            this.lb_map_source.Name = "lb_map_source";
             // 
             // tb_map_source
             // 
@@ -3513,10 +3513,10 @@
             this.bn_map_takeover.Enabled = false;
             this.bn_map_takeover.Click += new System.EventHandler(this.bn_map_takeover_Click);
             // 
-            // label90
+            // lb_map_target
             // 
-            resources.ApplyResources(this.label90, "label90");
-            this.label90.Name = "label90";
+            resources.ApplyResources(this.lb_map_target, "lb_map_target");
+            this.lb_map_target.Name = "lb_map_target";
             // 
             // tb_map_target
             // 
@@ -3556,19 +3556,19 @@
             resources.ApplyResources(this.dg_map_target, "dg_map_target");
             this.dg_map_target.Name = "dg_map_target";
             // 
-            // groupBox49
+            // gb_map_takeover
             // 
-            this.groupBox49.Controls.Add(this.rb_map_nr);
-            this.groupBox49.Controls.Add(this.rb_map_banknr);
-            this.groupBox49.Controls.Add(this.label93);
-            this.groupBox49.Controls.Add(this.cb_map_bank);
-            this.groupBox49.Controls.Add(this.label94);
-            this.groupBox49.Controls.Add(this.label92);
-            this.groupBox49.Controls.Add(this.cb_map_nr);
-            this.groupBox49.Controls.Add(this.label95);
-            this.groupBox49.Controls.Add(this.label91);
-            resources.ApplyResources(this.groupBox49, "groupBox49");
-            this.groupBox49.Name = "groupBox49";
+            this.gb_map_takeover.Controls.Add(this.rb_map_nr);
+            this.gb_map_takeover.Controls.Add(this.rb_map_banknr);
+            this.gb_map_takeover.Controls.Add(this.lb_map_bank);
+            this.gb_map_takeover.Controls.Add(this.cb_map_bank);
+            this.gb_map_takeover.Controls.Add(this.lb_map_bank_range);
+            this.gb_map_takeover.Controls.Add(this.lb_map_nr);
+            this.gb_map_takeover.Controls.Add(this.cb_map_nr);
+            this.gb_map_takeover.Controls.Add(this.lb_map_nr_range);
+            this.gb_map_takeover.Controls.Add(this.lb_map_banknr);
+            resources.ApplyResources(this.gb_map_takeover, "gb_map_takeover");
+            this.gb_map_takeover.Name = "gb_map_takeover";
             // 
             // rb_map_nr
             // 
@@ -3582,10 +3582,10 @@
             this.rb_map_banknr.UseVisualStyleBackColor = true;
             this.rb_map_banknr.Name = "rb_map_banknr";
             // 
-            // label93
+            // lb_map_bank
             // 
-            resources.ApplyResources(this.label93, "label93");
-            this.label93.Name = "label93";
+            resources.ApplyResources(this.lb_map_bank, "lb_map_bank");
+            this.lb_map_bank.Name = "lb_map_bank";
             // 
             // cb_map_bank
             // 
@@ -3593,15 +3593,15 @@
             this.cb_map_bank.Name = "cb_map_bank";
             this.cb_map_bank.SelectedIndexChanged += new System.EventHandler(this.cb_map_bank_SelectedIndexChanged);
             // 
-            // label94
+            // lb_map_bank_range
             // 
-            resources.ApplyResources(this.label94, "label94");
-            this.label94.Name = "label94";
+            resources.ApplyResources(this.lb_map_bank_range, "lb_map_bank_range");
+            this.lb_map_bank_range.Name = "lb_map_bank_range";
             // 
-            // label92
+            // lb_map_nr
             // 
-            resources.ApplyResources(this.label92, "label92");
-            this.label92.Name = "label92";
+            resources.ApplyResources(this.lb_map_nr, "lb_map_nr");
+            this.lb_map_nr.Name = "lb_map_nr";
             // 
             // cb_map_nr
             // 
@@ -3609,15 +3609,15 @@
             this.cb_map_nr.Name = "cb_map_nr";
             this.cb_map_nr.SelectedIndexChanged += new System.EventHandler(this.cb_map_nr_SelectedIndexChanged);
             // 
-            // label95
+            // lb_map_nr_range
             // 
-            resources.ApplyResources(this.label95, "label95");
-            this.label95.Name = "label95";
+            resources.ApplyResources(this.lb_map_nr_range, "lb_map_nr_range");
+            this.lb_map_nr_range.Name = "lb_map_nr_range";
             // 
-            // label91
+            // lb_map_banknr
             // 
-            resources.ApplyResources(this.label91, "label91");
-            this.label91.Name = "label91";
+            resources.ApplyResources(this.lb_map_banknr, "lb_map_banknr");
+            this.lb_map_banknr.Name = "lb_map_banknr";
             // 
             // bn_maptgt_store
             // 
@@ -3637,29 +3637,29 @@
             // 
             // tab_sty
             // 
-            this.tab_sty.Controls.Add(this.label54);
+            this.tab_sty.Controls.Add(this.lb_sty_source);
             this.tab_sty.Controls.Add(this.tb_sty_source);
             this.tab_sty.Controls.Add(this.bn_sty_source_select);
             this.tab_sty.Controls.Add(this.bn_sty_source_go);
             this.tab_sty.Controls.Add(this.dg_sty_source);
             this.tab_sty.Controls.Add(this.bn_sty_source_print);
             this.tab_sty.Controls.Add(this.bn_sty_takeover);
-            this.tab_sty.Controls.Add(this.label68);
+            this.tab_sty.Controls.Add(this.lb_sty_target);
             this.tab_sty.Controls.Add(this.tb_sty_target);
             this.tab_sty.Controls.Add(this.bn_sty_target_select);
             this.tab_sty.Controls.Add(this.bn_sty_target_go);
             this.tab_sty.Controls.Add(this.dg_sty_target);
-            this.tab_sty.Controls.Add(this.groupBox48);
+            this.tab_sty.Controls.Add(this.gb_sty_takeover);
             this.tab_sty.Controls.Add(this.bn_sty_store);
             this.tab_sty.Controls.Add(this.bn_sty_target_print);
             resources.ApplyResources(this.tab_sty, "tab_sty");
             this.tab_sty.UseVisualStyleBackColor = true;
             this.tab_sty.Name = "tab_sty";
             // 
-            // label54
+            // lb_sty_source
             // 
-            resources.ApplyResources(this.label54, "label54");
-            this.label54.Name = "label54";
+            resources.ApplyResources(this.lb_sty_source, "lb_sty_source");
+            this.lb_sty_source.Name = "lb_sty_source";
             // 
             // tb_sty_source
             // 
@@ -3716,10 +3716,10 @@
             this.bn_sty_takeover.Enabled = false;
             this.bn_sty_takeover.Click += new System.EventHandler(this.bn_sty_takeover_Click);
             // 
-            // label68
+            // lb_sty_target
             // 
-            resources.ApplyResources(this.label68, "label68");
-            this.label68.Name = "label68";
+            resources.ApplyResources(this.lb_sty_target, "lb_sty_target");
+            this.lb_sty_target.Name = "lb_sty_target";
             // 
             // tb_sty_target
             // 
@@ -3761,19 +3761,19 @@
             resources.ApplyResources(this.dg_sty_target, "dg_sty_target");
             this.dg_sty_target.Name = "dg_sty_target";
             // 
-            // groupBox48
+            // gb_sty_takeover
             // 
-            this.groupBox48.Controls.Add(this.rb_sty_nr);
-            this.groupBox48.Controls.Add(this.rb_sty_from);
-            this.groupBox48.Controls.Add(this.label70);
-            this.groupBox48.Controls.Add(this.tb_sty_from);
-            this.groupBox48.Controls.Add(this.rb_sty_bank);
-            this.groupBox48.Controls.Add(this.cb_sty_bank);
-            this.groupBox48.Controls.Add(this.cb_sty_grp);
-            this.groupBox48.Controls.Add(this.cb_sty_nr);
-            this.groupBox48.Controls.Add(this.label96);
-            resources.ApplyResources(this.groupBox48, "groupBox48");
-            this.groupBox48.Name = "groupBox48";
+            this.gb_sty_takeover.Controls.Add(this.rb_sty_nr);
+            this.gb_sty_takeover.Controls.Add(this.rb_sty_from);
+            this.gb_sty_takeover.Controls.Add(this.lb_sty_from);
+            this.gb_sty_takeover.Controls.Add(this.tb_sty_from);
+            this.gb_sty_takeover.Controls.Add(this.rb_sty_bank);
+            this.gb_sty_takeover.Controls.Add(this.cb_sty_bank);
+            this.gb_sty_takeover.Controls.Add(this.cb_sty_grp);
+            this.gb_sty_takeover.Controls.Add(this.cb_sty_nr);
+            this.gb_sty_takeover.Controls.Add(this.lb_sty_bankgrpnr);
+            resources.ApplyResources(this.gb_sty_takeover, "gb_sty_takeover");
+            this.gb_sty_takeover.Name = "gb_sty_takeover";
             // 
             // rb_sty_nr
             // 
@@ -3787,10 +3787,10 @@
             this.rb_sty_from.UseVisualStyleBackColor = true;
             this.rb_sty_from.Name = "rb_sty_from";
             // 
-            // label70
+            // lb_sty_from
             // 
-            resources.ApplyResources(this.label70, "label70");
-            this.label70.Name = "label70";
+            resources.ApplyResources(this.lb_sty_from, "lb_sty_from");
+            this.lb_sty_from.Name = "lb_sty_from";
             // 
             // tb_sty_from
             // 
@@ -3818,10 +3818,10 @@
             resources.ApplyResources(this.cb_sty_nr, "cb_sty_nr");
             this.cb_sty_nr.Name = "cb_sty_nr";
             // 
-            // label96
+            // lb_sty_bankgrpnr
             // 
-            resources.ApplyResources(this.label96, "label96");
-            this.label96.Name = "label96";
+            resources.ApplyResources(this.lb_sty_bankgrpnr, "lb_sty_bankgrpnr");
+            this.lb_sty_bankgrpnr.Name = "lb_sty_bankgrpnr";
             // 
             // bn_sty_store
             // 
@@ -3841,29 +3841,29 @@
             // 
             // tab_gsp
             // 
-            this.tab_gsp.Controls.Add(this.label99);
+            this.tab_gsp.Controls.Add(this.lb_gsp_source);
             this.tab_gsp.Controls.Add(this.tb_gsp_source);
             this.tab_gsp.Controls.Add(this.bn_gspsource_select);
             this.tab_gsp.Controls.Add(this.bn_gspsource_go);
             this.tab_gsp.Controls.Add(this.dg_gsp_source);
             this.tab_gsp.Controls.Add(this.bn_gsp_source_print);
             this.tab_gsp.Controls.Add(this.bn_gsp_takeover);
-            this.tab_gsp.Controls.Add(this.label98);
+            this.tab_gsp.Controls.Add(this.lb_gsp_target);
             this.tab_gsp.Controls.Add(this.tb_gsp_target);
             this.tab_gsp.Controls.Add(this.bn_gsptarget_select);
             this.tab_gsp.Controls.Add(this.bn_gsptarget_go);
             this.tab_gsp.Controls.Add(this.dg_gsp_target);
-            this.tab_gsp.Controls.Add(this.groupBox25);
+            this.tab_gsp.Controls.Add(this.gb_gsp_takeover);
             this.tab_gsp.Controls.Add(this.bn_gsptgt_store);
             this.tab_gsp.Controls.Add(this.bn_gsp_target_print);
             resources.ApplyResources(this.tab_gsp, "tab_gsp");
             this.tab_gsp.UseVisualStyleBackColor = true;
             this.tab_gsp.Name = "tab_gsp";
             // 
-            // label99
+            // lb_gsp_source
             // 
-            resources.ApplyResources(this.label99, "label99");
-            this.label99.Name = "label99";
+            resources.ApplyResources(this.lb_gsp_source, "lb_gsp_source");
+            this.lb_gsp_source.Name = "lb_gsp_source";
             // 
             // tb_gsp_source
             // 
@@ -3916,10 +3916,10 @@
             this.bn_gsp_takeover.Enabled = false;
             this.bn_gsp_takeover.Click += new System.EventHandler(this.bn_gsp_takeover_Click);
             // 
-            // label98
+            // lb_gsp_target
             // 
-            resources.ApplyResources(this.label98, "label98");
-            this.label98.Name = "label98";
+            resources.ApplyResources(this.lb_gsp_target, "lb_gsp_target");
+            this.lb_gsp_target.Name = "lb_gsp_target";
             // 
             // tb_gsp_target
             // 
@@ -3957,14 +3957,14 @@
             resources.ApplyResources(this.dg_gsp_target, "dg_gsp_target");
             this.dg_gsp_target.Name = "dg_gsp_target";
             // 
-            // groupBox25
+            // gb_gsp_takeover
             // 
-            this.groupBox25.Controls.Add(this.rb_gsp_nr);
-            this.groupBox25.Controls.Add(this.rb_gsp_from);
-            this.groupBox25.Controls.Add(this.label97);
-            this.groupBox25.Controls.Add(this.tb_gsp_from);
-            resources.ApplyResources(this.groupBox25, "groupBox25");
-            this.groupBox25.Name = "groupBox25";
+            this.gb_gsp_takeover.Controls.Add(this.rb_gsp_nr);
+            this.gb_gsp_takeover.Controls.Add(this.rb_gsp_from);
+            this.gb_gsp_takeover.Controls.Add(this.lb_gsp_from);
+            this.gb_gsp_takeover.Controls.Add(this.tb_gsp_from);
+            resources.ApplyResources(this.gb_gsp_takeover, "gb_gsp_takeover");
+            this.gb_gsp_takeover.Name = "gb_gsp_takeover";
             // 
             // rb_gsp_nr
             // 
@@ -3978,10 +3978,10 @@
             this.rb_gsp_from.UseVisualStyleBackColor = true;
             this.rb_gsp_from.Name = "rb_gsp_from";
             // 
-            // label97
+            // lb_gsp_from
             // 
-            resources.ApplyResources(this.label97, "label97");
-            this.label97.Name = "label97";
+            resources.ApplyResources(this.lb_gsp_from, "lb_gsp_from");
+            this.lb_gsp_from.Name = "lb_gsp_from";
             // 
             // tb_gsp_from
             // 
@@ -4006,29 +4006,29 @@
             // 
             // tab_dki
             // 
-            this.tab_dki.Controls.Add(this.label102);
+            this.tab_dki.Controls.Add(this.lb_dki_source);
             this.tab_dki.Controls.Add(this.tb_dki_source);
             this.tab_dki.Controls.Add(this.bn_dkisource_select);
             this.tab_dki.Controls.Add(this.bn_dkisource_go);
             this.tab_dki.Controls.Add(this.dg_dki_source);
             this.tab_dki.Controls.Add(this.bn_dki_source_print);
             this.tab_dki.Controls.Add(this.bn_dki_takeover);
-            this.tab_dki.Controls.Add(this.label101);
+            this.tab_dki.Controls.Add(this.lb_dki_target);
             this.tab_dki.Controls.Add(this.tb_dki_target);
             this.tab_dki.Controls.Add(this.bn_dkitarget_select);
             this.tab_dki.Controls.Add(this.bn_dkitarget_go);
             this.tab_dki.Controls.Add(this.dg_dki_target);
-            this.tab_dki.Controls.Add(this.groupBox50);
+            this.tab_dki.Controls.Add(this.gb_dki_takeover);
             this.tab_dki.Controls.Add(this.bn_dkitgt_store);
             this.tab_dki.Controls.Add(this.bn_dki_target_print);
             resources.ApplyResources(this.tab_dki, "tab_dki");
             this.tab_dki.UseVisualStyleBackColor = true;
             this.tab_dki.Name = "tab_dki";
             // 
-            // label102
+            // lb_dki_source
             // 
-            resources.ApplyResources(this.label102, "label102");
-            this.label102.Name = "label102";
+            resources.ApplyResources(this.lb_dki_source, "lb_dki_source");
+            this.lb_dki_source.Name = "lb_dki_source";
             // 
             // tb_dki_source
             // 
@@ -4081,10 +4081,10 @@
             this.bn_dki_takeover.Enabled = false;
             this.bn_dki_takeover.Click += new System.EventHandler(this.bn_dki_takeover_Click);
             // 
-            // label101
+            // lb_dki_target
             // 
-            resources.ApplyResources(this.label101, "label101");
-            this.label101.Name = "label101";
+            resources.ApplyResources(this.lb_dki_target, "lb_dki_target");
+            this.lb_dki_target.Name = "lb_dki_target";
             // 
             // tb_dki_target
             // 
@@ -4122,14 +4122,14 @@
             resources.ApplyResources(this.dg_dki_target, "dg_dki_target");
             this.dg_dki_target.Name = "dg_dki_target";
             // 
-            // groupBox50
+            // gb_dki_takeover
             // 
-            this.groupBox50.Controls.Add(this.rb_dki_nr);
-            this.groupBox50.Controls.Add(this.rb_dki_from);
-            this.groupBox50.Controls.Add(this.label100);
-            this.groupBox50.Controls.Add(this.tb_dki_from);
-            resources.ApplyResources(this.groupBox50, "groupBox50");
-            this.groupBox50.Name = "groupBox50";
+            this.gb_dki_takeover.Controls.Add(this.rb_dki_nr);
+            this.gb_dki_takeover.Controls.Add(this.rb_dki_from);
+            this.gb_dki_takeover.Controls.Add(this.lb_dki_from);
+            this.gb_dki_takeover.Controls.Add(this.tb_dki_from);
+            resources.ApplyResources(this.gb_dki_takeover, "gb_dki_takeover");
+            this.gb_dki_takeover.Name = "gb_dki_takeover";
             // 
             // rb_dki_nr
             // 
@@ -4143,10 +4143,10 @@
             this.rb_dki_from.UseVisualStyleBackColor = true;
             this.rb_dki_from.Name = "rb_dki_from";
             // 
-            // label100
+            // lb_dki_from
             // 
-            resources.ApplyResources(this.label100, "label100");
-            this.label100.Name = "label100";
+            resources.ApplyResources(this.lb_dki_from, "lb_dki_from");
+            this.lb_dki_from.Name = "lb_dki_from";
             // 
             // tb_dki_from
             // 
@@ -4723,9 +4723,9 @@
             ((System.ComponentModel.ISupportInitialize)(this.trackBar19)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_subm_om)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panorama)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_panorama)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.keyrange)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_keyboard)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBar23)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_part_reverb)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_part_chor)).EndInit();
@@ -4764,8 +4764,8 @@
             ((System.ComponentModel.ISupportInitialize)(this.pb_m_bass)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBar6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trb_bass)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_style_acc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pb_start)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_tr_source)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_tr_target)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dg_eff_source)).EndInit();
@@ -4807,22 +4807,22 @@
             this.tabGPContent.ResumeLayout(false);
             this.tabgpc_glob.ResumeLayout(false);
             this.tabgpc_glob.PerformLayout();
-            this.groupBox29.ResumeLayout(false);
-            this.groupBox29.PerformLayout();
-            this.groupBox35.ResumeLayout(false);
-            this.groupBox35.PerformLayout();
-            this.groupBox34.ResumeLayout(false);
-            this.groupBox34.PerformLayout();
-            this.groupBox33.ResumeLayout(false);
-            this.groupBox33.PerformLayout();
-            this.groupBox32.ResumeLayout(false);
-            this.groupBox32.PerformLayout();
-            this.groupBox31.ResumeLayout(false);
-            this.groupBox31.PerformLayout();
-            this.groupBox30.ResumeLayout(false);
-            this.groupBox30.PerformLayout();
-            this.groupBox18.ResumeLayout(false);
-            this.groupBox18.PerformLayout();
+            this.gb_eff_mix_hall.ResumeLayout(false);
+            this.gb_eff_mix_hall.PerformLayout();
+            this.gb_globtrans.ResumeLayout(false);
+            this.gb_globtrans.PerformLayout();
+            this.gb_taster.ResumeLayout(false);
+            this.gb_taster.PerformLayout();
+            this.gb_sinus.ResumeLayout(false);
+            this.gb_sinus.PerformLayout();
+            this.gb_hall.ResumeLayout(false);
+            this.gb_hall.PerformLayout();
+            this.gb_mix.ResumeLayout(false);
+            this.gb_mix.PerformLayout();
+            this.gb_eff.ResumeLayout(false);
+            this.gb_eff.PerformLayout();
+            this.gb_submix.ResumeLayout(false);
+            this.gb_submix.PerformLayout();
             this.gb_subm_seq.ResumeLayout(false);
             this.gb_subm_seq.PerformLayout();
             this.groupBox20.ResumeLayout(false);
@@ -4845,12 +4845,12 @@
             this.groupBox28.PerformLayout();
             this.tabgpc_part.ResumeLayout(false);
             this.tabgpc_part.PerformLayout();
-            this.groupBox41.ResumeLayout(false);
-            this.groupBox41.PerformLayout();
-            this.groupBox45.ResumeLayout(false);
-            this.groupBox45.PerformLayout();
-            this.groupBox44.ResumeLayout(false);
-            this.groupBox44.PerformLayout();
+            this.gb_part.ResumeLayout(false);
+            this.gb_part.PerformLayout();
+            this.gb_part_more.ResumeLayout(false);
+            this.gb_part_more.PerformLayout();
+            this.gb_part_dyn.ResumeLayout(false);
+            this.gb_part_dyn.PerformLayout();
             this.gb_panorama.ResumeLayout(false);
             this.gb_panorama.PerformLayout();
             this.gb_keyrange.ResumeLayout(false);
@@ -4867,20 +4867,20 @@
             this.groupBox37.PerformLayout();
             this.tabgpc_style.ResumeLayout(false);
             this.tabgpc_style.PerformLayout();
-            this.groupBox17.ResumeLayout(false);
-            this.groupBox17.PerformLayout();
-            this.groupBox16.ResumeLayout(false);
-            this.groupBox16.PerformLayout();
-            this.groupBox15.ResumeLayout(false);
-            this.groupBox15.PerformLayout();
-            this.groupBox14.ResumeLayout(false);
-            this.groupBox14.PerformLayout();
+            this.gb_solochord.ResumeLayout(false);
+            this.gb_solochord.PerformLayout();
+            this.gb_onefinger.ResumeLayout(false);
+            this.gb_onefinger.PerformLayout();
+            this.gb_acc_func.ResumeLayout(false);
+            this.gb_acc_func.PerformLayout();
+            this.gb_sync.ResumeLayout(false);
+            this.gb_sync.PerformLayout();
             this.gb_var.ResumeLayout(false);
             this.gb_var.PerformLayout();
-            this.groupBox12.ResumeLayout(false);
-            this.groupBox12.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.gb_drums_mute.ResumeLayout(false);
+            this.gb_drums_mute.PerformLayout();
+            this.gb_accomp.ResumeLayout(false);
+            this.gb_accomp.PerformLayout();
             this.gb_drums.ResumeLayout(false);
             this.gb_drums.PerformLayout();
             this.groupBox11.ResumeLayout(false);
@@ -4914,32 +4914,32 @@
             this.tab_sty.PerformLayout();
             this.gb_tr_takeover.ResumeLayout(false);
             this.gb_tr_takeover.PerformLayout();
-            this.groupBox46.ResumeLayout(false);
-            this.groupBox46.PerformLayout();
-            this.groupBox47.ResumeLayout(false);
-            this.groupBox47.PerformLayout();
-            this.groupBox48.ResumeLayout(false);
-            this.groupBox48.PerformLayout();
+            this.gb_eff_takeover.ResumeLayout(false);
+            this.gb_eff_takeover.PerformLayout();
+            this.gb_mix_takeover.ResumeLayout(false);
+            this.gb_mix_takeover.PerformLayout();
+            this.gb_sty_takeover.ResumeLayout(false);
+            this.gb_sty_takeover.PerformLayout();
             this.cms_tr.ResumeLayout(false);
             this.cms_mix.ResumeLayout(false);
             this.cms_eff.ResumeLayout(false);
             this.tab_map.ResumeLayout(false);
             this.tab_map.PerformLayout();
-            this.groupBox49.ResumeLayout(false);
-            this.groupBox49.PerformLayout();
+            this.gb_map_takeover.ResumeLayout(false);
+            this.gb_map_takeover.PerformLayout();
             this.cms_map.ResumeLayout(false);
             this.cms_sty.ResumeLayout(false);
             this.gb_beat.ResumeLayout(false);
             this.gb_beat.PerformLayout();
             this.tab_gsp.ResumeLayout(false);
             this.tab_gsp.PerformLayout();
-            this.groupBox25.ResumeLayout(false);
-            this.groupBox25.PerformLayout();
+            this.gb_gsp_takeover.ResumeLayout(false);
+            this.gb_gsp_takeover.PerformLayout();
             this.cms_gsp.ResumeLayout(false);
             this.tab_dki.ResumeLayout(false);
             this.tab_dki.PerformLayout();
-            this.groupBox50.ResumeLayout(false);
-            this.groupBox50.PerformLayout();
+            this.gb_dki_takeover.ResumeLayout(false);
+            this.gb_dki_takeover.PerformLayout();
             this.cms_dki.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
