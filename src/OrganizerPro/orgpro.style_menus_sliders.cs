@@ -465,21 +465,21 @@ namespace OrganizerPro
         /// </summary>
         private void cms_move_sty_Click(object sender, EventArgs e)
         {
-            List<int> minestyl = new List<int>();
+            List<int> sty_list = new List<int>();
             if (dg_sty_target.SelectedRows.Count > 0)
             {
                 tb_sty_target.ForeColor = Color.Red;
-                minestyl.Clear();
+                sty_list.Clear();
                 foreach (DataGridViewRow row in dg_sty_target.Rows)
                 {
                     if (row.Selected)
                     {
                         // The Nr. cell must hold integer text, or Convert throws before the dialog
                         // opens.
-                        minestyl.Add(Convert.ToInt32(row.Cells["Nr."].Value.ToString()));
+                        sty_list.Add(Convert.ToInt32(row.Cells["Nr."].Value.ToString()));
                     }
                 }
-                org_move_sty styles_form = new org_move_sty(minestyl, this);
+                org_move_sty styles_form = new org_move_sty(sty_list, this);
                 styles_form.ShowDialog();  //show the dialog
                 // Rows are cleared before the refill, so each style appears once.
                 dg_sty_target.Rows.Clear();
@@ -534,19 +534,19 @@ namespace OrganizerPro
         /// </summary>
         private void cms_edit_sty_Click(object sender, EventArgs e)
         {
-            List<int> minestyl = new List<int>();
+            List<int> sty_list = new List<int>();
             if (dg_sty_target.SelectedRows.Count > 0)
             {
                 tb_sty_target.ForeColor = Color.Red;
-                minestyl.Clear();
+                sty_list.Clear();
                 foreach (DataGridViewRow row in dg_sty_target.Rows)
                 {
                     if (row.Selected)
                     {
-                        minestyl.Add(Convert.ToInt32(row.Cells["Nr."].Value.ToString()));
+                        sty_list.Add(Convert.ToInt32(row.Cells["Nr."].Value.ToString()));
                     }
                 }
-                org_edit_sty styles_form = new org_edit_sty(minestyl, this);
+                org_edit_sty styles_form = new org_edit_sty(sty_list, this);
                 styles_form.ShowDialog();  //show the dialog
                 dg_sty_target.Rows.Clear();
                 dg_sty_target.ColumnCount = 6;
